@@ -1,0 +1,31 @@
+/*
+ * Carries a waveform mouse-down's button, shift, x and y; the multicaster copies any handler
+ * changes to these public fields back to the caller.
+ */
+using System.Windows.Forms;
+
+namespace AxixviRen
+{
+	public class __uWaveform_MouseDownEvent
+	{
+		public short button;
+		
+		public short shift;
+		
+        public float x;
+		
+        public float y;
+		
+        public __uWaveform_MouseDownEvent(short button, 
+			 short shift, 
+			 float x, 
+			 float y)
+		{
+			
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+}

@@ -1,0 +1,203 @@
+/*
+ * Connects .NET handlers to the component's GetSetting and SetSetting events through one COM
+ * connection point. Each handler gets its own __cAutoTrack3Permissions_SinkHelper, which is
+ * advised separately and listed with its cookie. Remove calls unadvise the first matching helper.
+ * Once none are left, the connection point is released, so the next add must look it up again
+ * through Init. Every add and remove call runs under a lock on this instance.
+ */
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Threading;
+
+namespace FenviZa
+{
+	internal sealed partial class __cAutoTrack3Permissions_EventProvider : __cAutoTrack3Permissions_Event, IDisposable
+	{
+		/// <summary>
+		/// Holds one helper per add call. It is null before the first add and after the last
+		/// remove.
+		/// </summary>
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		/// <summary>
+		/// Looks up the connection point for the event interface given by riid. The one-element
+		/// array only receives the out result of FindConnectionPoint.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint[] ppCP = new IConnectionPoint[1];
+			Guid riid = new Guid(new byte[] { 60, 134, 193, 46, 242, 45, 23, 79, 137, 219, 1, 91, 108, 179, 210, 166 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP[0]);
+			m_ConnectionPoint = (IConnectionPoint)ppCP[0];
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void add_GetSetting(__cAutoTrack3Permissions_GetSettingEventHandler handler)
+		{
+			object obj;
+			Monitor.Enter((object)(obj = this));
+			try
+			{
+				// A null connection point means there has been no add yet, or that every helper
+				// was removed. In both cases the lookup is redone.
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__cAutoTrack3Permissions_SinkHelper sinkHelper = new __cAutoTrack3Permissions_SinkHelper();
+				int cookie = 0;
+				// The helper is registered with the component before the handler is set, so an
+				// event raised in between reaches a helper with a null delegate, and the helper
+				// ignores it.
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_GetSettingDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+
+		public void remove_GetSetting(__cAutoTrack3Permissions_GetSettingEventHandler handler)
+		{
+			object obj;
+			Monitor.Enter((object)(obj = this));
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 >= count)
+				{
+					return;
+				}
+				while (true)
+				{
+					__cAutoTrack3Permissions_SinkHelper sinkHelper = (__cAutoTrack3Permissions_SinkHelper)m_aEventSinkHelpers[num];
+					// The null check skips helpers that were added for SetSetting. The search
+					// stops at the first equal delegate.
+					if (sinkHelper.m_GetSettingDelegate != null && sinkHelper.m_GetSettingDelegate.Equals(handler))
+					{
+						m_aEventSinkHelpers.RemoveAt(num);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						// The connection point is released only when the list held exactly one
+						// helper before this removal. For example, with 3 helpers, removing one
+						// leaves 2 helpers and keeps it.
+						if (count <= 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+					num++;
+					// Reaching count without a match leaves everything unchanged.
+					if (num >= count)
+					{
+						break;
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+
+		public void add_SetSetting(__cAutoTrack3Permissions_SetSettingEventHandler handler)
+		{
+			object obj;
+			Monitor.Enter((object)(obj = this));
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__cAutoTrack3Permissions_SinkHelper sinkHelper = new __cAutoTrack3Permissions_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_SetSettingDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+
+		public void remove_SetSetting(__cAutoTrack3Permissions_SetSettingEventHandler handler)
+		{
+			object obj;
+			Monitor.Enter((object)(obj = this));
+			try
+			{
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 >= count)
+				{
+					return;
+				}
+				while (true)
+				{
+					__cAutoTrack3Permissions_SinkHelper sinkHelper = (__cAutoTrack3Permissions_SinkHelper)m_aEventSinkHelpers[num];
+					if (sinkHelper.m_SetSettingDelegate != null && sinkHelper.m_SetSettingDelegate.Equals(handler))
+					{
+						m_aEventSinkHelpers.RemoveAt(num);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count <= 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+					num++;
+					if (num >= count)
+					{
+						break;
+					}
+				}
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+
+		/// <summary>
+		/// Calls the class's Finalize directly and then suppresses the runtime's finalizer call.
+		/// </summary>
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Stores only the container; no connection point is looked up until the first add call.
+		/// </summary>
+		public __cAutoTrack3Permissions_EventProvider(object typedObject)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)typedObject;
+		}
+	}
+}

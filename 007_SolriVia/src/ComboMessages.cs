@@ -1,0 +1,52 @@
+using System;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SolriVia {
+/// <summary>
+/// CB_ERR, CB_ERRSPACE and CB_OK are return values, not messages. Compare results against them
+/// rather than sending them.
+/// </summary>
+[Guid("44DC17FD-6BEE-4C76-B1B7-1800CE1F7AF0")]
+public enum ComboMessages {
+    CB_ADDSTRING = 323,
+    CB_DELETESTRING = 324,
+    CB_DIR = 325,
+    CB_ERR = -1,
+    CB_ERRSPACE = -2,
+    CB_FINDSTRING = 332,
+    CB_FINDSTRINGEXACT = 344,
+    CB_GETCOUNT = 326,
+    CB_GETCURSEL = 327,
+    CB_GETDROPPEDCONTROLRECT = 338,
+    CB_GETDROPPEDSTATE = 343,
+    CB_GETDROPPEDWIDTH = 351,
+    CB_GETEDITSEL = 320,
+    CB_GETEXTENDEDUI = 342,
+    CB_GETHORIZONTALEXTENT = 349,
+    CB_GETITEMDATA = 336,
+    CB_GETITEMHEIGHT = 340,
+    CB_GETLBTEXT = 328,
+    CB_GETLBTEXTLEN = 329,
+    CB_GETLOCALE = 346,
+    CB_GETTOPINDEX = 347,
+    CB_INITSTORAGE = 353,
+    CB_INSERTSTRING = 330,
+    CB_LIMITTEXT = 321,
+    CB_MULTIPLEADDSTRING = 355,
+    CB_OK = 0,
+    CB_RESETCONTENT = 331,
+    CB_SELECTSTRING = 333,
+    CB_SETCURSEL = 334,
+    CB_SETDROPPEDWIDTH = 352,
+    CB_SETEDITSEL = 322,
+    CB_SETEXTENDEDUI = 341,
+    CB_SETHORIZONTALEXTENT = 350,
+    CB_SETITEMDATA = 337,
+    CB_SETITEMHEIGHT = 339,
+    CB_SETLOCALE = 345,
+    CB_SETTOPINDEX = 348,
+    CB_SHOWDROPDOWN = 335,
+}
+}
