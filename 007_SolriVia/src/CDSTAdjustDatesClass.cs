@@ -31,5 +31,26 @@ namespace SolriVia
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030009)]
 		public virtual extern void SetTimeZoneSpecificTZIPtr([In] int ptz);
+		[DispId(1745027074)]
+		public virtual extern int Year
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1745027074)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1745027074)]
+			[param: In]
+			set;
+		}
+		[DispId(1745027073)]
+		public virtual extern sDate ForwardDate
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1745027073)]
+			get;
+		}
+		[DispId(1745027072)]
+		public virtual extern sDate BackwardDate
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1745027072)]
+			get;
+		}
 	}
 }

@@ -227,7 +227,7 @@ namespace SolriVia
 		{
 			// Calls Finalize directly, then tells the garbage collector not to call it again for
 			// this object.
-			Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 		#endregion
@@ -756,7 +756,7 @@ namespace SolriVia
 		{
 			// Finalize runs directly from Dispose; SuppressFinalize then keeps the garbage
 			// collector from running it again.
-			Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 		#endregion

@@ -267,6 +267,30 @@ namespace SolriVia
 		[DispId(1610809367)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void WaitForBrowser();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_BeforeNavigate(__uHTMLScroller_BeforeNavigateEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_BeforeNavigate(__uHTMLScroller_BeforeNavigateEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_DocumentComplete(__uHTMLScroller_DocumentCompleteEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_DocumentComplete(__uHTMLScroller_DocumentCompleteEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_ProgressChange(__uHTMLScroller_ProgressChangeEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_ProgressChange(__uHTMLScroller_ProgressChangeEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_StatusTextChange(__uHTMLScroller_StatusTextChangeEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_StatusTextChange(__uHTMLScroller_StatusTextChangeEventHandler p0);
 	}
 
 	[TypeLibType(36)]
@@ -287,6 +311,130 @@ namespace SolriVia
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(1745027077)]
 		public virtual extern void set_LimitCodeSizing([In] [Out] ref bool p0);
+
+		[DispId(1745027079)]
+		public virtual extern int hwnd
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027079)]
+			get;
+		}
+
+		[DispId(1745027078)]
+		public virtual extern bool LimitWindowSize
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027078)]
+			get;
+			[param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027078)]
+			set;
+		}
+
+		[DispId(1745027076)]
+		public virtual extern int MaxWidth
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027076)]
+			get;
+			[param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027076)]
+			set;
+		}
+
+		[DispId(1745027075)]
+		public virtual extern int MaxHeight
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027075)]
+			get;
+			[param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027075)]
+			set;
+		}
+
+		[DispId(1745027074)]
+		public virtual extern int MinWidth
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027074)]
+			get;
+			[param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027074)]
+			set;
+		}
+
+		[DispId(1745027073)]
+		public virtual extern int MinHeight
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027073)]
+			get;
+			[param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027073)]
+			set;
+		}
+
+		[DispId(1745027072)]
+		public virtual extern bool ReturnAllMessages
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027072)]
+			get;
+			[param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027072)]
+			set;
+		}
+
+		[DispId(1745027081)]
+		public virtual extern int hwndClientArea
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027081)]
+			get;
+		}
+
+		[DispId(1745027080)]
+		public virtual extern bool SubclassClientArea
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027080)]
+			get;
+			[param: In]
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[DispId(1745027080)]
+			set;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_CopyDataReceived(__uHWndGrab_CopyDataReceivedEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_CopyDataReceived(__uHWndGrab_CopyDataReceivedEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_WindowProcMessage(__uHWndGrab_WindowProcMessageEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_WindowProcMessage(__uHWndGrab_WindowProcMessageEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_WindowsMouseWheel(__uHWndGrab_WindowsMouseWheelEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_WindowsMouseWheel(__uHWndGrab_WindowsMouseWheelEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_DrawClientArea(__uHWndGrab_DrawClientAreaEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_DrawClientArea(__uHWndGrab_DrawClientAreaEventHandler p0);
 	}
 
 	/// <summary>
@@ -296,7 +444,7 @@ namespace SolriVia
 	[Guid("5A774439-ED16-4673-8D1A-D2D8BA81F1C8")]
 	[TypeLibType(16)]
 	[ComImport]
-	public interface uHWndGrab___v0
+	public interface uHWndGrab
 	{
 		/// <summary>
 		/// The window handles are exposed as 32-bit ints and are read-only here.
@@ -479,6 +627,18 @@ namespace SolriVia
 		[DispId(1610809378)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void DrawDefaultItem([In] int Index, [Optional] [In] int xOffset);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_DrawItem(__uListBox_DrawItemEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_DrawItem(__uListBox_DrawItemEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_GetItemText(__uListBox_GetItemTextEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_GetItemText(__uListBox_GetItemTextEventHandler p0);
 	}
 
 	[TypeLibType(36)]
@@ -505,6 +665,24 @@ namespace SolriVia
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(1610809354)]
 		public virtual extern void ClearAllNodes();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_NodeTick(__uListSettings_NodeTickEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_NodeTick(__uListSettings_NodeTickEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_NodeClick(__uListSettings_NodeClickEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_NodeClick(__uListSettings_NodeClickEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_NodeDblClick(__uListSettings_NodeDblClickEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_NodeDblClick(__uListSettings_NodeDblClickEventHandler p0);
 	}
 
 	[TypeLibType(36)]
@@ -536,5 +714,11 @@ namespace SolriVia
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(1610809350)]
 		public virtual extern bool UpdateConnectionSettings();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_SQLEnabledChange(__uSQLConnSettings_SQLEnabledChangeEventHandler p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_SQLEnabledChange(__uSQLConnSettings_SQLEnabledChangeEventHandler p0);
 	}
 }

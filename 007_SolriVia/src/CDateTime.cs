@@ -16,7 +16,7 @@ namespace SolriVia
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[Guid("417669E0-4DE4-41D6-8F4D-C792E2A93655")]
-	public interface CDateTime___v0
+	public interface CDateTime
 	{
 		/// <summary>
 		/// Parameters marked In and Out are passed by reference, so the COM server may write back

@@ -8,7 +8,7 @@ namespace SolriVia
 	/// type information.
 	/// </summary>
 	[TypeLibType((short) 16), Guid("30782C5F-C8A3-4598-88EB-293DCE7DDB40"), ComImport]
-	public interface CDSTAdjustDates___v0
+	public interface CDSTAdjustDates
 	{
 		/// <summary>
 		/// Setting Year chooses the year whose change dates ForwardDate and BackwardDate report.

@@ -1,0 +1,11 @@
+// Stand-in for the outside type library MSComctlLib (Microsoft Windows Common Controls):
+// declarations only, with only the types and members that the interop parts use.
+namespace MSComctlLib
+{
+	using System.Runtime.InteropServices;
+
+	[ComImport, Guid("7F4A45D9-686B-4B2A-A9DD-FD6CA9B1658B")]
+	public interface Node
+	{
+	}
+}
