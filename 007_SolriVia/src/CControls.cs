@@ -11,7 +11,7 @@ namespace SolriVia
 	/// the call at run time.
 	/// </summary>
 	[ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("06E54785-AFCB-40BB-A0B9-FCD16B0C05DB")]
-	public interface CControls___v0 {
+	public interface CControls {
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)]
 		int AlignSStoGRD([In] int align);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)]

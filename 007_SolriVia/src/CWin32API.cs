@@ -12,7 +12,7 @@ namespace SolriVia {
     [Guid("6EBB19E8-7A36-4302-B17F-14E4FC914AAD")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
-    public interface CWin32API___v0 {
+    public interface CWin32API {
         /// <summary>
         /// Dispatch ids count down by one per property from this value. Keep each id unchanged,
         /// because late-bound callers bind by id rather than by name.
