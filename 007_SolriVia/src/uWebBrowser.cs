@@ -12,7 +12,7 @@ namespace SolriVia
 	/// </summary>
 	[TypeLibType((short) 0x10), Guid("BB7D22B5-7B9B-4903-94D3-B674DB43F38E")]
 	[ComImport]
-	public interface uWebBrowser___v0
+	public interface uWebBrowser
 	{
 		/// <summary>
 		/// No timeout is given in the signature.
