@@ -490,7 +490,7 @@ namespace LicenseEngine
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            // this.Finalize(): object.Finalize cannot be called from C# (CS0245), and this provider declares no finalizer of its own.
             GC.SuppressFinalize(this);
         }
     }
@@ -656,5 +656,25 @@ namespace LicenseEngine
         public extern virtual void TriggerLicenseExpiryCheck();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0x60030047)]
         public extern virtual bool RenewLicense();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public extern virtual void add_Expired(__PSLicense_ExpiredEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public extern virtual void remove_Expired(__PSLicense_ExpiredEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public extern virtual void add_Renewed(__PSLicense_RenewedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public extern virtual void remove_Renewed(__PSLicense_RenewedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public extern virtual void add_Released(__PSLicense_ReleasedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public extern virtual void remove_Released(__PSLicense_ReleasedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public extern virtual void add_ExpiryImminent(__PSLicense_ExpiryImminentEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public extern virtual void remove_ExpiryImminent(__PSLicense_ExpiryImminentEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public extern virtual void add_GetFeaturesCodeFacilites(__PSLicense_GetFeaturesCodeFacilitesEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public extern virtual void remove_GetFeaturesCodeFacilites(__PSLicense_GetFeaturesCodeFacilitesEventHandler handler);
     }
 }
