@@ -249,5 +249,9 @@ namespace jalvoDex
         /// </summary>
         [DispId(0x6003001b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern jalvoDex.enWMAProfiles SetWMFormat([In, Out, MarshalAs(UnmanagedType.I4)] ref jalvoDex.enBitRate BitRate, [In, Out, MarshalAs(UnmanagedType.I4)] ref jalvoDex.enFrequency SampleRate, [In, Out, MarshalAs(UnmanagedType.I4)] ref jalvoDex.enChannels Channels);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Edited(jalvoDex.__CAudioFormat_EditedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Edited(jalvoDex.__CAudioFormat_EditedEventHandler A_1);
     }
 }
