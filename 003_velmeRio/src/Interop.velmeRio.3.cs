@@ -330,12 +330,11 @@ namespace velmeRio
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)aObj;
         }
         /// <summary>
-        /// Runs Finalize directly, then tells the garbage collector not to call the finalizer again
-        /// for this object.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }

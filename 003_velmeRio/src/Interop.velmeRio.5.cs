@@ -351,6 +351,30 @@ namespace velmeRio
         [DispIdAttribute(1610809352)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Check();
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Changed(__cAutoPlay_ChangedEventHandler value);
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Changed(__cAutoPlay_ChangedEventHandler value);
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Play(__cAutoPlay_PlayEventHandler value);
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Play(__cAutoPlay_PlayEventHandler value);
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_NearEnd(__cAutoPlay_NearEndEventHandler value);
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_NearEnd(__cAutoPlay_NearEndEventHandler value);
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Cue(__cAutoPlay_CueEventHandler value);
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Cue(__cAutoPlay_CueEventHandler value);
     }
     
     /// <summary>
@@ -446,6 +470,12 @@ namespace velmeRio
         [DispIdAttribute(1610809370)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ProcessPicture([In()] [Out()] ref int SourceDC, [In()] [Out()] ref int DestDC, [In()] [Out()] ref int Width, [In()] [Out()] ref int Height);
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_FactorsChanged(__cGraphicsRenderer_FactorsChangedEventHandler value);
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_FactorsChanged(__cGraphicsRenderer_FactorsChangedEventHandler value);
     }
     
     /// <summary>

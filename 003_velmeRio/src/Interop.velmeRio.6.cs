@@ -115,8 +115,8 @@ namespace velmeRio
 	}
 	
 	/// <summary>
-	/// Only UpdateDisplay is declared here; the properties come through the _uClockStrip and
-	/// uClockStrip interfaces.
+	/// UpdateDisplay and the properties of the _uClockStrip and uClockStrip interfaces, which the
+	/// class implements.
 	/// </summary>
 	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("311CA2E1-0897-4EC9-9940-C2147D55D70B"), 
 		TypeLibType(TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ComSourceInterfaces("velmeRio.__uClockStrip\0\0")]
@@ -124,6 +124,54 @@ namespace velmeRio
 	{
 		[DispId(0x6003000e)]
 		public virtual extern void UpdateDisplay();
+		
+		[DispId(0x6803000d)]
+		public virtual extern stdole.StdFont CaptionFont { [DispId(0x6803000d)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x6803000d)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		
+		[DispId(0x6803000c)]
+		public virtual extern stdole.StdFont SubTitleFont { [DispId(0x6803000c)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x6803000c)] [param: MarshalAs(UnmanagedType.Interface), In] set; }
+		
+		[DispId(0x6803000b)]
+		public virtual extern stdole.StdFont TimeFont { [DispId(0x6803000b)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x6803000b)] [param: MarshalAs(UnmanagedType.Interface), In] set; }
+		
+		[ComAliasName("stdole.OLE_COLOR"), DispId(0x6803000a)]
+		public virtual extern uint CaptionTextColour { [DispId(0x6803000a)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(0x6803000a)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+		
+		[DispId(0x68030009), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint SubTitleTextColour { [DispId(0x68030009)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(0x68030009)] [param: ComAliasName("stdole.OLE_COLOR"), In] set; }
+		
+		[DispId(0x68030008), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint TimeTextColour { [DispId(0x68030008)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(0x68030008)] [param: ComAliasName("stdole.OLE_COLOR"), In] set; }
+		
+		[DispId(0x68030007)]
+		public virtual extern int DropHeight { [DispId(0x68030007)] get; }
+		
+		[DispId(0x68030006)]
+		public virtual extern int DropWidth { [DispId(0x68030006)] get; [DispId(0x68030006)] [param: In] set; }
+		
+		[DispId(0x68030005)]
+		public virtual extern enClockDisplayMode ClockDisplayMode { [DispId(0x68030005)] get; [DispId(0x68030005)] [param: In] set; }
+		
+		[DispId(0x68030004)]
+		public virtual extern bool DisplayTopEdge { [DispId(0x68030004)] get; [DispId(0x68030004)] [param: In] set; }
+		
+		[DispId(0x68030003)]
+		public virtual extern enClockDisplaySubTitle ClockDisplayCaption { [DispId(0x68030003)] get; [DispId(0x68030003)] [param: In] set; }
+		
+		[DispId(-518)]
+		public virtual extern string Caption { [DispId(-518)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-518)] [param: MarshalAs(UnmanagedType.BStr), In] set; }
+		
+		[DispId(0x68030002)]
+		public virtual extern cAutoPlay AutoPlay { [DispId(0x68030002)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x68030002)] [param: MarshalAs(UnmanagedType.Interface), In] set; }
+		
+		[DispId(0x68030001)]
+		public virtual extern bool DisplayLogo { [DispId(0x68030001)] get; [DispId(0x68030001)] [param: In] set; }
+		
+		[DispId(0x68030000)]
+		public virtual extern cGraphicsRenderer GraphicsRenderer { [DispId(0x68030000)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x68030000)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		
+		[DispId(0x6803000f)]
+		public virtual extern bool DisplayDrop { [DispId(0x6803000f)] get; [DispId(0x6803000f)] [param: In] set; }
 	}
 	
 	/// <summary>

@@ -49,6 +49,22 @@ namespace velmeRio
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809383)]
         public virtual extern void SetEndDate(ref SolriVia.sDate sdNewValue);
+        
+        public virtual extern void add_StartChanged(__uDateRange_StartChangedEventHandler value);
+        
+        public virtual extern void remove_StartChanged(__uDateRange_StartChangedEventHandler value);
+        
+        public virtual extern void add_EndChanged(__uDateRange_EndChangedEventHandler value);
+        
+        public virtual extern void remove_EndChanged(__uDateRange_EndChangedEventHandler value);
+        
+        public virtual extern void add_Edited(__uDateRange_EditedEventHandler value);
+        
+        public virtual extern void remove_Edited(__uDateRange_EditedEventHandler value);
+        
+        public virtual extern void add_Resize(__uDateRange_ResizeEventHandler value);
+        
+        public virtual extern void remove_Resize(__uDateRange_ResizeEventHandler value);
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -170,6 +186,62 @@ namespace velmeRio
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
         public virtual extern void set_MousePointer([System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)] stdole.StdPicture p0);
+        
+        public virtual extern void add_Click(__uPanel_ClickEventHandler value);
+        
+        public virtual extern void remove_Click(__uPanel_ClickEventHandler value);
+        
+        public virtual extern void add_DblClick(__uPanel_DblClickEventHandler value);
+        
+        public virtual extern void remove_DblClick(__uPanel_DblClickEventHandler value);
+        
+        public virtual extern void add_MouseDown(__uPanel_MouseDownEventHandler value);
+        
+        public virtual extern void remove_MouseDown(__uPanel_MouseDownEventHandler value);
+        
+        public virtual extern void add_MouseMove(__uPanel_MouseMoveEventHandler value);
+        
+        public virtual extern void remove_MouseMove(__uPanel_MouseMoveEventHandler value);
+        
+        public virtual extern void add_MouseUp(__uPanel_MouseUpEventHandler value);
+        
+        public virtual extern void remove_MouseUp(__uPanel_MouseUpEventHandler value);
+        
+        public virtual extern void add_Resize(__uPanel_ResizeEventHandler value);
+        
+        public virtual extern void remove_Resize(__uPanel_ResizeEventHandler value);
+        
+        public virtual extern void add_PressedDown(__uPanel_PressedDownEventHandler value);
+        
+        public virtual extern void remove_PressedDown(__uPanel_PressedDownEventHandler value);
+        
+        public virtual extern void add_ReleasedUp(__uPanel_ReleasedUpEventHandler value);
+        
+        public virtual extern void remove_ReleasedUp(__uPanel_ReleasedUpEventHandler value);
+        
+        public virtual extern void add_OLECompleteDrag(__uPanel_OLECompleteDragEventHandler value);
+        
+        public virtual extern void remove_OLECompleteDrag(__uPanel_OLECompleteDragEventHandler value);
+        
+        public virtual extern void add_OLEDragDrop(__uPanel_OLEDragDropEventHandler value);
+        
+        public virtual extern void remove_OLEDragDrop(__uPanel_OLEDragDropEventHandler value);
+        
+        public virtual extern void add_OLEDragOver(__uPanel_OLEDragOverEventHandler value);
+        
+        public virtual extern void remove_OLEDragOver(__uPanel_OLEDragOverEventHandler value);
+        
+        public virtual extern void add_OLEGiveFeedback(__uPanel_OLEGiveFeedbackEventHandler value);
+        
+        public virtual extern void remove_OLEGiveFeedback(__uPanel_OLEGiveFeedbackEventHandler value);
+        
+        public virtual extern void add_OLESetData(__uPanel_OLESetDataEventHandler value);
+        
+        public virtual extern void remove_OLESetData(__uPanel_OLESetDataEventHandler value);
+        
+        public virtual extern void add_OLEStartDrag(__uPanel_OLEStartDragEventHandler value);
+        
+        public virtual extern void remove_OLEStartDrag(__uPanel_OLEStartDragEventHandler value);
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -215,6 +287,14 @@ namespace velmeRio
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809359)]
         public virtual extern void UpdateDisplay();
+        
+        public virtual extern void add_Show(__uStatus_ShowEventHandler value);
+        
+        public virtual extern void remove_Show(__uStatus_ShowEventHandler value);
+        
+        public virtual extern void add_Hide(__uStatus_HideEventHandler value);
+        
+        public virtual extern void remove_Hide(__uStatus_HideEventHandler value);
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -227,6 +307,124 @@ namespace velmeRio
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809354)]
         public virtual extern void UpdateDisplay();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+        public virtual extern stdole.StdFont Font
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+            [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+            [param: System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint TextColour
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
+        public virtual extern short Tabs
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+        [System.Runtime.CompilerServices.IndexerName("TabCaption")]
+        public virtual extern string this[short Index]
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+            [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+            [param: System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-518)]
+        public virtual extern string Caption
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(-518)]
+            [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(-518)]
+            [param: System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
+        public virtual extern short SelectedTab
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
+        public virtual extern int TabSize
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+        public virtual extern velmeRio.enTabStripOrientation TabOrientation
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+        public virtual extern bool DisplayOppositeEdge
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+        public virtual extern velmeRio.cGraphicsRenderer GraphicsRenderer
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+            [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+            [param: System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
+        public virtual extern velmeRio.enGraRenTabType TabType
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
+        public virtual extern int HWND
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
+            get;
+        }
     }
     
     /// <summary>
@@ -403,7 +601,7 @@ namespace velmeRio
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1682961C-228E-477B-800B-88B6FB2F0415")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
-    public interface uTabStrip___v1
+    public interface uTabStrip
     {
         
         /// <summary>

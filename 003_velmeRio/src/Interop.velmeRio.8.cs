@@ -70,5 +70,29 @@ namespace velmeRio
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809367)]
         public virtual extern global::velmeRio.cWizardPage GetLastPage();
+
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_HelpClicked(global::velmeRio.__uWizard_HelpClickedEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_HelpClicked(global::velmeRio.__uWizard_HelpClickedEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_PageChanging(global::velmeRio.__uWizard_PageChangingEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PageChanging(global::velmeRio.__uWizard_PageChangingEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_PageChanged(global::velmeRio.__uWizard_PageChangedEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PageChanged(global::velmeRio.__uWizard_PageChangedEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Finished(global::velmeRio.__uWizard_FinishedEventHandler value);
+
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Finished(global::velmeRio.__uWizard_FinishedEventHandler value);
     }
 }

@@ -575,12 +575,11 @@ namespace velmeRio
         }
 
         /// <summary>
-        /// Runs the class's Finalize logic directly, then calls GC.SuppressFinalize so the runtime
-        /// does not run it a second time on this object.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -530,9 +530,8 @@ namespace velmeRio
 
 		public void Dispose()
 		{
-			// Runs the Finalize cleanup now, then suppresses the finalizer so the garbage
-			// collector does not repeat it.
-			Finalize();
+			// Suppresses the finalizer. The class declares no Finalize of its own, and C# allows no
+			// direct call of object.Finalize, which does nothing.
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -1,0 +1,15 @@
+// Stand-in for the outside type library VBRUN (the Visual Basic runtime objects and procedures):
+// declarations only, with only the types and members that the interop parts use.
+namespace VBRUN
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("F1167A18-BF28-4260-94D4-3AA319C2DDB3")]
+    public interface DataObject
+    {
+    }
+
+    public enum MousePointerConstants
+    {
+    }
+}
