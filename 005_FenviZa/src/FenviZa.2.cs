@@ -54,6 +54,7 @@ namespace FenviZa
     [Guid("370C25CA-EFDB-427D-9D66-E02ABB34B885")]
     public enum enDirectoryEnabledApplications
     {
+        dirNone = 0,
         /// <summary>
         /// Values are single bits, so several applications can be combined with bitwise OR; for
         /// example Directory3 | Myriad3 = 1 | 4 = 5.
@@ -281,6 +282,14 @@ namespace FenviZa
         /// </summary>
         [SpecialName, DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual void set_Allowed([In, Out] ref bool p0);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_GetSetting(__iDirectoryContactSubObject_GetSettingEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_GetSetting(__iDirectoryContactSubObject_GetSettingEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SetSetting(__iDirectoryContactSubObject_SetSettingEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SetSetting(__iDirectoryContactSubObject_SetSettingEventHandler A_1);
     }
 
     /// <summary>
@@ -324,6 +333,18 @@ namespace FenviZa
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030001)]
         public extern virtual void UpdatePreferencesObject();
+        [DispId(0x68030000)]
+        public virtual extern cAudiowall3Preferences Preferences { [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(0x68030002)]
+        public virtual extern short SelectedTab { [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [ComAliasName("stdole.OLE_COLOR"), DispId(0x68030003)]
+        public virtual extern uint BackColour { [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        [DispId(0x68030004)]
+        public virtual extern bool DisplayV4Options { [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_TabSelected(__uAudiowall3Preferences_TabSelectedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_TabSelected(__uAudiowall3Preferences_TabSelectedEventHandler A_1);
     }
 
     /// <summary>
@@ -369,7 +390,7 @@ namespace FenviZa
 
     [Guid("95C15FFF-BE34-4FC3-8AE2-71DD0B6D52B7"), TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
-    public interface uAudiowall3Preferences___v2
+    public interface uAudiowall3Preferences
     {
         [DispId(0x68030000)]
         cAudiowall3Preferences Preferences { [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
@@ -417,6 +438,21 @@ namespace FenviZa
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030001)]
         public extern virtual void UpdatePreferencesObject();
+        [DispId(1745027072)]
+        public virtual extern cMyriad3Preferences Preferences { [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027076)]
+        public virtual extern bool DisplayLogOptions { [DispId(1745027076)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027076)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027075)]
+        public virtual extern bool DisplayAudioWallOptions { [DispId(1745027075)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027075)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027074)]
+        public virtual extern short SelectedTab { [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027077)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BackColour { [DispId(1745027077)] [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(1745027077)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: ComAliasName("stdole.OLE_COLOR")] set; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_TabSelected(__uMyriad3Preferences_TabSelectedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_TabSelected(__uMyriad3Preferences_TabSelectedEventHandler A_1);
     }
 
     /// <summary>

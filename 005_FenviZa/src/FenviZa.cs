@@ -104,12 +104,11 @@ namespace FenviZa
         }
 
         /// <summary>
-        /// Calls Finalize directly, then GC.SuppressFinalize stops the garbage collector from
-        /// running the finalizer again for this object.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -184,11 +183,11 @@ namespace FenviZa
         }
 
         /// <summary>
-        /// Finalize runs once here, and SuppressFinalize stops a second run by the collector.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -256,12 +255,11 @@ namespace FenviZa
         }
 
         /// <summary>
-        /// Explicit teardown through Finalize, with the collector's own finalizer call suppressed
-        /// afterwards.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -534,11 +532,11 @@ namespace FenviZa
         }
 
         /// <summary>
-        /// Calls Finalize explicitly, then suppresses the collector's finalizer run.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -769,7 +767,6 @@ namespace FenviZa
 
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -915,7 +912,6 @@ namespace FenviZa
 
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -1142,11 +1138,11 @@ namespace FenviZa
         }
 
         /// <summary>
-        /// Runs Finalize, then keeps the collector from finalizing this object again.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -171,4 +171,37 @@ public class cNexus1PermissionsClass : _cNexus1Permissions, cNexus1Permissions, 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
     public virtual extern void set_Allowed([In] [Out] ref bool p0);
+
+    [DispId(1745027075)]
+    public virtual extern bool CanEditNexusSettings { [DispId(1745027075)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027075)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+    [DispId(1745027074)]
+    public virtual extern bool CanEditMessages { [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+    [DispId(1745027073)]
+    public virtual extern bool CanHavePersonalMessages { [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+    [DispId(1745027072)]
+    public virtual extern bool CanEditMessageCategories { [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+    [DispId(1745027085)]
+    public virtual extern bool CanEditPrizes { [DispId(1745027085)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027085)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+    [DispId(1745027084)]
+    public virtual extern bool CanEditPrizeCategories { [DispId(1745027084)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027084)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+    [DispId(1745027086)]
+    public virtual extern bool CanEditScripts { [DispId(1745027086)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027086)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_GetSetting(__cNexus1Permissions_GetSettingEventHandler A_1);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_GetSetting(__cNexus1Permissions_GetSettingEventHandler A_1);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_SetSetting(__cNexus1Permissions_SetSettingEventHandler A_1);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_SetSetting(__cNexus1Permissions_SetSettingEventHandler A_1);
 }

@@ -9,7 +9,7 @@ namespace FenviZa
     [TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("E7A4F832-D201-4E6F-A78A-A72F98852D61")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface cNexus1Permissions___v1
+    public interface cNexus1Permissions
     {
         
         /// <summary>VARIANT GetPermission(System.String&amp; Name, System.Object Default)</summary>
@@ -93,6 +93,18 @@ namespace FenviZa
         /// <summary>VARIANT_BOOL Allowed [get/put]</summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Allowed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_GetSetting(__cNexus1Preferences_GetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_GetSetting(__cNexus1Preferences_GetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SetSetting(__cNexus1Preferences_SetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SetSetting(__cNexus1Preferences_SetSettingEventHandler A_1);
     }
 
     [ComSourceInterfaces("FenviZa.__cPowerlog4Permissions\0\0")]
@@ -134,6 +146,18 @@ namespace FenviZa
         /// <summary>VARIANT_BOOL Allowed [get/put]</summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Allowed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_GetSetting(__cPowerlog4Permissions_GetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_GetSetting(__cPowerlog4Permissions_GetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SetSetting(__cPowerlog4Permissions_SetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SetSetting(__cPowerlog4Permissions_SetSettingEventHandler A_1);
     }
 
 
@@ -176,12 +200,79 @@ namespace FenviZa
         /// <summary>VARIANT_BOOL Allowed [get/put]</summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Allowed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
+
+        [DispId(1745027088)]
+        public virtual extern int AudioSmallStep { [DispId(1745027088)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027088)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027087)]
+        public virtual extern int AudioLargeStep { [DispId(1745027087)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027087)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027086)]
+        public virtual extern string LastLog { [DispId(1745027086)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027086)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027085)]
+        public virtual extern bool RecordInsertBeep { [DispId(1745027085)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027085)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027084)]
+        public virtual extern bool StartCompactMode { [DispId(1745027084)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027084)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027083)]
+        public virtual extern string RecordDefaultPath { [DispId(1745027083)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027083)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027082)]
+        public virtual extern bool MarksViewAllLogic { [DispId(1745027082)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027082)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027081)]
+        public virtual extern bool MarksViewAllSilence { [DispId(1745027081)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027081)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027080)]
+        public virtual extern bool MarksViewAllUser { [DispId(1745027080)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027080)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027079)]
+        public virtual extern bool MarksViewAllDLS { [DispId(1745027079)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027079)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027078)]
+        public virtual extern FenviZa.enTracerStyle TracerStyle { [DispId(1745027078)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027078)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027077)]
+        public virtual extern FenviZa.cPL4ClientColours Colours { [DispId(1745027077)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [IndexerName("UserCompileFormat")]
+        [DispId(1745027076)]
+        public virtual extern FenviZa.CPL4CompilationFormat this[[In] int index] { [DispId(1745027076)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1745027075)]
+        public virtual extern string LogPath { [DispId(1745027075)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027075)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027074)]
+        public virtual extern short SilenceBufferLength { [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027073)]
+        public virtual extern bool MonoWhenMuting { [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027099)]
+        public virtual extern enPL4ClientStartMode StartupMode { [DispId(1745027099)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027099)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027100)]
+        public virtual extern bool MarksViewAllSerial { [DispId(1745027100)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027100)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_GetSetting(__cPowerlog4Preferences_GetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_GetSetting(__cPowerlog4Preferences_GetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SetSetting(__cPowerlog4Preferences_SetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SetSetting(__cPowerlog4Preferences_SetSettingEventHandler A_1);
     }
     /// <summary>cPowerlog4Preferences___v0 </summary>
     [System.Runtime.InteropServices.GuidAttribute("8947964F-6733-4DD3-B05C-441134B52331")]
     [TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface cPowerlog4Preferences___v0
+    public interface cPowerlog4Preferences
     {
         
         /// <summary>VARIANT GetPreference(System.String&amp; Name, System.Object Default)</summary>

@@ -566,7 +566,7 @@ namespace FenviZa
     [ComImport]
     [Guid("7A017021-D02C-4B98-B314-D43C958F3370")]
     [TypeLibType((short)0x0010)]
-    public interface cScoop3Preferences___v1
+    public interface cScoop3Preferences
     {
         /// <summary>
         /// Name is passed by reference as a BSTR in both directions, so the callee may rewrite it.

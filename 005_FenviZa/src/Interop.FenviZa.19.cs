@@ -12,7 +12,7 @@ namespace FenviZa {
     [GuidAttribute("D31BB991-1C2F-4607-B700-62B23BF13C4B")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface uMyriad3Preferences___v1 {
+    public interface uMyriad3Preferences {
         
         /// <summary>
         /// DispIds 1745027072 and up are the property ids of this type library, 1610809345 and up
@@ -129,12 +129,17 @@ namespace FenviZa {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1610809345)]
         public virtual extern void UpdatePermissionsObject();
+        [DispId(1745027072)]
+        public virtual extern cPowerlog4Permissions Permissions { [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027074)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BackColour { [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: ComAliasName("stdole.OLE_COLOR")] set; }
     }
     
     [GuidAttribute("A8F28D97-3C71-4942-9A7D-BF780BAFCAA4")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface uPowerlog4Permissions___v0 {
+    public interface uPowerlog4Permissions {
         
         /// <summary>
         /// Unlike the preferences editors, the permissions editors expose Permissions and
@@ -188,6 +193,25 @@ namespace FenviZa {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1610809347)]
         public virtual extern void UpdatePreferencesObject();
+        [DispId(1745027074)]
+        public virtual extern cPowerlog4Preferences Preferences { [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027073)]
+        public virtual extern bool Edited { [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027072)]
+        public virtual extern object CurrentContact { [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.IDispatch)] set; }
+        [DispId(1745027076)]
+        public virtual extern short SelectedTab { [DispId(1745027076)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027076)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027077)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BackColour { [DispId(1745027077)] [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(1745027077)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: ComAliasName("stdole.OLE_COLOR")] set; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Edited(__uPowerlog4Preferences_EditedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Edited(__uPowerlog4Preferences_EditedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_TabSelected(__uPowerlog4Preferences_TabSelectedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_TabSelected(__uPowerlog4Preferences_TabSelectedEventHandler A_1);
     }
     
     [GuidAttribute("9A99BF05-FF1C-4748-9EB4-115F1DBEED1C")]
@@ -273,7 +297,7 @@ namespace FenviZa {
     [GuidAttribute("2DC9DEF3-A90F-4626-BFBB-2A85301C8B7A")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface uPowerlog4Preferences___v1 {
+    public interface uPowerlog4Preferences {
         
         [DispIdAttribute(1745027074)]
         cPowerlog4Preferences Preferences {
@@ -364,6 +388,19 @@ namespace FenviZa {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1610809346)]
         public virtual extern void UpdatePreferencesObject();
+        [DispId(1745027073)]
+        public virtual extern cScoop3Preferences Preferences { [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027072)]
+        public virtual extern cCategory Categories { [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027075)]
+        public virtual extern short SelectedTab { [DispId(1745027075)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027075)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027076)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BackColour { [DispId(1745027076)] [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(1745027076)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: ComAliasName("stdole.OLE_COLOR")] set; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_TabSelected(__uScoop3Preferences_TabSelectedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_TabSelected(__uScoop3Preferences_TabSelectedEventHandler A_1);
     }
     
     [GuidAttribute("DD1A2853-CEBE-40D3-8667-72AE256798A8")]
@@ -430,7 +467,7 @@ namespace FenviZa {
     [GuidAttribute("1619742D-E6FD-4D08-8719-289850CB9E2F")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface uScoop3Preferences___v1 {
+    public interface uScoop3Preferences {
         
         [DispIdAttribute(1745027073)]
         cScoop3Preferences Preferences {

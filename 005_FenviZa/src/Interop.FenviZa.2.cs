@@ -237,11 +237,10 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Runs Finalize directly. GC.SuppressFinalize then keeps the runtime from finalizing this
-        /// instance again later.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -323,10 +322,10 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Calls Finalize itself and then suppresses the runtime finalizer for this instance.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -568,10 +567,10 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Calls Finalize, then stops the runtime from finalizing again.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -812,10 +811,10 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Calls Finalize and suppresses the runtime's later finalization.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1054,10 +1053,10 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Calls Finalize itself and then suppresses the runtime finalizer.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1218,10 +1217,10 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Calls Finalize and suppresses later finalization.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1302,10 +1301,10 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Calls Finalize, then tells the runtime not to finalize this instance again.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

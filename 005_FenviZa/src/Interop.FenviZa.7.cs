@@ -688,7 +688,7 @@ namespace FenviZa
     // method: cDirectoryLogging_GetEntries
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809704)]
-    int cDirectoryLogging_GetEntries([In()] [Out()] ref SolriVia.sDate sdStart, [In()] [Out()] ref SolriVia.sDate sdEnd, [In()] [Out()] ref System.Array cLogEntries, [In()] FenviZa.enDirectoryEnabledApplications ApplicationFilter = FenviZa.enDirectoryEnabledApplications.dirApp_None);
+    int cDirectoryLogging_GetEntries([In()] [Out()] ref SolriVia.sDate sdStart, [In()] [Out()] ref SolriVia.sDate sdEnd, [In()] [Out()] ref System.Array cLogEntries, [In()] FenviZa.enDirectoryEnabledApplications ApplicationFilter = FenviZa.enDirectoryEnabledApplications.dirNone);
     
     // method: cDirectoryLogging_GetApplicationLoggingObject
     [MethodImpl(MethodImplOptions.InternalCall)]

@@ -259,11 +259,10 @@ namespace FenviZa
         }
         
         /// <summary>
-        /// Calls Finalize directly, then GC.SuppressFinalize so the runtime does not call it a
-        /// second time at collection.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -481,10 +480,10 @@ namespace FenviZa
         }
         
         /// <summary>
-        /// Calls Finalize directly, then suppresses the runtime's own finalizer call.
+        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -184,11 +184,11 @@ namespace FenviZa
 		}
 
 		/// <summary>
-		/// Calls the class's Finalize directly and then suppresses the runtime's finalizer call.
+		/// Tells the garbage collector not to call the finalizer for this object. The class declares
+		/// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
 			GC.SuppressFinalize(this);
 		}
 

@@ -230,10 +230,36 @@ namespace FenviZa
 
         public void Dispose()
         {
-            // Finalizer logic runs now, and SuppressFinalize keeps the garbage collector from
-            // repeating it.
-            Finalize();
+            // The class declares no Finalize of its own, and C# allows no direct call of
+            // object.Finalize, which does nothing; SuppressFinalize keeps the garbage collector from
+            // calling the finalizer.
             System.GC.SuppressFinalize(this);
         }
     }
+}
+
+namespace FenviZa
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Source interface that the component calls back through and __cAutoTrack3Preferences_SinkHelper
+    /// implements; the DispIds follow the order of the sink helper's methods.
+    /// </summary>
+    [ComImport, Guid("DCB1F40C-5A76-4B30-A344-76C38F90E627"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface __cAutoTrack3Preferences
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
+        void GetSetting([In, MarshalAs(UnmanagedType.BStr)] string CueName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)]
+        void SetSetting([In, MarshalAs(UnmanagedType.BStr)] string gName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, MarshalAs(UnmanagedType.Struct)] object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
+    }
+
+    [ComVisible(false)]
+    public delegate void __cAutoTrack3Preferences_GetSettingEventHandler([In, MarshalAs(UnmanagedType.BStr)] string CueName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
+
+    [ComVisible(false)]
+    public delegate void __cAutoTrack3Preferences_SetSettingEventHandler([In, MarshalAs(UnmanagedType.BStr)] string gName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, MarshalAs(UnmanagedType.Struct)] object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
 }

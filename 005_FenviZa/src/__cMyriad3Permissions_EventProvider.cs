@@ -185,11 +185,11 @@ namespace FenviZa
 		}
 
 		/// <summary>
-		/// Runs the class's Finalize, then keeps the runtime from finalizing the instance again.
+		/// Tells the garbage collector not to call the finalizer for this object. The class declares
+		/// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
 			GC.SuppressFinalize(this);
 		}
 

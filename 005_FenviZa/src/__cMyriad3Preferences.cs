@@ -228,10 +228,36 @@ namespace FenviZa
 
         public void Dispose()
         {
-            // Finalizer logic runs immediately, then the garbage collector is told not to run it
-            // again.
-            Finalize();
+            // The class declares no Finalize of its own, and C# allows no direct call of
+            // object.Finalize, which does nothing; SuppressFinalize keeps the garbage collector from
+            // calling the finalizer.
             System.GC.SuppressFinalize(this);
         }
     }
+}
+
+namespace FenviZa
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Source interface that the component calls back through and __cMyriad3Preferences_SinkHelper
+    /// implements; the DispIds follow the order of the sink helper's methods.
+    /// </summary>
+    [ComImport, Guid("E930D92F-FB63-4E25-82E2-899F8CC6ABD1"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface __cMyriad3Preferences
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
+        void GetSetting([In, MarshalAs(UnmanagedType.BStr)] string CueName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)]
+        void SetSetting([In, MarshalAs(UnmanagedType.BStr)] string gName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, MarshalAs(UnmanagedType.Struct)] object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
+    }
+
+    [ComVisible(false)]
+    public delegate void __cMyriad3Preferences_GetSettingEventHandler([In, MarshalAs(UnmanagedType.BStr)] string CueName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
+
+    [ComVisible(false)]
+    public delegate void __cMyriad3Preferences_SetSettingEventHandler([In, MarshalAs(UnmanagedType.BStr)] string gName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, MarshalAs(UnmanagedType.Struct)] object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
 }

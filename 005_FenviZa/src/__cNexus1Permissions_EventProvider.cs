@@ -173,9 +173,9 @@ namespace FenviZa
 
         public void Dispose()
         {
-            // Runs the finalizer logic directly, then suppresses finalization so the garbage
-            // collector does not run it a second time.
-            Finalize();
+            // The class declares no Finalize of its own, and C# allows no direct call of
+            // object.Finalize, which does nothing; SuppressFinalize keeps the garbage collector from
+            // calling the finalizer.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -231,10 +231,36 @@ namespace FenviZa
 
         public void Dispose()
         {
-            // Runs the finalizer logic directly, then tells the garbage collector not to run it
-            // again.
-            Finalize();
+            // The class declares no Finalize of its own, and C# allows no direct call of
+            // object.Finalize, which does nothing; SuppressFinalize keeps the garbage collector from
+            // calling the finalizer.
             System.GC.SuppressFinalize(this);
         }
     }
+}
+
+namespace FenviZa
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Source interface that the component calls back through and __cScoop3Permissions_SinkHelper
+    /// implements; the DispIds follow the order of the sink helper's methods.
+    /// </summary>
+    [ComImport, Guid("5C1E4962-2565-49DD-8D2F-3CBE83380618"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface __cScoop3Permissions
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
+        void GetSetting([In, MarshalAs(UnmanagedType.BStr)] string CueName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)]
+        void SetSetting([In, MarshalAs(UnmanagedType.BStr)] string gName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, MarshalAs(UnmanagedType.Struct)] object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
+    }
+
+    [ComVisible(false)]
+    public delegate void __cScoop3Permissions_GetSettingEventHandler([In, MarshalAs(UnmanagedType.BStr)] string CueName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
+
+    [ComVisible(false)]
+    public delegate void __cScoop3Permissions_SetSettingEventHandler([In, MarshalAs(UnmanagedType.BStr)] string gName, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, MarshalAs(UnmanagedType.Struct)] object VarValue, [In, MarshalAs(UnmanagedType.Struct)] object lDefVal);
 }

@@ -54,9 +54,26 @@ namespace FenviZa
 
         public void Dispose()
         {
-            // Runs finalizer logic at once and suppresses the later finalizer run.
-            Finalize();
+            // The class declares no Finalize of its own, and C# allows no direct call of
+            // object.Finalize, which does nothing; SuppressFinalize keeps the garbage collector from
+            // calling the finalizer.
             System.GC.SuppressFinalize(this);
         }
+    }
+}
+
+namespace FenviZa
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Source interface that the component calls back through and __uMyriad3Permissions_SinkHelper
+    /// implements; the component raises no events through it.
+    /// </summary>
+    [ComImport, Guid("B090E82E-DA9A-413E-AD83-0F82C4E1C35C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface __uMyriad3Permissions
+    {
     }
 }

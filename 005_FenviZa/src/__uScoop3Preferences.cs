@@ -141,8 +141,28 @@ namespace FenviZa
 
         public void Dispose()
         {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
+}
+
+namespace FenviZa
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Source interface that the component calls back through and __uScoop3Preferences_SinkHelper
+    /// implements; the DispIds follow the order of the sink helper's methods.
+    /// </summary>
+    [ComImport, Guid("205D39D5-4D48-4CA3-A06F-C1CFA204ED84"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface __uScoop3Preferences
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
+        void TabSelected([In] short TabIndex);
+    }
+
+    [ComVisible(false)]
+    public delegate void __uScoop3Preferences_TabSelectedEventHandler([In] short TabIndex);
 }

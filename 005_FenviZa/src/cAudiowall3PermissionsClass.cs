@@ -73,5 +73,17 @@ namespace FenviZa
         /// </summary>
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Allowed([In, Out] ref bool p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_GetSetting(__cAudiowall3Permissions_GetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_GetSetting(__cAudiowall3Permissions_GetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SetSetting(__cAudiowall3Permissions_SetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SetSetting(__cAudiowall3Permissions_SetSettingEventHandler A_1);
     }
 }

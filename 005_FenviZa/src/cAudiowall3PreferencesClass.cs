@@ -58,5 +58,113 @@ namespace FenviZa
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern void set_Allowed([In, Out] ref bool p0);
+
+        [DispId(1745027093)]
+        public virtual extern short CartJumpButtonCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027093)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027093)] [param: In] set; }
+
+        [DispId(1745027091)]
+        public virtual extern int CartInitialCart { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027091)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027091)] [param: In] set; }
+
+        [DispId(1745027090)]
+        public virtual extern int CartLastCreated { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027090)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027090)] [param: In] set; }
+
+        [DispId(1745027089)]
+        public virtual extern int CartPersonalRangeStart { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027089)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027089)] [param: In] set; }
+
+        [DispId(1745027088)]
+        public virtual extern int CartPersonalRangeEnd { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027088)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027088)] [param: In] set; }
+
+        [DispId(1745027087)]
+        public virtual extern int CartDisplayWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027087)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027087)] [param: In] set; }
+
+        [DispId(1745027086)]
+        public virtual extern int CartDisplayHeight { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027086)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027086)] [param: In] set; }
+
+        [DispId(1745027085)]
+        public virtual extern bool EditorDisplayDescriptions { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027085)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027085)] [param: In] set; }
+
+        [DispId(1745027084)]
+        public virtual extern bool EditorOpenAudioOnLoad { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027084)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027084)] [param: In] set; }
+
+        [DispId(1745027083)]
+        public virtual extern bool PlayerLockPlayingAudio { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027083)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027083)] [param: In] set; }
+
+        [DispId(1745027082)]
+        public virtual extern bool CartSearchNotes { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027082)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027082)] [param: In] set; }
+
+        [DispId(1745027081)]
+        public virtual extern bool CartSearchCopyright { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027081)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027081)] [param: In] set; }
+
+        [DispId(1745027080)]
+        public virtual extern bool PlayerFadeOnKeyboardEject { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)] [param: In] set; }
+
+        [DispId(1745027079)]
+        public virtual extern bool PlayerFadeOnMouseEject { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027079)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027079)] [param: In] set; }
+
+        [DispId(1745027078)]
+        public virtual extern float PlayerFadeDuration { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)] [param: In] set; }
+
+        [DispId(1745027077)]
+        public virtual extern enLevelTrigger RecordUseLevelTrigger { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)] [param: In] set; }
+
+        [DispId(1745027076)]
+        public virtual extern float RecordTriggerLevel { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)] [param: In] set; }
+
+        [DispId(1745027075)]
+        public virtual extern bool CartMoveByDragDrop { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)] [param: In] set; }
+
+        [DispId(1745027074)]
+        public virtual extern bool CartDisplayCompressedStatus { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)] [param: In] set; }
+
+        [DispId(1745027073)]
+        public virtual extern bool CartDisplayEmptyCarts { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)] [param: In] set; }
+
+        [DispId(1745027072)]
+        public virtual extern stdole.StdFont CartFont { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745027105)]
+        public virtual extern stdole.StdFont AudiowallFont { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027105)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027105)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745027104), IndexerName("CartSearch")]
+        public virtual extern string this[[In] short index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027104)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(1745027103)]
+        public virtual extern short CartSearchesCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027103)] get; }
+
+        [DispId(1745027115)]
+        public virtual extern int EditorScaleMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027115)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027115)] [param: In] set; }
+
+        [DispId(1745027116)]
+        public virtual extern bool CartDisplayPicture { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027116)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027116)] [param: In] set; }
+
+        [DispId(1745027117)]
+        public virtual extern bool EditorFocusOnAudioOnLoad { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027117)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027117)] [param: In] set; }
+
+        [DispId(1745027118)]
+        public virtual extern bool ICQuickRestart { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027118)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027118)] [param: In] set; }
+
+        [DispId(1745027120)]
+        public virtual extern bool ICDisplayPicture { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027120)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027120)] [param: In] set; }
+
+        [DispId(1745027119)]
+        public virtual extern bool PlayerDisplayPicture { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027119)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027119)] [param: In] set; }
+
+        [DispId(1745027121)]
+        public virtual extern bool PlayerDisplayWaveform { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027121)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027121)] [param: In] set; }
+
+        [DispId(1745027122)]
+        public virtual extern stdole.StdFont InstantCartFont { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027122)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027122)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_GetSetting(__cAudiowall3Preferences_GetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_GetSetting(__cAudiowall3Preferences_GetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SetSetting(__cAudiowall3Preferences_SetSettingEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SetSetting(__cAudiowall3Preferences_SetSettingEventHandler A_1);
     }
 }

@@ -280,5 +280,140 @@ namespace FenviZa
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern _iApplicationLogging GetApplicationLoggingObject([In] enDirectoryEnabledApplications ApplicationID);
+        [DispId(1745027088)]
+        public virtual extern DAO.Database DDatabase { [DispId(1745027088)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027087)]
+        public virtual extern string Location { [DispId(1745027087)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(1745027086)]
+        public virtual extern string LogLocation { [DispId(1745027086)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(1745027084)]
+        public virtual extern bool EnableAutoBackup { [DispId(1745027084)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027084)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027083)]
+        public virtual extern FenviZa.enBackupInterval BackupInterval { [DispId(1745027083)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027083)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027082)]
+        public virtual extern short BackupExpiryDays { [DispId(1745027082)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027082)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027081)]
+        public virtual extern FenviZa.cCategory ContactCategories { [DispId(1745027081)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027080)]
+        public virtual extern short LastContactCategoryReference { [DispId(1745027080)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027079)]
+        public virtual extern FenviZa.cCategory WebsiteCategories { [DispId(1745027079)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027078)]
+        public virtual extern short LastWebsiteCategoryReference { [DispId(1745027078)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027077)]
+        public virtual extern FenviZa.cCategory SecurityGroups { [DispId(1745027077)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027076)]
+        public virtual extern short LastSecurityGroupReference { [DispId(1745027076)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027075)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_DatabaseSetting([In] [MarshalAs(UnmanagedType.BStr)] string ItemName, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object Default);
+        [DispId(1745027075)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void set_DatabaseSetting([In] [MarshalAs(UnmanagedType.BStr)] string ItemName, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object Default, [In] [MarshalAs(UnmanagedType.Struct)] object value);
+        [DispId(1745027074)]
+        public virtual extern FenviZa.cContact CurrentUser { [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027073)]
+        public virtual extern int DebugMode { [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027072)]
+        public virtual extern FenviZa.enDirectoryEnabledApplications ApplicationPermissions { [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027142)]
+        public virtual extern bool LoggedIn { [DispId(1745027142)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027177)]
+        public virtual extern _cDirectoryLogging Logging { [DispId(1745027177)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027228)]
+        public virtual extern FenviZa.enDirectoryEnabledApplications DirectoryApplication { [DispId(1745027228)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027228)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027227)]
+        public virtual extern string SoftwareName { [DispId(1745027227)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027227)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027223)]
+        public virtual extern FenviZa.enDatabaseLockingMode DatabaseLockingMode { [DispId(1745027223)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027222)]
+        public virtual extern FenviZa.enDirectorySecurityKeyMode SecurityKeyLoginMode { [DispId(1745027222)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027222)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027221)]
+        public virtual extern bool LoggedInBySecurityKey { [DispId(1745027221)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027220)]
+        public virtual extern string SecurityKeyDriveLetter { [DispId(1745027220)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(1745027239)]
+        public virtual extern string ProfileName { [DispId(1745027239)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027239)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027277)]
+        public virtual extern string FilesLocation { [DispId(1745027277)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(1745027369)]
+        public virtual extern string Connect { [DispId(1745027369)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(1745027368)]
+        public virtual extern bool UsingCustomLocations { [DispId(1745027368)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(1745027375)]
+        public virtual extern bool InhibitAutoBackup { [DispId(1745027375)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027375)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027391)]
+        public virtual extern FenviZa.cDirectory cDirectoryLogging_Directory { [DispId(1745027391)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027391)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027439)]
+        public virtual extern FenviZa.enBackupMode BackupMode { [DispId(1745027439)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027439)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027441)]
+        public virtual extern FenviZa.enEnterpriseLevel EnterpriseLevel { [DispId(1745027441)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027441)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027446)]
+        public virtual extern FenviZa.enDirSettingsDefMode SettingsDefaultsMode { [DispId(1745027446)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027446)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027448)]
+        public virtual extern bool EnterpriseMode { [DispId(1745027448)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027448)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(1745027489)]
+        public virtual extern string LocationDisplay { [DispId(1745027489)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(1745027488)]
+        public virtual extern SolriVia.cSQLConnSettings SQLConnectionSettings { [DispId(1745027488)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_DirectoryOpened(__cDirectory_DirectoryOpenedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_DirectoryOpened(__cDirectory_DirectoryOpenedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_DirectoryClosing(__cDirectory_DirectoryClosingEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_DirectoryClosing(__cDirectory_DirectoryClosingEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_DirectoryClosed(__cDirectory_DirectoryClosedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_DirectoryClosed(__cDirectory_DirectoryClosedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ContactLogin(__cDirectory_ContactLoginEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ContactLogin(__cDirectory_ContactLoginEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ContactLoginRequest(__cDirectory_ContactLoginRequestEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ContactLoginRequest(__cDirectory_ContactLoginRequestEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ContactLogout(__cDirectory_ContactLogoutEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ContactLogout(__cDirectory_ContactLogoutEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ContactLogoutRequest(__cDirectory_ContactLogoutRequestEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ContactLogoutRequest(__cDirectory_ContactLogoutRequestEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SecurityKeyInserted(__cDirectory_SecurityKeyInsertedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SecurityKeyInserted(__cDirectory_SecurityKeyInsertedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SecurityKeyRemoved(__cDirectory_SecurityKeyRemovedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SecurityKeyRemoved(__cDirectory_SecurityKeyRemovedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ContactSaved(__cDirectory_ContactSavedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ContactSaved(__cDirectory_ContactSavedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ContactDeleted(__cDirectory_ContactDeletedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ContactDeleted(__cDirectory_ContactDeletedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_WebsiteSaved(__cDirectory_WebsiteSavedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_WebsiteSaved(__cDirectory_WebsiteSavedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_WebsiteDeleted(__cDirectory_WebsiteDeletedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_WebsiteDeleted(__cDirectory_WebsiteDeletedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ContactCategoriesChanged(__cDirectory_ContactCategoriesChangedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ContactCategoriesChanged(__cDirectory_ContactCategoriesChangedEventHandler A_1);
     }
 }

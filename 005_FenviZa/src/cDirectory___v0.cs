@@ -864,7 +864,7 @@ namespace FenviZa
         [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref SolriVia.sDate sdStart, 
         [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref SolriVia.sDate sdEnd, 
         [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array cLogEntries, 
-        [System.Runtime.InteropServices.InAttribute()] enDirectoryEnabledApplications ApplicationFilter = enDirectoryEnabledApplications.epsNull);
+        [System.Runtime.InteropServices.InAttribute()] enDirectoryEnabledApplications ApplicationFilter = enDirectoryEnabledApplications.dirNone);
 
     [System.Runtime.InteropServices.DispIdAttribute(1610809706)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

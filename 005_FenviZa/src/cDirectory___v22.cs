@@ -536,7 +536,7 @@ namespace FenviZa
         /// declaration.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispId(1610809704)]
-        int cDirectoryLogging_GetEntries([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref SolriVia.sDate sdStart, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref SolriVia.sDate sdEnd, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref global::System.Array cLogEntries, enDirectoryEnabledApplications ApplicationFilter = enDirectoryEnabledApplications.daNoApplication);
+        int cDirectoryLogging_GetEntries([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref SolriVia.sDate sdStart, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref SolriVia.sDate sdEnd, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref global::System.Array cLogEntries, enDirectoryEnabledApplications ApplicationFilter = enDirectoryEnabledApplications.dirNone);
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispId(1610809706)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         _iApplicationLogging cDirectoryLogging_GetApplicationLoggingObject(enDirectoryEnabledApplications ApplicationID);

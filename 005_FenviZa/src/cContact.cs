@@ -13,7 +13,7 @@ namespace FenviZa
     [ComImport]
     [Guid("C2F24C1E-89C9-4D90-A77A-E8D8DC8EBA29")]
     [TypeLibType(16)]
-    public interface cContact___v5
+    public interface cContact
     {
         /// <summary>
         /// Each DispId must stay equal to the one the COM object exposes for late-bound callers.

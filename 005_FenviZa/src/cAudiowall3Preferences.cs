@@ -7,7 +7,7 @@ namespace FenviZa
     /// browsers but still callable.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("C03E6A3B-4ED4-471B-9E08-184F6BC5A929"), global::System.Runtime.InteropServices.TypeLibType(16)]
-    public interface cAudiowall3Preferences___v6
+    public interface cAudiowall3Preferences
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace FenviZa
 	[Guid("002534D2-0677-4B1A-9374-A336B30B94E9")]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComImport]
-	public interface cMyriad3Preferences___v1
+	public interface cMyriad3Preferences
 	{
 		/// <summary />
 		[DispId(1610809350)]

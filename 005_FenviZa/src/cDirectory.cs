@@ -10,7 +10,7 @@ namespace FenviZa
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8DE1CD9B-B828-433A-9272-D2156956E585")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface cDirectory___v18
+    public interface cDirectory
     {
         /// <summary>
         /// Every member carries the DispId from the type library. Late-bound calls through

@@ -10,7 +10,7 @@ namespace FenviZa
 	/// compiled component.
 	/// </summary>
 	[Guid("6DEB951A-22B9-4702-8002-E950B015402D"), ComImport, TypeLibType((System.Int16)(TypeLibTypeFlags.FHidden))]
-	public interface cCategory___v1
+	public interface cCategory
 	{
 		/// <summary>
 		/// DispIds in the 0x4003xxxx range are the plain data fields of one category, read and
