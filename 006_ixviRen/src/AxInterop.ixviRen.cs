@@ -133,5 +133,22 @@ namespace ixviRen
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1610809467)]
         public virtual extern bool ExportToHDItem([InAttribute()] [OutAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] ref string HDReference, [InAttribute()] [OutAttribute()] [OptionalAttribute()] [DefaultParameterValueAttribute("")] [MarshalAsAttribute(UnmanagedType.BStr)] ref string titleOverride, [InAttribute()] [OutAttribute()] [OptionalAttribute()] [DefaultParameterValueAttribute(false)] ref bool SilentMode);
+        public virtual extern event __uPad_ItemClickEventHandler ItemClick;
+        public virtual extern event __uPad_ItemDblClickEventHandler ItemDblClick;
+        public virtual extern event __uPad_ItemsChangedEventHandler ItemsChanged;
+        public virtual extern event __uPad_GetExportHDRefEventHandler GetExportHDRef;
+        public virtual extern event __uPad_ExportFileStartEventHandler ExportFileStart;
+        public virtual extern event __uPad_ExportFileFailedEventHandler ExportFileFailed;
+        public virtual extern event __uPad_ExportFileFinishEventHandler ExportFileFinish;
+        public virtual extern event __uPad_ExportHDStartEventHandler ExportHDStart;
+        public virtual extern event __uPad_ExportHDFailedEventHandler ExportHDFailed;
+        public virtual extern event __uPad_ExportHDFinishEventHandler ExportHDFinish;
+        public virtual extern event __uPad_SendToLogEventHandler SendToLog;
+        public virtual extern event __uPad_InstantTrackEventHandler InstantTrack;
+        public virtual extern event __uPad_OLEDragDropEventHandler OLEDragDrop;
+        public virtual extern event __uPad_OLEDragOverEventHandler OLEDragOver;
+        public virtual extern event __uPad_GetDragDropItemHDRefEventHandler GetDragDropItemHDRef;
+        public virtual extern event __uPad_HDItemMouseDownEventHandler HDItemMouseDown;
+        public virtual extern event __uPad_HDItemMouseUpEventHandler HDItemMouseUp;
     }
 }

@@ -11,7 +11,7 @@ namespace ixviRen
     [ComImport]
     [Guid("DBDEC71F-7DCD-4ECD-8B4F-93ABC8E40A46")]
     [TypeLibType(16)]
-    public interface cDBInfo___v0
+    public interface cDBInfo
     {
         /// <summary>
         /// Properties carry no bodies here. InternalCall leaves the runtime to route each get and
@@ -94,7 +94,7 @@ namespace ixviRen
     }
 
     /// <summary>
-    /// This interface has a separate GUID from cDBInfo___v0. Keep its member order and DispIds
+    /// This interface has a separate GUID from cDBInfo. Keep its member order and DispIds
     /// identical to v0 unless the native type library changes them too.
     /// </summary>
     [ComImport]

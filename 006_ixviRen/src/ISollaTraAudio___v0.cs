@@ -223,13 +223,13 @@ namespace ixviRen
             ref bool Thumbnail);
 
         /// <summary>
-        /// When omitted, OverrideFileFormat defaults to ftNotKnown.
+        /// When omitted, OverrideFileFormat defaults to FT_NONE.
         /// </summary>
         [DispId(1610809364)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetHDAudioFileName([In] [MarshalAs(UnmanagedType.BStr)] string HDRef,
-            [In] jalvoDex.enFormatType OverrideFileFormat = jalvoDex.enFormatType.ftNotKnown);
+            [In] jalvoDex.enFormatType OverrideFileFormat = jalvoDex.enFormatType.FT_NONE);
 
         [DispId(1610809365)]
         [MethodImpl(MethodImplOptions.InternalCall)]

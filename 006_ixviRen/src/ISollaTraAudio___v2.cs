@@ -212,12 +212,12 @@ namespace ixviRen
 
         /// <summary>
         /// The default is declared with C# optional syntax rather than DefaultParameterValue.
-        /// Either way, eftNone is what omitting the argument passes.
+        /// Either way, FT_NONE is what omitting the argument passes.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610809364)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetHDAudioFileName([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string HDRef, [System.Runtime.InteropServices.In()] jalvoDex.enFormatType OverrideFileFormat = jalvoDex.enFormatType.eftNone);
+        string GetHDAudioFileName([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string HDRef, [System.Runtime.InteropServices.In()] jalvoDex.enFormatType OverrideFileFormat = jalvoDex.enFormatType.FT_NONE);
 
         /// <summary>
         /// NotesType marshals as a 4-byte integer (I4).

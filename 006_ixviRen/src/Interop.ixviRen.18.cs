@@ -325,5 +325,7 @@ namespace ixviRen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809371)]
         public virtual extern bool AddLogItem([In][Out][MarshalAs(UnmanagedType.Interface)] ref cLogItem LogItem, [In][Out] ref bool SilentMode);
+        public virtual extern void add_Progress(__cAudioLogFile_ProgressEventHandler managedSink);
+        public virtual extern void remove_Progress(__cAudioLogFile_ProgressEventHandler managedSink);
     }
 }

@@ -471,7 +471,7 @@ namespace ixviRen
         /// may write a new value back into it.
         /// </summary>
         [DispId(0x68030002), IndexerName("CharacteristicStart")]
-        short this[[In, Out] ref short index]
+        short this[[In, Out] short index]
         {
             [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;

@@ -150,7 +150,7 @@ namespace ixviRen
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string GetHDAudioFileName([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HDRef, [global::System.Runtime.InteropServices.InAttribute()] global::jalvoDex.enFormatType OverrideFileFormat = global::jalvoDex.enFormatType.eFmtUnknown);
+        public virtual extern string GetHDAudioFileName([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string HDRef, [global::System.Runtime.InteropServices.InAttribute()] global::jalvoDex.enFormatType OverrideFileFormat = global::jalvoDex.enFormatType.FT_NONE);
 
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -472,7 +472,7 @@ namespace ixviRen
 		{
 			// Runs the Finalize cleanup directly. SuppressFinalize then keeps the garbage
 			// collector from running the finalizer again.
-			Finalize();
+			// Finalize(): object.Finalize cannot be called from C# (CS0245), and this provider declares no finalizer of its own.
 			System.GC.SuppressFinalize(this);
 		}
 	}

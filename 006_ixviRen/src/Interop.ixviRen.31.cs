@@ -98,6 +98,12 @@ namespace ixviRen
         public virtual extern void PlayerEvent([In, Out] ref short PlayerReference, [In, Out] ref enPlayerEvent EventReference, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string HDReference, [In, Out] ref float sValue1, [In, Out] ref float sValue2, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strValue1, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strValue2);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RecorderEvent([In, Out] ref enRecorderEvent EventReference, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string HDReference, [In, Out] ref float sValue1, [In, Out] ref float sValue2, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strValue1, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strValue2);
+        public virtual extern void add_PlayerEvent(__cPlayers_PlayerEventEventHandler managedSink);
+        public virtual extern void remove_PlayerEvent(__cPlayers_PlayerEventEventHandler managedSink);
+        public virtual extern void add_RecorderEvent(__cPlayers_RecorderEventEventHandler managedSink);
+        public virtual extern void remove_RecorderEvent(__cPlayers_RecorderEventEventHandler managedSink);
+        public virtual extern void add_CheckPlayerKeyCommand(__cPlayers_CheckPlayerKeyCommandEventHandler managedSink);
+        public virtual extern void remove_CheckPlayerKeyCommand(__cPlayers_CheckPlayerKeyCommandEventHandler managedSink);
     }
 
     /// <summary>
@@ -133,6 +139,10 @@ namespace ixviRen
         public virtual extern void set_RecordingReference([In, Out] ref int RHS);
         [DispId(0x60030016), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool IsSameHDReference([In, MarshalAs(UnmanagedType.BStr)] string HDReference);
+        public virtual extern void add_LevelChanged(__cRecorder_LevelChangedEventHandler managedSink);
+        public virtual extern void remove_LevelChanged(__cRecorder_LevelChangedEventHandler managedSink);
+        public virtual extern void add_RecorderEvent(__cRecorder_RecorderEventEventHandler managedSink);
+        public virtual extern void remove_RecorderEvent(__cRecorder_RecorderEventEventHandler managedSink);
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("28B997FE-BD14-4D5E-9ACC-5695804AAB38")]

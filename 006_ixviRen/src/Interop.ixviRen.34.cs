@@ -83,6 +83,22 @@ namespace ixviRen
         public virtual extern void ProgressStart([In] enAudioCallbackEvents EventReference, [MarshalAs(UnmanagedType.BStr)] [In] string Caption, [In] bool UsesProgress, [In][Out] ref bool Cancel);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ProgressEnd([In] enAudioCallbackEvents EventReference, [MarshalAs(UnmanagedType.BStr)] [In] string Caption, [In] bool UsedProgress);
+        public virtual extern event __uAudioBrowser_AppendToPadEventHandler AppendToPad;
+        public virtual extern event __uAudioBrowser_DisplayModeChangedEventHandler DisplayModeChanged;
+        public virtual extern event __uAudioBrowser_ToolButtonClickEventHandler ToolButtonClick;
+        public virtual extern event __uAudioBrowser_EditItemEventHandler EditItem;
+        public virtual extern event __uAudioBrowser_ImportCDEventHandler ImportCD;
+        public virtual extern event __uAudioBrowser_ImportWavEventHandler ImportWav;
+        public virtual extern event __uAudioBrowser_ItemClickEventHandler ItemClick;
+        public virtual extern event __uAudioBrowser_SelectionChangedEventHandler SelectionChanged;
+        public virtual extern event __uAudioBrowser_ItemDblClickEventHandler ItemDblClick;
+        public virtual extern event __uAudioBrowser_KeyDownEventHandler KeyDown;
+        public virtual extern event __uAudioBrowser_KeyUpEventHandler KeyUp;
+        public virtual extern event __uAudioBrowser_PlayItemEventHandler PlayItem;
+        public virtual extern event __uAudioBrowser_HDItemMouseDownEventHandler HDItemMouseDown;
+        public virtual extern event __uAudioBrowser_HDItemMouseUpEventHandler HDItemMouseUp;
+        public virtual extern event __uAudioBrowser_StartedUpdatingEventHandler StartedUpdating;
+        public virtual extern event __uAudioBrowser_FinishedUpdatingEventHandler FinishedUpdating;
     }
 
     /// <summary>
@@ -205,6 +221,8 @@ namespace ixviRen
         public virtual extern bool LoadComputers();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030002)]
         public virtual extern bool SaveComputers();
+        public virtual extern void add_Edited(__uComputers_EditedEventHandler managedSink);
+        public virtual extern void remove_Edited(__uComputers_EditedEventHandler managedSink);
     }
 
     /// <summary>
@@ -224,6 +242,26 @@ namespace ixviRen
         public virtual extern void UpdateDisplay();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003002c)]
         public virtual extern void UpdateProgress();
+        public virtual extern void add_Click(__uHDItem_ClickEventHandler managedSink);
+        public virtual extern void remove_Click(__uHDItem_ClickEventHandler managedSink);
+        public virtual extern void add_DblClick(__uHDItem_DblClickEventHandler managedSink);
+        public virtual extern void remove_DblClick(__uHDItem_DblClickEventHandler managedSink);
+        public virtual extern void add_MouseDown(__uHDItem_MouseDownEventHandler managedSink);
+        public virtual extern void remove_MouseDown(__uHDItem_MouseDownEventHandler managedSink);
+        public virtual extern void add_MouseUp(__uHDItem_MouseUpEventHandler managedSink);
+        public virtual extern void remove_MouseUp(__uHDItem_MouseUpEventHandler managedSink);
+        public virtual extern void add_MouseMove(__uHDItem_MouseMoveEventHandler managedSink);
+        public virtual extern void remove_MouseMove(__uHDItem_MouseMoveEventHandler managedSink);
+        public virtual extern void add_Resize(__uHDItem_ResizeEventHandler managedSink);
+        public virtual extern void remove_Resize(__uHDItem_ResizeEventHandler managedSink);
+        public virtual extern void add_OLEDragOver(__uHDItem_OLEDragOverEventHandler managedSink);
+        public virtual extern void remove_OLEDragOver(__uHDItem_OLEDragOverEventHandler managedSink);
+        public virtual extern void add_OLEDragDrop(__uHDItem_OLEDragDropEventHandler managedSink);
+        public virtual extern void remove_OLEDragDrop(__uHDItem_OLEDragDropEventHandler managedSink);
+        public virtual extern void add_OLEStartDrag(__uHDItem_OLEStartDragEventHandler managedSink);
+        public virtual extern void remove_OLEStartDrag(__uHDItem_OLEStartDragEventHandler managedSink);
+        public virtual extern void add_OLECompleteDrag(__uHDItem_OLECompleteDragEventHandler managedSink);
+        public virtual extern void remove_OLECompleteDrag(__uHDItem_OLECompleteDragEventHandler managedSink);
     }
 
     /// <summary>
@@ -254,5 +292,19 @@ namespace ixviRen
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030008)]
         public virtual extern void PlayerEvent([In] enPlayerEvent EventReference, [MarshalAs(UnmanagedType.BStr)] [In][Out] ref string HDReference, [In][Out] ref float sValue1, [In][Out] ref float sValue2);
+        public virtual extern void add_PlayClicked(__uMiniPlayer_PlayClickedEventHandler managedSink);
+        public virtual extern void remove_PlayClicked(__uMiniPlayer_PlayClickedEventHandler managedSink);
+        public virtual extern void add_CueClicked(__uMiniPlayer_CueClickedEventHandler managedSink);
+        public virtual extern void remove_CueClicked(__uMiniPlayer_CueClickedEventHandler managedSink);
+        public virtual extern void add_PauseClicked(__uMiniPlayer_PauseClickedEventHandler managedSink);
+        public virtual extern void remove_PauseClicked(__uMiniPlayer_PauseClickedEventHandler managedSink);
+        public virtual extern void add_SeekClicked(__uMiniPlayer_SeekClickedEventHandler managedSink);
+        public virtual extern void remove_SeekClicked(__uMiniPlayer_SeekClickedEventHandler managedSink);
+        public virtual extern void add_CloseClicked(__uMiniPlayer_CloseClickedEventHandler managedSink);
+        public virtual extern void remove_CloseClicked(__uMiniPlayer_CloseClickedEventHandler managedSink);
+        public virtual extern void add_OLEDragOver(__uMiniPlayer_OLEDragOverEventHandler managedSink);
+        public virtual extern void remove_OLEDragOver(__uMiniPlayer_OLEDragOverEventHandler managedSink);
+        public virtual extern void add_OLEDragDrop(__uMiniPlayer_OLEDragDropEventHandler managedSink);
+        public virtual extern void remove_OLEDragDrop(__uMiniPlayer_OLEDragDropEventHandler managedSink);
     }
 }

@@ -390,7 +390,7 @@ namespace ixviRen {
         /// </summary>
         [IndexerName("ItemReference")]
         [DispId(0x68030004)]
-        double this[[In()] [Out()] ref short index] {
+        double this[[In()] [Out()] short index] {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(0x68030004)]
             get;

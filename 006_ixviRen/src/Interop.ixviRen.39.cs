@@ -268,5 +268,29 @@ namespace ixviRen
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003002c)]
         public virtual extern void SetHighlightSeconds([In, MarshalAs(UnmanagedType.R4)] float StartPosition, [In, MarshalAs(UnmanagedType.R4)] float SelectedLength, [In] bool UpdateDisplay);
+        public virtual extern void add_WaveformDrawn(__uWaveform_WaveformDrawnEventHandler managedSink);
+        public virtual extern void remove_WaveformDrawn(__uWaveform_WaveformDrawnEventHandler managedSink);
+        public virtual extern void add_PositionMouseDown(__uWaveform_PositionMouseDownEventHandler managedSink);
+        public virtual extern void remove_PositionMouseDown(__uWaveform_PositionMouseDownEventHandler managedSink);
+        public virtual extern void add_PositionMouseUp(__uWaveform_PositionMouseUpEventHandler managedSink);
+        public virtual extern void remove_PositionMouseUp(__uWaveform_PositionMouseUpEventHandler managedSink);
+        public virtual extern void add_PositionMouseMove(__uWaveform_PositionMouseMoveEventHandler managedSink);
+        public virtual extern void remove_PositionMouseMove(__uWaveform_PositionMouseMoveEventHandler managedSink);
+        public virtual extern void add_MouseDown(__uWaveform_MouseDownEventHandler managedSink);
+        public virtual extern void remove_MouseDown(__uWaveform_MouseDownEventHandler managedSink);
+        public virtual extern void add_MouseUp(__uWaveform_MouseUpEventHandler managedSink);
+        public virtual extern void remove_MouseUp(__uWaveform_MouseUpEventHandler managedSink);
+        public virtual extern void add_MouseMove(__uWaveform_MouseMoveEventHandler managedSink);
+        public virtual extern void remove_MouseMove(__uWaveform_MouseMoveEventHandler managedSink);
+        public virtual extern void add_KeyDown(__uWaveform_KeyDownEventHandler managedSink);
+        public virtual extern void remove_KeyDown(__uWaveform_KeyDownEventHandler managedSink);
+        public virtual extern void add_KeyPress(__uWaveform_KeyPressEventHandler managedSink);
+        public virtual extern void remove_KeyPress(__uWaveform_KeyPressEventHandler managedSink);
+        public virtual extern void add_KeyUp(__uWaveform_KeyUpEventHandler managedSink);
+        public virtual extern void remove_KeyUp(__uWaveform_KeyUpEventHandler managedSink);
+        public virtual extern void add_HighlightChanged(__uWaveform_HighlightChangedEventHandler managedSink);
+        public virtual extern void remove_HighlightChanged(__uWaveform_HighlightChangedEventHandler managedSink);
+        public virtual extern void add_ViewChanged(__uWaveform_ViewChangedEventHandler managedSink);
+        public virtual extern void remove_ViewChanged(__uWaveform_ViewChangedEventHandler managedSink);
     }
 }

@@ -399,7 +399,7 @@ namespace ixviRen {
         }
 
         public void Dispose() {
-            Finalize();
+            // Finalize(): object.Finalize cannot be called from C# (CS0245), and this provider declares no finalizer of its own.
             // Suppressing finalization keeps the garbage collector from running the same cleanup a
             // second time for this instance.
             System.GC.SuppressFinalize(this);

@@ -889,7 +889,7 @@ namespace ixviRen
         /// </summary>
         public void Dispose() 
         { 
-            Finalize(); 
+            // Finalize(): object.Finalize cannot be called from C# (CS0245), and this provider declares no finalizer of its own.
             // SuppressFinalize removes the object from the finalization queue, so the garbage
             // collector does not call its finalizer again.
             GC.SuppressFinalize(this); 

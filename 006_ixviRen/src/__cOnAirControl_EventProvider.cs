@@ -507,7 +507,7 @@ namespace ixviRen
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            // this.Finalize(): object.Finalize cannot be called from C# (CS0245), and this provider declares no finalizer of its own.
             GC.SuppressFinalize(this);
         }
     }

@@ -760,7 +760,7 @@ internal sealed partial class __uWaveform_EventProvider : __uWaveform_Event, Sys
     /// this object.
     /// </summary>
     public void Dispose() {
-        Finalize();
+        // Finalize(): object.Finalize cannot be called from C# (CS0245), and this provider declares no finalizer of its own.
         GC.SuppressFinalize(this);
     }
 }

@@ -119,5 +119,17 @@ namespace ixviRen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809427)]
         public virtual extern bool RemovePositionNotifyEvent([In] int ReferenceNumber, [In] int UserData);
+        public virtual extern void add_Reserved(__cBasePlayer_ReservedEventHandler managedSink);
+        public virtual extern void remove_Reserved(__cBasePlayer_ReservedEventHandler managedSink);
+        public virtual extern void add_ReservationCleared(__cBasePlayer_ReservationClearedEventHandler managedSink);
+        public virtual extern void remove_ReservationCleared(__cBasePlayer_ReservationClearedEventHandler managedSink);
+        public virtual extern void add_LinkedToPlayer(__cBasePlayer_LinkedToPlayerEventHandler managedSink);
+        public virtual extern void remove_LinkedToPlayer(__cBasePlayer_LinkedToPlayerEventHandler managedSink);
+        public virtual extern void add_PlayerLinkCleared(__cBasePlayer_PlayerLinkClearedEventHandler managedSink);
+        public virtual extern void remove_PlayerLinkCleared(__cBasePlayer_PlayerLinkClearedEventHandler managedSink);
+        public virtual extern void add_LevelChanged(__cBasePlayer_LevelChangedEventHandler managedSink);
+        public virtual extern void remove_LevelChanged(__cBasePlayer_LevelChangedEventHandler managedSink);
+        public virtual extern void add_PlayerEvent(__cBasePlayer_PlayerEventEventHandler managedSink);
+        public virtual extern void remove_PlayerEvent(__cBasePlayer_PlayerEventEventHandler managedSink);
     }
 }

@@ -272,5 +272,168 @@ namespace ixviRen
         [DispId(0x68030012)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_HookEnd([In] short index, [In] float p1);
+        [DispId(1073938432)]
+        public virtual extern System.String Reference { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938432)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938432)] set; }
+        [DispId(1073938433)]
+        public virtual extern System.String GUID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938433)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938433)] set; }
+        [DispId(1073938434)]
+        public virtual extern enInfoAvailable InfoAvailable { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938434)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938434)] set; }
+        [DispId(1073938435)]
+        public virtual extern System.String AudioFileName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938435)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938435)] set; }
+        [DispId(1073938436)]
+        public virtual extern System.Boolean AudioFileExists { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938436)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938436)] set; }
+        [DispId(1073938437)]
+        public virtual extern jalvoDex.enFormatType AudioFileType { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938437)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938437)] set; }
+        [DispId(1073938438)]
+        public virtual extern System.String OriginalSource { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938438)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938438)] set; }
+        [DispId(1073938439)]
+        public virtual extern System.String ItemTitle { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938439)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938439)] set; }
+        [DispId(1073938440)]
+        public virtual extern System.String OtherInformation { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938440)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938440)] set; }
+        [DispId(1073938446)]
+        public virtual extern System.Int16 PlayVolume { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938446)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938446)] set; }
+        [DispId(1073938447)]
+        public virtual extern System.Single TimeStretchRatio { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938447)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938447)] set; }
+        [DispId(1073938448)]
+        public virtual extern System.Int32 Year { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938448)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938448)] set; }
+        [DispId(1073938449)]
+        public virtual extern System.String StudioNotes { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938449)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938449)] set; }
+        [DispId(1073938450)]
+        public virtual extern System.String StudioNotesFileName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938450)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938450)] set; }
+        [DispId(1073938451)]
+        public virtual extern System.String WebNotes { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938451)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938451)] set; }
+        [DispId(1073938452)]
+        public virtual extern System.String DABNotes { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938452)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938452)] set; }
+        [DispId(1073938453)]
+        public virtual extern System.String URL { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938453)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938453)] set; }
+        [DispId(1073938454)]
+        public virtual extern System.String OnlineStoreReference { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938454)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938454)] set; }
+        [DispId(1073938456)]
+        public virtual extern enItemEndType EndType { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938456)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938456)] set; }
+        [DispId(1073938457)]
+        public virtual extern System.String ProductTitle { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938457)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938457)] set; }
+        [DispId(1073938458)]
+        public virtual extern System.String MusicTitle { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938458)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938458)] set; }
+        [DispId(1073938459)]
+        public virtual extern System.String RecordLabel { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938459)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938459)] set; }
+        [DispId(1073938460)]
+        public virtual extern System.String RecordingNumber { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938460)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938460)] set; }
+        [DispId(1073938461)]
+        public virtual extern System.String ISRC { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938461)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938461)] set; }
+        [DispId(1073938462)]
+        public virtual extern System.String Composer { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938462)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938462)] set; }
+        [DispId(1073938463)]
+        public virtual extern System.String Performer { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938463)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938463)] set; }
+        [DispId(1073938464)]
+        public virtual extern System.String Publisher { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938464)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938464)] set; }
+        [DispId(1073938465)]
+        public virtual extern System.String CopyrightCode { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938465)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938465)] set; }
+        [DispId(1073938466)]
+        public virtual extern System.String RightsManagementReference { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938466)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938466)] set; }
+        [DispId(1073938467)]
+        public virtual extern System.Single CopyrightTotalDuration { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938467)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938467)] set; }
+        [DispId(1073938468)]
+        public virtual extern System.Single CopyrightMusicDuration { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938468)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938468)] set; }
+        [DispId(1073938469)]
+        public virtual extern System.Int32 CreatedDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938469)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938469)] set; }
+        [DispId(1073938470)]
+        public virtual extern System.Single CreatedTime { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938470)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938470)] set; }
+        [DispId(1073938471)]
+        public virtual extern System.Int32 LastModifiedDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938471)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938471)] set; }
+        [DispId(1073938472)]
+        public virtual extern System.Single LastModifiedTime { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938472)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938472)] set; }
+        [DispId(1073938473)]
+        public virtual extern System.Int32 LastRefreshedDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938473)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938473)] set; }
+        [DispId(1073938474)]
+        public virtual extern System.Single LastRefreshedTime { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938474)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938474)] set; }
+        [DispId(1073938475)]
+        public virtual extern System.Int32 AirStartDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938475)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938475)] set; }
+        [DispId(1073938476)]
+        public virtual extern System.Single AirStartTime { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938476)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938476)] set; }
+        [DispId(1073938477)]
+        public virtual extern System.Int32 AirEndDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938477)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938477)] set; }
+        [DispId(1073938478)]
+        public virtual extern System.Single AirEndTime { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938478)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938478)] set; }
+        [DispId(1073938479)]
+        public virtual extern System.Int32 KillDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938479)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938479)] set; }
+        [DispId(1073938480)]
+        public virtual extern System.Int16 NumberPictures { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938480)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938480)] set; }
+        [DispId(1073938481)]
+        public virtual extern System.String PictureFileName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938481)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938481)] set; }
+        [DispId(1073938482)]
+        public virtual extern System.String ContentTypeInfo { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938482)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938482)] set; }
+        [DispId(1073938483)]
+        public virtual extern System.Int16 ContentTypeNumber { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938483)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938483)] set; }
+        [DispId(1073938484)]
+        public virtual extern System.String CategoryInfo { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938484)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938484)] set; }
+        [DispId(1073938485)]
+        public virtual extern System.Int16 CategoryNumber { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938485)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938485)] set; }
+        [DispId(1073938486)]
+        public virtual extern System.String TypeInfo { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938486)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938486)] set; }
+        [DispId(1073938487)]
+        public virtual extern System.Int32 TypeNumber { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938487)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938487)] set; }
+        [DispId(1073938488)]
+        public virtual extern System.String CodingHistory { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938488)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938488)] set; }
+        [DispId(1073938489)]
+        public virtual extern System.String Client { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938489)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938489)] set; }
+        [DispId(1073938490)]
+        public virtual extern System.String OutCue { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938490)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938490)] set; }
+        [DispId(1073938491)]
+        public virtual extern System.Int16 Version { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938491)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938491)] set; }
+        [DispId(1073938492)]
+        public virtual extern System.String CutID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938492)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938492)] set; }
+        [DispId(1073938493)]
+        public virtual extern System.String Originator { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938493)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938493)] set; }
+        [DispId(1073938494)]
+        public virtual extern System.String OriginatorReference { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938494)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938494)] set; }
+        [DispId(1073938495)]
+        public virtual extern System.Int32 OriginationDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938495)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938495)] set; }
+        [DispId(1073938496)]
+        public virtual extern System.Single OriginationTime { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938496)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938496)] set; }
+        [DispId(1073938497)]
+        public virtual extern System.String ProducerAppName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938497)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938497)] set; }
+        [DispId(1073938498)]
+        public virtual extern System.String ProducerAppVersion { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938498)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938498)] set; }
+        [DispId(1073938517)]
+        public virtual extern System.Single LoopStart { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938517)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938517)] set; }
+        [DispId(1073938518)]
+        public virtual extern System.Single LoopEnd { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938518)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938518)] set; }
+        [DispId(1073938519)]
+        public virtual extern System.Int32 LoopNumberLoops { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938519)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938519)] set; }
+        [DispId(1073938520)]
+        public virtual extern System.Boolean LoopPlayToEnd { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938520)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938520)] set; }
+        [DispId(1073938522)]
+        public virtual extern System.Int32 BackColour { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938522)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938522)] set; }
+        [DispId(1073938523)]
+        public virtual extern System.Int32 TextColour { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938523)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938523)] set; }
+        [DispId(1745027105)]
+        public virtual extern System.Single TotalLength { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027105)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027105)] set; }
+        [DispId(1745027104)]
+        public virtual extern System.Single ScheduledLength { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027104)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027104)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745027103)]
+        public virtual extern string get_ArtistName([In()] short index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027103)]
+        public virtual extern void set_ArtistName([In()] short index, [In()] [MarshalAs(UnmanagedType.BStr)] string p1);
+        [DispId(1745027081)]
+        public virtual extern System.Int16 NumberLastPlays { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027081)] get; }
+        [DispId(1745027077)]
+        public virtual extern jalvoDex.CAudioFormat AudioFormat { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] [DispId(1745027077)] get; }
+        [DispId(1745027076)]
+        public virtual extern System.String Serialisation { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1745027076)] get; }
+        [DispId(1745027075)]
+        public virtual extern MSXML2.IXMLDOMNode XML { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] [DispId(1745027075)] get; }
+        [DispId(1745027151)]
+        public virtual extern System.String TotalLengthString { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1745027151)] get; }
+        [DispId(1745027150)]
+        public virtual extern System.Single TotalLengthMS { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027150)] get; }
+        [DispId(1745027149)]
+        public virtual extern System.String ScheduledLengthString { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1745027149)] get; }
+        [DispId(1745027148)]
+        public virtual extern System.Single ScheduledLengthMS { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027148)] get; }
+        [DispId(1073938531)]
+        public virtual extern System.String Promoter { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1073938531)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938531)] set; }
     }
 }

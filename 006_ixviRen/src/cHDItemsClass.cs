@@ -102,5 +102,7 @@ namespace ixviRen
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetHDIndexByReference([In, MarshalAs(UnmanagedType.BStr)] string HDRef, [In] enListItemType ItemType);
+        public virtual extern void add_Changed(__cHDItems_ChangedEventHandler managedSink);
+        public virtual extern void remove_Changed(__cHDItems_ChangedEventHandler managedSink);
     }
 }

@@ -65,5 +65,9 @@ namespace ixviRen
         public virtual extern void PlayerEvent([In, Out] ref short PlayerReference, [In, Out] ref ixviRen.enPlayerEvent EventReference, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string HDReference, [In, Out] ref float sValue1, [In, Out] ref float sValue2, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strValue1, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strValue2);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RecorderEvent([In, Out] ref ixviRen.enRecorderEvent EventReference, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string HDReference, [In, Out] ref float sValue1, [In, Out] ref float sValue2, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strValue1, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strValue2);
+        public virtual extern void add_LevelChanged(__cListPlayer_LevelChangedEventHandler managedSink);
+        public virtual extern void remove_LevelChanged(__cListPlayer_LevelChangedEventHandler managedSink);
+        public virtual extern void add_PlayerEvent(__cListPlayer_PlayerEventEventHandler managedSink);
+        public virtual extern void remove_PlayerEvent(__cListPlayer_PlayerEventEventHandler managedSink);
     }
 }

@@ -175,5 +175,17 @@ namespace ixviRen
         /// </summary>
         [DispId(0x6003005d)]
         public virtual extern bool AddPositionNotifyEvent([In] int ReferenceNumber, [In] float Position, [In] int UserData);
+        public virtual extern void add_Reserved(__cPlayer_ReservedEventHandler managedSink);
+        public virtual extern void remove_Reserved(__cPlayer_ReservedEventHandler managedSink);
+        public virtual extern void add_ReservationCleared(__cPlayer_ReservationClearedEventHandler managedSink);
+        public virtual extern void remove_ReservationCleared(__cPlayer_ReservationClearedEventHandler managedSink);
+        public virtual extern void add_LinkedToPlayer(__cPlayer_LinkedToPlayerEventHandler managedSink);
+        public virtual extern void remove_LinkedToPlayer(__cPlayer_LinkedToPlayerEventHandler managedSink);
+        public virtual extern void add_PlayerLinkCleared(__cPlayer_PlayerLinkClearedEventHandler managedSink);
+        public virtual extern void remove_PlayerLinkCleared(__cPlayer_PlayerLinkClearedEventHandler managedSink);
+        public virtual extern void add_LevelChanged(__cPlayer_LevelChangedEventHandler managedSink);
+        public virtual extern void remove_LevelChanged(__cPlayer_LevelChangedEventHandler managedSink);
+        public virtual extern void add_PlayerEvent(__cPlayer_PlayerEventEventHandler managedSink);
+        public virtual extern void remove_PlayerEvent(__cPlayer_PlayerEventEventHandler managedSink);
     }
 }

@@ -481,7 +481,7 @@ namespace ixviRen
 		/// </summary>
 		[IndexerName("ArtistName")]
 		[DispId(1745027077)]
-		string this[[In][Out] ref short index]
+		string this[[In][Out] short index]
 		{
 			[MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)][return: MarshalAs(UnmanagedType.BStr)]
 			get;

@@ -63,6 +63,16 @@ namespace ixviRen
     adsfShowSimpleVolumes = 2,
     adsfDisableAutoAssign = 4,
     adsfDisableHidingPlayers = 8,
+    // The members below are those of the declaration in enASDispSetflags.cs, built here once.
+    asDsPlayerColours = 1,
+    asDsVolumeControl = 2,
+    asDsPlayerStatusIcons = 4,
+    asDsDoNotDisplayCaptions = 8,
+    asDsDisplayLargePlayerButtons = 16, // 0x10
+    asDsDisplayPlayerAlignment = 32, // 0x20
+    asDsDisplayNumberPlayers = 64, // 0x40
+    asDsDisplayFirstAndLastPlayers = 128, // 0x80
+    asDsDisplayExtraStuff = 256, // 0x100
   }
 
   [Guid("1D10860B-803D-4B03-AB77-FD6C6A427493")]
@@ -311,6 +321,8 @@ namespace ixviRen
     /// </summary>
     [DispId(1745027073), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
     public virtual extern void set_PeakFile([In, Out, MarshalAs(UnmanagedType.Interface)] ref cPeakFile p0);
+        public virtual extern void add_WaveformDrawn(__cWaveformRenderer_WaveformDrawnEventHandler managedSink);
+        public virtual extern void remove_WaveformDrawn(__cWaveformRenderer_WaveformDrawnEventHandler managedSink);
   }
 
   /// <summary>

@@ -35,6 +35,18 @@ namespace ixviRen
         [DispId(1610809350)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RequestDenied([In][MarshalAs(UnmanagedType.BStr)] string Reason);
+        public virtual extern void add_OnAirControlRequested(__cOnAirControl_OnAirControlRequestedEventHandler managedSink);
+        public virtual extern void remove_OnAirControlRequested(__cOnAirControl_OnAirControlRequestedEventHandler managedSink);
+        public virtual extern void add_OnAirControlRequestedEnd(__cOnAirControl_OnAirControlRequestedEndEventHandler managedSink);
+        public virtual extern void remove_OnAirControlRequestedEnd(__cOnAirControl_OnAirControlRequestedEndEventHandler managedSink);
+        public virtual extern void add_OnAirControlGranted(__cOnAirControl_OnAirControlGrantedEventHandler managedSink);
+        public virtual extern void remove_OnAirControlGranted(__cOnAirControl_OnAirControlGrantedEventHandler managedSink);
+        public virtual extern void add_OnAirControlEnded(__cOnAirControl_OnAirControlEndedEventHandler managedSink);
+        public virtual extern void remove_OnAirControlEnded(__cOnAirControl_OnAirControlEndedEventHandler managedSink);
+        public virtual extern void add_OnAirControlDenied(__cOnAirControl_OnAirControlDeniedEventHandler managedSink);
+        public virtual extern void remove_OnAirControlDenied(__cOnAirControl_OnAirControlDeniedEventHandler managedSink);
+        public virtual extern void add_OnAirControlMessage(__cOnAirControl_OnAirControlMessageEventHandler managedSink);
+        public virtual extern void remove_OnAirControlMessage(__cOnAirControl_OnAirControlMessageEventHandler managedSink);
     }
 
     /// <summary>
@@ -103,6 +115,12 @@ namespace ixviRen
         [DispId(1610809362)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern enPeakFileErr UpdatePeakFileHeader([In, MarshalAs(UnmanagedType.BStr)] string AudioFile, [Optional, In, Out, MarshalAs(UnmanagedType.BStr)] ref string PeakFile, [Optional, In] VARIANT_BOOL ForceUpdateLength);
+        public virtual extern void add_ScanAudioEnd(__cPeakFile_ScanAudioEndEventHandler managedSink);
+        public virtual extern void remove_ScanAudioEnd(__cPeakFile_ScanAudioEndEventHandler managedSink);
+        public virtual extern void add_ScanAudioProgress(__cPeakFile_ScanAudioProgressEventHandler managedSink);
+        public virtual extern void remove_ScanAudioProgress(__cPeakFile_ScanAudioProgressEventHandler managedSink);
+        public virtual extern void add_ScanAudioStart(__cPeakFile_ScanAudioStartEventHandler managedSink);
+        public virtual extern void remove_ScanAudioStart(__cPeakFile_ScanAudioStartEventHandler managedSink);
     }
 
     /// <summary>

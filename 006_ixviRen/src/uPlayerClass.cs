@@ -26,5 +26,31 @@ namespace ixviRen
 		[DispId(1745027092)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public extern virtual void set_Player([In, Out, MarshalAs(UnmanagedType.Interface)] ref cPlayer p0);
+		public virtual extern void add_InfoClicked(__uPlayer_InfoClickedEventHandler managedSink);
+		public virtual extern void remove_InfoClicked(__uPlayer_InfoClickedEventHandler managedSink);
+		public virtual extern void add_SweepClicked(__uPlayer_SweepClickedEventHandler managedSink);
+		public virtual extern void remove_SweepClicked(__uPlayer_SweepClickedEventHandler managedSink);
+		public virtual extern void add_PlayClicked(__uPlayer_PlayClickedEventHandler managedSink);
+		public virtual extern void remove_PlayClicked(__uPlayer_PlayClickedEventHandler managedSink);
+		public virtual extern void add_PauseClicked(__uPlayer_PauseClickedEventHandler managedSink);
+		public virtual extern void remove_PauseClicked(__uPlayer_PauseClickedEventHandler managedSink);
+		public virtual extern void add_CueClicked(__uPlayer_CueClickedEventHandler managedSink);
+		public virtual extern void remove_CueClicked(__uPlayer_CueClickedEventHandler managedSink);
+		public virtual extern void add_CloseClicked(__uPlayer_CloseClickedEventHandler managedSink);
+		public virtual extern void remove_CloseClicked(__uPlayer_CloseClickedEventHandler managedSink);
+		public virtual extern void add_SeekClicked(__uPlayer_SeekClickedEventHandler managedSink);
+		public virtual extern void remove_SeekClicked(__uPlayer_SeekClickedEventHandler managedSink);
+		public virtual extern void add_OLEDragOver(__uPlayer_OLEDragOverEventHandler managedSink);
+		public virtual extern void remove_OLEDragOver(__uPlayer_OLEDragOverEventHandler managedSink);
+		public virtual extern void add_OLEDragDrop(__uPlayer_OLEDragDropEventHandler managedSink);
+		public virtual extern void remove_OLEDragDrop(__uPlayer_OLEDragDropEventHandler managedSink);
+		public virtual extern void add_MouseDown(__uPlayer_MouseDownEventHandler managedSink);
+		public virtual extern void remove_MouseDown(__uPlayer_MouseDownEventHandler managedSink);
+		public virtual extern void add_MouseMove(__uPlayer_MouseMoveEventHandler managedSink);
+		public virtual extern void remove_MouseMove(__uPlayer_MouseMoveEventHandler managedSink);
+		public virtual extern void add_MouseUp(__uPlayer_MouseUpEventHandler managedSink);
+		public virtual extern void remove_MouseUp(__uPlayer_MouseUpEventHandler managedSink);
+		public virtual extern void add_CheckButtonEnabledState(__uPlayer_CheckButtonEnabledStateEventHandler managedSink);
+		public virtual extern void remove_CheckButtonEnabledState(__uPlayer_CheckButtonEnabledStateEventHandler managedSink);
 	}
 }

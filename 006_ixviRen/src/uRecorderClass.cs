@@ -22,5 +22,13 @@ namespace ixviRen
 		[DispId(1745027078)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public extern virtual void set_Recorder([In, Out, MarshalAs(UnmanagedType.Interface)] ref cRecorder p0);
+		public virtual extern void add_RecordClicked(__uRecorder_RecordClickedEventHandler managedSink);
+		public virtual extern void remove_RecordClicked(__uRecorder_RecordClickedEventHandler managedSink);
+		public virtual extern void add_PauseClicked(__uRecorder_PauseClickedEventHandler managedSink);
+		public virtual extern void remove_PauseClicked(__uRecorder_PauseClickedEventHandler managedSink);
+		public virtual extern void add_ResumeClicked(__uRecorder_ResumeClickedEventHandler managedSink);
+		public virtual extern void remove_ResumeClicked(__uRecorder_ResumeClickedEventHandler managedSink);
+		public virtual extern void add_CloseClicked(__uRecorder_CloseClickedEventHandler managedSink);
+		public virtual extern void remove_CloseClicked(__uRecorder_CloseClickedEventHandler managedSink);
 	}
 }

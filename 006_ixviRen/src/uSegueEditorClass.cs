@@ -50,5 +50,35 @@ namespace ixviRen
         public virtual extern cRecorder get_Recorder();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68020054)]
         public virtual extern void set_Recorder([In, Out, MarshalAs(UnmanagedType.Interface)] ref cRecorder p0);
+        public virtual extern void add_Closed(__uSegueEditor_ClosedEventHandler managedSink);
+        public virtual extern void remove_Closed(__uSegueEditor_ClosedEventHandler managedSink);
+        public virtual extern void add_ItemChanged(__uSegueEditor_ItemChangedEventHandler managedSink);
+        public virtual extern void remove_ItemChanged(__uSegueEditor_ItemChangedEventHandler managedSink);
+        public virtual extern void add_MenuSelected(__uSegueEditor_MenuSelectedEventHandler managedSink);
+        public virtual extern void remove_MenuSelected(__uSegueEditor_MenuSelectedEventHandler managedSink);
+        public virtual extern void add_NewSegueAbandoned(__uSegueEditor_NewSegueAbandonedEventHandler managedSink);
+        public virtual extern void remove_NewSegueAbandoned(__uSegueEditor_NewSegueAbandonedEventHandler managedSink);
+        public virtual extern void add_NewSegueStarted(__uSegueEditor_NewSegueStartedEventHandler managedSink);
+        public virtual extern void remove_NewSegueStarted(__uSegueEditor_NewSegueStartedEventHandler managedSink);
+        public virtual extern void add_NewSegueStopped(__uSegueEditor_NewSegueStoppedEventHandler managedSink);
+        public virtual extern void remove_NewSegueStopped(__uSegueEditor_NewSegueStoppedEventHandler managedSink);
+        public virtual extern void add_OLEDragDrop(__uSegueEditor_OLEDragDropEventHandler managedSink);
+        public virtual extern void remove_OLEDragDrop(__uSegueEditor_OLEDragDropEventHandler managedSink);
+        public virtual extern void add_OLEDragOver(__uSegueEditor_OLEDragOverEventHandler managedSink);
+        public virtual extern void remove_OLEDragOver(__uSegueEditor_OLEDragOverEventHandler managedSink);
+        public virtual extern void add_Opened(__uSegueEditor_OpenedEventHandler managedSink);
+        public virtual extern void remove_Opened(__uSegueEditor_OpenedEventHandler managedSink);
+        public virtual extern void add_PlaySegueRequested(__uSegueEditor_PlaySegueRequestedEventHandler managedSink);
+        public virtual extern void remove_PlaySegueRequested(__uSegueEditor_PlaySegueRequestedEventHandler managedSink);
+        public virtual extern void add_PopoutClicked(__uSegueEditor_PopoutClickedEventHandler managedSink);
+        public virtual extern void remove_PopoutClicked(__uSegueEditor_PopoutClickedEventHandler managedSink);
+        public virtual extern void add_RecordHDItem(__uSegueEditor_RecordHDItemEventHandler managedSink);
+        public virtual extern void remove_RecordHDItem(__uSegueEditor_RecordHDItemEventHandler managedSink);
+        public virtual extern void add_SegueDeleted(__uSegueEditor_SegueDeletedEventHandler managedSink);
+        public virtual extern void remove_SegueDeleted(__uSegueEditor_SegueDeletedEventHandler managedSink);
+        public virtual extern void add_SegueSaved(__uSegueEditor_SegueSavedEventHandler managedSink);
+        public virtual extern void remove_SegueSaved(__uSegueEditor_SegueSavedEventHandler managedSink);
+        public virtual extern void add_UserActive(__uSegueEditor_UserActiveEventHandler managedSink);
+        public virtual extern void remove_UserActive(__uSegueEditor_UserActiveEventHandler managedSink);
     }
 }

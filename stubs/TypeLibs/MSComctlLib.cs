@@ -8,4 +8,9 @@ namespace MSComctlLib
 	public interface Node
 	{
 	}
+
+	[ComImport, Guid("4C2DF368-8319-4994-83EF-BBDBCDC5A021")]
+	public interface Button
+	{
+	}
 }

@@ -13,7 +13,8 @@ namespace ixviRen
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("C0EAB6F1-C1CB-4A15-BBA2-BF0CF5E04BBA")]
     [ComImport()]
-    public interface cHDItem___v0
+    [CoClass(typeof(cHDItemClass))]
+    public interface cHDItem
     {
         
         /// <summary>
@@ -862,22 +863,17 @@ namespace ixviRen
         }
 
         /// <summary>
-        /// This is the only indexed property that C# can declare as such, through the indexer
-        /// syntax. IndexerName exposes it to other .NET languages as ArtistName. Every other
-        /// indexed COM property appears below as a get_/set_ method pair.
+        /// ArtistName is an indexed property split into get_ and set_ methods that share one
+        /// DispId, like every other indexed COM property below.
         /// </summary>
-        [IndexerName("ArtistName")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(1745027103)]
-        string this[[In()] short index]
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027103)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027103)]
-            set;
-        }
+        string get_ArtistName([In()] short index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027103)]
+        void set_ArtistName([In()] short index, [In()] [MarshalAs(UnmanagedType.BStr)] string p1);
         
         /// <summary>
         /// ItemDescription is an indexed property split into get_ and set_ methods that share one
