@@ -61,7 +61,7 @@ namespace MyriadAutoPlayer
 
         public CAutoPlayerItem Clone()
         {
-            PSDebug.EnterMethod();
+            ___PSDebug.EnterMethod();
 
             // The constructor gives the copy a fresh GUID and empty lists. The lines below
             // overwrite the GUID and fill the lists.
@@ -111,7 +111,7 @@ namespace MyriadAutoPlayer
                 withBlock.mTimeClash = mTimeClash;
             }
 
-            PSDebug.ExitMethod();
+            ___PSDebug.ExitMethod();
             return oCopy;
         }
 

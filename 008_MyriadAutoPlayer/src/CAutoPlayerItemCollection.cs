@@ -86,7 +86,7 @@ namespace MyriadAutoPlayer
         /// </summary>
         public void InsertItem(ref CUIDrag item)
         {
-            PSAD.Debug.EnterMethod();
+            ___PSDebug.EnterMethod();
             CAutoPlayerItem newItem = new CAutoPlayerItem();
 
             newItem.Type = item.ItemType;
@@ -131,7 +131,7 @@ namespace MyriadAutoPlayer
                 CollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
             }
             CheckForCollisions();
-            PSAD.Debug.ExitMethod();
+            ___PSDebug.ExitMethod();
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace MyriadAutoPlayer
         /// </summary>
         public void MoveItem(ref CUIDrag item)
         {
-            PSAD.Debug.EnterMethod();
+            ___PSDebug.EnterMethod();
             int iOldHour;
             int iOldSecond;
             int iStartSecond;
@@ -153,7 +153,7 @@ namespace MyriadAutoPlayer
             if (((int)Math.Round(Conversion.Int(item.ScheduleItem.StartTime.IndexInHour)) == (int)Math.Round(Conversion.Int(item.DestinationTime.NewIndex - 0.5))) && item.ScheduleItem.StartTime.HourInWeek == item.DestinationTime.Hour)
             {
                 sKeyInfo = "Finish CAutoPlayerItemCollection.MoveItem: new pos same as old";
-                PSAD.Debug.ExitMethod(ref sKeyInfo);
+                ___PSDebug.ExitMethod(ref sKeyInfo);
                 return;
             }
             // A drop on the exact second of the week the item already starts at is also treated as
@@ -161,7 +161,7 @@ namespace MyriadAutoPlayer
             if (item.ScheduleItem.StartTime.SecondInWeek.CompareTo((int)Math.Round(Conversion.Int(item.DestinationTime.StartSecond))) == 0)
             {
                 sKeyInfo = "Finish CAutoPlayerItemCollection.MoveItem: new pos same as old";
-                PSAD.Debug.ExitMethod(ref sKeyInfo);
+                ___PSDebug.ExitMethod(ref sKeyInfo);
                 return;
             }
 
@@ -220,7 +220,7 @@ namespace MyriadAutoPlayer
                 CollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
             }
             CheckForCollisions();
-            PSAD.Debug.ExitMethod();
+            ___PSDebug.ExitMethod();
         }
 
         /// <summary>
@@ -231,7 +231,7 @@ namespace MyriadAutoPlayer
         /// </summary>
         public void RepositionItemsAfterDelete(ref CAutoPlayerItem item)
         {
-            PSAD.Debug.EnterMethod();
+            ___PSDebug.EnterMethod();
             int iStartSecond;
             CAutoPlayerItemTime.ItemStartType iStartType;
             CAutoPlayerItem deletedItem = item;
@@ -258,7 +258,7 @@ namespace MyriadAutoPlayer
             // SecondInHour inside the walk does not reorder the remaining items.
             MoveItemsUp(ref item, ref items, ref iStartType, ref iStartSecond, ref bStopAtFixed, true);
 
-            PSAD.Debug.ExitMethod();
+            ___PSDebug.ExitMethod();
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace MyriadAutoPlayer
         /// </summary>
         private void MoveItemsUp(ref CAutoPlayerItem movedItem, ref IEnumerable<CAutoPlayerItem> items, ref CAutoPlayerItemTime.ItemStartType iStartType, ref int iStartSecond, ref bool bStopAtFixed, bool bStopAtNowPlaying)
         {
-            PSAD.Debug.EnterMethod();
+            ___PSDebug.EnterMethod();
             foreach (CAutoPlayerItem it in items)
             {
                 // if we hit another item that is fixed we've gone as far as we need to
@@ -295,7 +295,7 @@ namespace MyriadAutoPlayer
                 }
 
             }
-            PSAD.Debug.ExitMethod();
+            ___PSDebug.ExitMethod();
         }
 
         /// <summary>
@@ -318,7 +318,7 @@ namespace MyriadAutoPlayer
         /// </summary>
         private void MoveItemsDown(ref CAutoPlayerItem movedItem, ref IEnumerable<CAutoPlayerItem> items, ref int iStartSecond, ref bool bStopAtFixed, bool bStopAtNowPlaying)
         {
-            PSAD.Debug.EnterMethod();
+            ___PSDebug.EnterMethod();
             foreach (CAutoPlayerItem it in items)
             {
                 // if we hit another item that is fixed we've gone as far as we need to
@@ -336,7 +336,7 @@ namespace MyriadAutoPlayer
                     iStartSecond = (int)Math.Round(iStartSecond + it.Duration);
                 }
             }
-            PSAD.Debug.ExitMethod();
+            ___PSDebug.ExitMethod();
         }
         /// <summary>
         /// The ref parameters are copied into locals because C# forbids using ref parameters inside
@@ -347,7 +347,7 @@ namespace MyriadAutoPlayer
         /// </summary>
         private void RepositionItemsAfterMoveOrInsert(ref CAutoPlayerItem item, ref int oldSecond, ref int newSecond, ref int oldHour, ref int newHour)
         {
-            PSAD.Debug.EnterMethod();
+            ___PSDebug.EnterMethod();
 
             // In the hour-change branch this start value is the key for finding the end of the
             // item before the old slot.
@@ -437,7 +437,7 @@ namespace MyriadAutoPlayer
                 MoveItemsDown(ref item, ref new_items, ref iStartSecond, ref bStopAtFixed, true);
             }
 
-            PSAD.Debug.ExitMethod();
+            ___PSDebug.ExitMethod();
         }
 
         /// <summary>
@@ -466,7 +466,7 @@ namespace MyriadAutoPlayer
         /// </summary>
         private void MoveItemsDownAfterMoveOrInsert(ref CAutoPlayerItem item)
         {
-            PSAD.Debug.EnterMethod();
+            ___PSDebug.EnterMethod();
             CAutoPlayerItem insertedItem = item;
             var items = (from CAutoPlayerItem it in mItems where it.StartTime.SecondInHour >= insertedItem.StartTime.SecondInHour && it.StartTime.HourInWeek == insertedItem.StartTime.HourInWeek orderby it.StartTime.SecondInHour ascending select it);
 
@@ -485,7 +485,7 @@ namespace MyriadAutoPlayer
                 items.ElementAtOrDefault(i).StartTime.Type = CAutoPlayerItemTime.ItemStartType.PinToPrevious;
                 iStartSecond = (int)Math.Round(iStartSecond + (items.ElementAtOrDefault(i).Duration + 1));
             }
-            PSAD.Debug.ExitMethod();
+            ___PSDebug.ExitMethod();
         }
 
         /// <summary>
@@ -497,7 +497,7 @@ namespace MyriadAutoPlayer
         /// </summary>
         public CAutoPlayerItemTime.ItemTimeDescriptor GetStartSecondForMoveOrInsert(ref int UIStartSecond)
         {
-            PSAD.Debug.EnterMethod();
+            ___PSDebug.EnterMethod();
             CAutoPlayerItemTime.ItemTimeDescriptor GetStartSecondForMoveOrInsert = default;
 
             int iStartHour;
@@ -567,7 +567,7 @@ namespace MyriadAutoPlayer
                     GetStartSecondForMoveOrInsert = t1;
                 }
             }
-            PSAD.Debug.ExitMethod();
+            ___PSDebug.ExitMethod();
             return GetStartSecondForMoveOrInsert;
 
         }
@@ -658,7 +658,7 @@ namespace MyriadAutoPlayer
         /// </summary>
         public void UpdateItemIndexes()
         {
-            PSAD.Debug.EnterMethod();
+            ___PSDebug.EnterMethod();
 
             int iHour = 0;
 
@@ -697,7 +697,7 @@ namespace MyriadAutoPlayer
             } while (iHour <= 167);
 
 
-            PSAD.Debug.ExitMethod();
+            ___PSDebug.ExitMethod();
         }
 
         /// <summary>
@@ -872,7 +872,7 @@ namespace MyriadAutoPlayer
 		/// </summary>
 		public float GetCartInfo(ref CAutoPlayerItem item)
 		{
-            PSAD.Debug.EnterMethod();
+            ___PSDebug.EnterMethod();
             float GetCartInfo = 0;
             
             cHDItem hdItem = null;
@@ -883,7 +883,7 @@ namespace MyriadAutoPlayer
             if (My.MyProject.Application.PlayoutSystem == null)
             {
                 sKeyInfo = "Finish CAutoPlayerItemCollection.GetCartInfo: No playout system";
-                PSAD.Debug.ExitMethod(ref sKeyInfo);
+                ___PSDebug.ExitMethod(ref sKeyInfo);
                 return GetCartInfo;
             }
 
@@ -913,7 +913,7 @@ namespace MyriadAutoPlayer
             foreach (int HDRef1 in localitem.Carts.Where(HDRef1 => HDRef1 > 0))
             {
                 bool bFoundOk = false;
-                hdItem = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(HDRef1), ixviRen.enInfoAvailable.plsAllInfo, ref bFoundOk);
+                hdItem = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(HDRef1), ixviRen.enInfoAvailable.hiafull, ref bFoundOk);
 
                 if (hdItem != null)
                 {
@@ -938,7 +938,7 @@ namespace MyriadAutoPlayer
                     else
                     {
                         bFoundOk = false;
-                        hdItem = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(HDRef1), ixviRen.enInfoAvailable.plsAllInfo, ref bFoundOk);
+                        hdItem = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(HDRef1), ixviRen.enInfoAvailable.hiafull, ref bFoundOk);
 
                         if (hdItem != null && hdItem.get_AudioLength(1) > 0)
                         {
@@ -970,7 +970,7 @@ namespace MyriadAutoPlayer
             }
             GetCartInfo = (float)localitem.Duration;
             localitem = null;
-            PSAD.Debug.ExitMethod();
+            ___PSDebug.ExitMethod();
             return GetCartInfo;
 		}
 		/// <summary>

@@ -282,7 +282,7 @@ namespace MyriadAutoPlayer
 
                                 bool optionFlag = false;
                                 ixviRen.cHDItem _item;
-                                _item = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(i), ixviRen.enInfoAvailable.enAllInfo, ref optionFlag);
+                                _item = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(i), ixviRen.enInfoAvailable.hiafull, ref optionFlag);
 
                                 if (_item != null)
                                 {

@@ -568,7 +568,7 @@ namespace MyriadAutoPlayer
                     SEC2MINENUM lengthFormat = (SEC2MINENUM)22;
                     // The length text comes from Sec2Min applied to the duration with format value
                     // 22.
-                    string length = new SolriVia.CDateTimeClass().Sec2Min(this.mPlayListItem.Duration, ref lengthFormat);
+                    string length = ((SolriVia.CDateTime)Interaction.CreateObject("SolriVia.CDateTime")).Sec2Min(this.mPlayListItem.Duration, ref lengthFormat);
                     text = "Length ";
                     sizeF = graphics.MeasureString(text, this.mViewContainer.ItemTimeFont);
                     rectangle.Y = (int)Math.Round((double)(this.DisplayRectangle.Top + this.DisplayRectangle.Height - sizeF.Height - 2f));

@@ -553,6 +553,7 @@ namespace MyriadAutoPlayer
         private void pnlView_DragEnter(object sender, DragEventArgs e)
         {
             bool bEnter = false;
+            bool bSilent = true;
             // Only plain-text drops are accepted, and only while a playout system is available to
             // look the carts up.
             if (MyProject.Application.PlayoutSystem != null && e.Data.GetDataPresent(DataFormats.Text))
@@ -570,7 +571,7 @@ namespace MyriadAutoPlayer
                     // cart lookup.
                     if (Conversions.ToDouble(sCart) > 0d)
                     {
-                        var cart = MyProject.Application.PlayoutSystem.GetHDItem(sCart, enInfoAvailable.giaAll, true);
+                        var cart = MyProject.Application.PlayoutSystem.GetHDItem(sCart, enInfoAvailable.hiafull, ref bSilent);
                         if (cart != null)
                         {
                             mDragItem = new CAutoPlayerItem();
@@ -608,6 +609,7 @@ namespace MyriadAutoPlayer
                             mDragItem = new CAutoPlayerItem();
                             CAutoPlayerItem item = mDragItem;
                             item.Type = CAutoPlayerItem.enAudioItemType.Pad;
+                            item.PadFilename = sPath;
 
                             //Get each cart...
                             foreach (string sLine in sLines)
@@ -616,7 +618,7 @@ namespace MyriadAutoPlayer
                                 {
                                     string sStoreID;
                                     sStoreID = Conversions.ToString(Conversion.Val(Strings.Split(sLine, ",", -1, CompareMethod.Binary)[0]));
-                                    var cart = MyProject.Application.PlayoutSystem.GetHDItem(sStoreID, enInfoAvailable.giaAll, true);
+                                    var cart = MyProject.Application.PlayoutSystem.GetHDItem(sStoreID, enInfoAvailable.hiafull, ref bSilent);
                                     if (cart != null)
                                     {
                                         item.Carts.Add(Conversions.ToInteger(sStoreID));
@@ -793,7 +795,7 @@ namespace MyriadAutoPlayer
         {
             const int C_ITEMHEIGHT = 90;
 
-            PSDebug.EnterMethod();
+            ___PSDebug.EnterMethod();
 
             // The scroll position is saved so the rebuild does not jump the view back to the top.
             Point pos = pnlView.AutoScrollPosition;
@@ -860,7 +862,7 @@ namespace MyriadAutoPlayer
             pnlView.AutoScrollPosition = pos;
             pnlView.ResumeLayout();
             pnlView.Refresh();
-            PSDebug.ExitMethod();
+            ___PSDebug.ExitMethod();
         }
 
         private void PositionItems()
@@ -907,9 +909,24 @@ namespace MyriadAutoPlayer
             } while (i <= 6);
         }
 
+        /// <summary>
+        /// Puts each day's header panel over its column, from the column edges worked out by
+        /// CalculateLinePositions, offset by the panel's own left edge.
+        /// </summary>
+        private void PositionDayPanels()
+        {
+            int i = 0;
+            do
+            {
+                int left = (i == 0) ? 0 : mLinePositions[i - 1];
+                mDayPanels[i].SetBounds(pnlView.Left + left, 0, mLinePositions[i] - left, mDayPanels[i].Height);
+                i += 1;
+            } while (i <= 6);
+        }
+
         private void pnlView_Paint(object sender, PaintEventArgs e)
         {
-            PSDebug.EnterMethod();
+            ___PSDebug.EnterMethod();
             CalculateLinePositions();
             int x;
 
@@ -953,7 +970,7 @@ namespace MyriadAutoPlayer
 
             PositionDayPanels();
 
-            PSDebug.ExitMethod();
+            ___PSDebug.ExitMethod();
         }
 
         private void pnlView_SizeChanged(object sender, EventArgs e)
@@ -1009,7 +1026,7 @@ namespace MyriadAutoPlayer
         /// </summary>
         private CAutoPlayerItemTime GetNextStartTimeForDay(ref int iDay)
         {
-            PSDebug.EnterMethod();
+            ___PSDebug.EnterMethod();
             List<CAutoPlayerItem> tempVar = mItems[iDay];
             IOrderedEnumerable<CAutoPlayerItem> sortedItems;
             // Orders the day's items by hour in the week, so the last element is the
@@ -1044,7 +1061,7 @@ namespace MyriadAutoPlayer
                 startTime.SecondInHour = sec;
             }
 
-            PSDebug.ExitMethod();
+            ___PSDebug.ExitMethod();
             return startTime;
         }
 

@@ -1,0 +1,149 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using MyriadAutoPlayer;
+using MyriadAutoPlayer.My;
+using Xunit;
+
+namespace AutoPlayer.Tests
+{
+    /// <summary>
+    /// Jobs 4 to 6: dropping carts and pads on a day, selecting and deleting, item properties.
+    /// </summary>
+    public class ScheduleEditTests
+    {
+        /// <summary>
+        /// Drags a text over the middle of a day's column and drops it, as Windows Forms does.
+        /// </summary>
+        private static void Drop(frmMain form, string text, string day)
+        {
+            Control header = form.lvwSchedule.Controls.Find("pnl" + day, false)[0];
+            Point screen = form.lvwSchedule.PointToScreen(new Point(header.Left + header.Width / 2, 60));
+            var e = new DragEventArgs(new DataObject(DataFormats.Text, text), 0, screen.X, screen.Y, DragDropEffects.Copy, DragDropEffects.None);
+            Fixture.Raise(form.lvwSchedule.pnlView, "OnDragEnter", e);
+            Fixture.Raise(form.lvwSchedule.pnlView, "OnDragOver", e);
+            Fixture.Raise(form.lvwSchedule.pnlView, "OnDragDrop", e);
+        }
+
+        [Fact]
+        public void ADroppedCartOrPadIsAppendedToItsDayAndSavedAndUnknownOnesAreRefused()
+        {
+            using (var f = new Fixture())
+            {
+                string path = Path.Combine(f.Dir, "new.xml");
+                Program.Start(path);
+                string pad = f.File("news.pad", "103", "102");
+                string deadPad = f.File("dead.pad", "999");
+                using (var form = new frmMain())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Drop(form, "!PSHARDDISKITEM Reference=103 Title=x", "Wednesday");
+                    Drop(form, "!PAD Path=" + pad + " Name=news", "Wednesday");
+                    Drop(form, "!PSHARDDISKITEM Reference=999", "Wednesday");
+                    Drop(form, "!PAD Path=" + deadPad, "Wednesday");
+                    Drop(form, "!PAD Path=" + Path.Combine(f.Dir, "gone.pad"), "Wednesday");
+                    Drop(form, "!PSHARDDISKITEM Reference=101", "Friday");
+                    form.Close();
+                }
+
+                Program.Start(path);
+                CAutoPlayerItem[] items = MyProject.Application.ScheduleItems.OrderBy(i => i.StartTime.SecondInWeek).ToArray();
+                Assert.Equal(new[] { "Evening News", "Pad: news", "Morning Song" }, items.Select(i => i.Title));
+                Assert.Equal(new[] { 48 * 3600, 48 * 3600 + 300, 96 * 3600 }, items.Select(i => i.StartTime.SecondInWeek));
+                Assert.Equal(new[] { 103, 102 }, items[1].Carts);
+                Assert.Equal(312, items[1].Duration);
+            }
+        }
+
+        [Fact]
+        public void ClickSelectsTheEmptyPanelClearsAndDeleteClosesUpAndSaves()
+        {
+            using (var f = new Fixture())
+            {
+                // 101 from 0 for 185 s, 102 and 103 pinned after it, and 101 fixed at 490, where 103
+                // (197 to 497) runs into it.
+                string path = f.Start(Fixture.Cart(101, 9, 0), Fixture.Cart(102, 9, 185, 2, 1), Fixture.Cart(103, 9, 197, 3, 1), Fixture.Cart(101, 9, 490, 4));
+                using (var form = new frmMain())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    UItem[] tiles = Fixture.Tiles(form);
+                    Assert.True(tiles[3].Item.HasTimeClash);
+
+                    Fixture.Raise(tiles[1], "OnClick", System.EventArgs.Empty);
+                    Fixture.Raise(tiles[2], "OnClick", System.EventArgs.Empty);
+                    Assert.Equal(new[] { false, false, true, false }, tiles.Select(t => t.Item.IsSelected));
+                    Fixture.Raise(form.lvwSchedule.pnlView, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 500, 0));
+                    Assert.DoesNotContain(tiles, t => t.Item.IsSelected);
+
+                    tiles[1].mnuDelete.PerformClick();
+                    Assert.False(tiles[3].Item.HasTimeClash);
+                    form.Close();
+                }
+
+                Program.Start(path);
+                CAutoPlayerItem[] items = MyProject.Application.ScheduleItems.OrderBy(i => i.StartTime.SecondInHour).ToArray();
+                Assert.Equal(new[] { "Morning Song", "Evening News", "Morning Song" }, items.Select(i => i.Title));
+                Assert.Equal(new[] { 0d, 185, 490 }, items.Select(i => i.StartTime.SecondInHour));
+            }
+        }
+
+        [Fact]
+        public void DoubleClickShowsThePropertiesAndOkAppliesTheEditsButCancelDoesNot()
+        {
+            using (var f = new Fixture())
+            {
+                f.Start(Fixture.Cart(101, 9, 0, 1, 1));
+                using (var form = new frmMain())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    UItem tile = Fixture.Tiles(form)[0];
+
+                    Answer(dialog =>
+                    {
+                        Assert.Contains(dialog.Controls[0].Controls.OfType<Label>(), l => l.Text == "Monday 09:00:00");
+                        Assert.Contains(dialog.Controls[0].Controls.OfType<Label>(), l => l.Text == "00:03:05");
+                        dialog.cboStartType.SelectedIndex = 0;
+                        dialog.chkLocked.Checked = true;
+                        dialog.CancelButton.PerformClick();
+                    });
+                    Fixture.Raise(tile, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+                    Assert.Equal(CAutoPlayerItemTime.ItemStartType.PinToPrevious, tile.Item.StartTime.Type);
+                    Assert.False(tile.Item.IsLocked);
+
+                    Answer(dialog =>
+                    {
+                        dialog.cboStartType.SelectedIndex = 1;
+                        dialog.chkLocked.Checked = true;
+                        dialog.btnOK.PerformClick();
+                    });
+                    Fixture.Raise(tile, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+                    Assert.Equal(CAutoPlayerItemTime.ItemStartType.Fixed, tile.Item.StartTime.Type);
+                    Assert.True(tile.Item.IsLocked);
+                    form.Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Answers the properties dialog once it is open.
+        /// </summary>
+        private static void Answer(System.Action<frmItemProperties> answer)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                frmItemProperties dialog = Application.OpenForms.OfType<frmItemProperties>().FirstOrDefault();
+                if (dialog != null && dialog.Visible)
+                {
+                    timer.Dispose();
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+        }
+    }
+}
