@@ -25,7 +25,7 @@ namespace AxixviRen {
         /// the ActiveX object has been created and attached, and every public member checks it
         /// first.
         /// </summary>
-        private ixviRen._uAudioBrowser ocx;
+        private ixviRen.uAudioBrowser___v0 ocx;
         
         private AxuAudioBrowserEventMulticaster eventMulticaster;
         
@@ -606,7 +606,7 @@ namespace AxixviRen {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_ToolButton", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            MSComctlLib.Button returnValue = ocx.get_ToolButton(buttonReference);
+            MSComctlLib.Button returnValue = ocx[buttonReference];
             return returnValue;
         }
         
@@ -798,7 +798,7 @@ namespace AxixviRen {
         /// </summary>
         protected override void AttachInterfaces() {
             try {
-                this.ocx = ((ixviRen._uAudioBrowser)(this.GetOcx()));
+                this.ocx = ((ixviRen.uAudioBrowser___v0)(this.GetOcx()));
             }
             catch (System.Exception) {
             }
@@ -922,6 +922,8 @@ namespace AxixviRen {
         }
     }
 
+    public delegate void __uAudioBrowser_AppendToPadEventHandler(object sender, __uAudioBrowser_AppendToPadEvent e);
+
     /// <summary>
     /// Event data for DisplayModeChanged, carrying the mode the control reported in a public field
     /// set by the constructor.
@@ -933,4 +935,6 @@ namespace AxixviRen {
             this.displayMode = displayMode;
         }
     }
+
+    public delegate void __uAudioBrowser_DisplayModeChangedEventHandler(object sender, __uAudioBrowser_DisplayModeChangedEvent e);
 }

@@ -33,7 +33,7 @@ public class AxuSegueEditor : AxHost
     /// first, so using a property before the control exists throws rather than silently doing
     /// nothing.
     /// </summary>
-    private ixviRen._uSegueEditor ocx = null;
+    private ixviRen.uSegueEditor___v0 ocx = null;
 
     /// <summary>
     /// Created in CreateSink with a reference to this wrapper and handed to the connection point as
@@ -1106,7 +1106,7 @@ public class AxuSegueEditor : AxHost
             throw new AxHost.InvalidActiveXStateException(name: "get_Recorder", ActiveXInvokeKind.MethodInvoke);
         }
 
-        ixviRen.cRecorder result = ocx.Recorder;
+        ixviRen.cRecorder result = ocx.get_Recorder();
         return result;
     }
 
@@ -1206,7 +1206,7 @@ public class AxuSegueEditor : AxHost
             throw new AxHost.InvalidActiveXStateException(name: "get_ItemReference", ActiveXInvokeKind.MethodInvoke);
         }
 
-        return (double)ocx.get_ItemReference(ref index);
+        return (double)ocx[index];
     }
 
     public virtual double get_SegueItemLogReference(ref short index)
@@ -1322,7 +1322,7 @@ public class AxuSegueEditor : AxHost
     {
         try
         {
-            ocx = (ixviRen._uSegueEditor)GetOcx();
+            ocx = (ixviRen.uSegueEditor___v0)GetOcx();
         }
         catch (Exception)
         {

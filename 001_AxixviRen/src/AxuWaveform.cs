@@ -346,7 +346,7 @@ namespace AxixviRen
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_PlayPositionSample", AxHost.ActiveXInvokeKind.MethodInvoke);
             int _retVal = default(int);
-            _retVal = ocx.PlayPositionSample;
+            _retVal = ocx.get_PlayPositionSample();
             return _retVal;
         }
 

@@ -26,6 +26,8 @@ namespace AxixviRen
 		}
 	}
 
+	public delegate void __uPad_ItemClickEventHandler(object sender, __uPad_ItemClickEvent e);
+
 	public class __uPad_ItemDblClickEvent
 	{
 		public short index;
@@ -42,6 +44,8 @@ namespace AxixviRen
 		}
 	}
 
+	public delegate void __uPad_ItemDblClickEventHandler(object sender, __uPad_ItemDblClickEvent e);
+
 	public class __uPad_GetExportHDRefEvent
 	{
 		/// <summary>
@@ -55,6 +59,8 @@ namespace AxixviRen
 			this.hDRef = hDRef;
 		}
 	}
+
+	public delegate void __uPad_GetExportHDRefEventHandler(object sender, __uPad_GetExportHDRefEvent e);
 
 	public class __uPad_ExportFileStartEvent
 	{
@@ -70,6 +76,8 @@ namespace AxixviRen
 		}
 	}
 
+	public delegate void __uPad_ExportFileStartEventHandler(object sender, __uPad_ExportFileStartEvent e);
+
 	public class __uPad_ExportFileFailedEvent
 	{
 		public string filename;
@@ -79,6 +87,8 @@ namespace AxixviRen
 			this.filename = filename;
 		}
 	}
+
+	public delegate void __uPad_ExportFileFailedEventHandler(object sender, __uPad_ExportFileFailedEvent e);
 
 	public class __uPad_ExportFileFinishEvent
 	{
@@ -90,6 +100,8 @@ namespace AxixviRen
 		}
 	}
 
+	public delegate void __uPad_ExportFileFinishEventHandler(object sender, __uPad_ExportFileFinishEvent e);
+
 	public class __uPad_ExportHDStartEvent
 	{
 		public string hDRef;
@@ -99,6 +111,8 @@ namespace AxixviRen
 			this.hDRef = hDRef;
 		}
 	}
+
+	public delegate void __uPad_ExportHDStartEventHandler(object sender, __uPad_ExportHDStartEvent e);
 
 	public class __uPad_ExportHDFailedEvent
 	{
@@ -110,6 +124,8 @@ namespace AxixviRen
 		}
 	}
 
+	public delegate void __uPad_ExportHDFailedEventHandler(object sender, __uPad_ExportHDFailedEvent e);
+
 	public class __uPad_ExportHDFinishEvent
 	{
 		public string hDRef;
@@ -119,6 +135,8 @@ namespace AxixviRen
 			this.hDRef = hDRef;
 		}
 	}
+
+	public delegate void __uPad_ExportHDFinishEventHandler(object sender, __uPad_ExportHDFinishEvent e);
 
 	public class __uPad_SendToLogEvent
 	{
@@ -133,6 +151,8 @@ namespace AxixviRen
 			this.hDItems = hDItems;
 		}
 	}
+
+	public delegate void __uPad_SendToLogEventHandler(object sender, __uPad_SendToLogEvent e);
 
 	public class __uPad_InstantTrackEvent
 	{
@@ -149,6 +169,8 @@ namespace AxixviRen
 			this.newItems = newItems;
 		}
 	}
+
+	public delegate void __uPad_InstantTrackEventHandler(object sender, __uPad_InstantTrackEvent e);
 
 	public class __uPad_OLEDragDropEvent
 	{
@@ -177,6 +199,8 @@ namespace AxixviRen
 			this.handled = handled;
 		}
 	}
+
+	public delegate void __uPad_OLEDragDropEventHandler(object sender, __uPad_OLEDragDropEvent e);
 
 	public class __uPad_OLEDragOverEvent
 	{
@@ -208,6 +232,8 @@ namespace AxixviRen
 		}
 	}
 
+	public delegate void __uPad_OLEDragOverEventHandler(object sender, __uPad_OLEDragOverEvent e);
+
 	public  class __uPad_GetDragDropItemHDRefEvent
 	{
 		public short index;
@@ -225,6 +251,8 @@ namespace AxixviRen
 			this.returnHDReference = returnHDReference;
 		}
 	}
+
+	public delegate void __uPad_GetDragDropItemHDRefEventHandler(object sender, __uPad_GetDragDropItemHDRefEvent e);
 
 	public class __uPad_HDItemMouseDownEvent
 	{
@@ -248,6 +276,8 @@ namespace AxixviRen
 		}
 	}
 
+	public delegate void __uPad_HDItemMouseDownEventHandler(object sender, __uPad_HDItemMouseDownEvent e);
+
 	public class __uPad_HDItemMouseUpEvent
 	{
 		public short index;
@@ -265,6 +295,8 @@ namespace AxixviRen
 			this.y = y;
 		}
 	}
+
+	public delegate void __uPad_HDItemMouseUpEventHandler(object sender, __uPad_HDItemMouseUpEvent e);
 
 	// Event multicasters. These are the objects that are used to implement multicast events for the Ole control.
 	// Simply, they store a reference to the control's parent and raise the control's respective events, which

@@ -15,4 +15,6 @@ namespace AxixviRen
 			this.keyAscii = keyAscii;
 		}
 	}
+
+	public delegate void __uWaveform_KeyPressEventHandler(object sender, __uWaveform_KeyPressEvent e);
 }

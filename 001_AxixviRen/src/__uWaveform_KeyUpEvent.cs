@@ -19,4 +19,6 @@ namespace AxixviRen
 			this.shift = shift;
 		}
 	}
+
+	public delegate void __uWaveform_KeyUpEventHandler(object sender, __uWaveform_KeyUpEvent e);
 }

@@ -28,4 +28,6 @@ namespace AxixviRen
 			this.y = y;
 		}
 	}
+
+	public delegate void __uWaveform_MouseDownEventHandler(object sender, __uWaveform_MouseDownEvent e);
 }

@@ -28,4 +28,6 @@ namespace AxixviRen
 			this.y = y;
 		}
 	}
+
+	public delegate void __uWaveform_MouseMoveEventHandler(object sender, __uWaveform_MouseMoveEvent e);
 }

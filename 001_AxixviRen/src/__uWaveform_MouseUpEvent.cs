@@ -28,4 +28,6 @@ namespace AxixviRen
 			this.y = y;
 		}
 	}
+
+	public delegate void __uWaveform_MouseUpEventHandler(object sender, __uWaveform_MouseUpEvent e);
 }

@@ -28,4 +28,6 @@ namespace AxixviRen
 			this.y = y;
 		}
 	}
+
+	public delegate void __uWaveform_PositionMouseDownEventHandler(object sender, __uWaveform_PositionMouseDownEvent e);
 }

@@ -440,7 +440,7 @@ namespace AxixviRen
 			ixviRen.cPlayer ret = (ixviRen.cPlayer) null;
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("get_Player", AxHost.ActiveXInvokeKind.MethodInvoke);
-			ret = ocx.Player;
+			ret = ocx.get_Player();
 			return ret;
 		}
 
@@ -595,6 +595,8 @@ namespace AxixviRen
 			this.cancelPlay = cancelPlay;
 		}
 	}
+
+	public delegate void __uPlayer_PlayClickedEventHandler(object sender, __uPlayer_PlayClickedEvent e);
 	#endregion
 
 	#region Delegates class __uPlayer_PauseClickedEvent
@@ -607,6 +609,8 @@ namespace AxixviRen
 			this.cancelPause = cancelPause;
 		}
 	}
+
+	public delegate void __uPlayer_PauseClickedEventHandler(object sender, __uPlayer_PauseClickedEvent e);
 	#endregion
 
 	#region Delegates class __uPlayer_CueClickedEvent
@@ -619,6 +623,8 @@ namespace AxixviRen
 			this.cancelCue = cancelCue;
 		}
 	}
+
+	public delegate void __uPlayer_CueClickedEventHandler(object sender, __uPlayer_CueClickedEvent e);
 	#endregion
 
 	#region Delegates class __uPlayer_CloseClickedEvent
@@ -631,6 +637,8 @@ namespace AxixviRen
 			this.cancelClose = cancelClose;
 		}
 	}
+
+	public delegate void __uPlayer_CloseClickedEventHandler(object sender, __uPlayer_CloseClickedEvent e);
 	#endregion
 
 	#region Delegates class __uPlayer_SeekClickedEvent
@@ -651,6 +659,8 @@ namespace AxixviRen
 			this.cancelSeek = cancelSeek;
 		}
 	}
+
+	public delegate void __uPlayer_SeekClickedEventHandler(object sender, __uPlayer_SeekClickedEvent e);
 	#endregion
 
 	#region Delegates class __uPlayer_OLEDragOverEvent
@@ -679,6 +689,8 @@ namespace AxixviRen
 			this.state = state;
 		}
 	}
+
+	public delegate void __uPlayer_OLEDragOverEventHandler(object sender, __uPlayer_OLEDragOverEvent e);
 	#endregion
 
 	#region Delegates class __uPlayer_OLEDragDropEvent
@@ -704,6 +716,8 @@ namespace AxixviRen
 			this.y = y;
 		}
 	}
+
+	public delegate void __uPlayer_OLEDragDropEventHandler(object sender, __uPlayer_OLEDragDropEvent e);
 	#endregion
 
 	#region Delegates class __uPlayer_MouseDownEvent
@@ -726,6 +740,8 @@ namespace AxixviRen
 			this.y = y;
 		}
 	}
+
+	public delegate void __uPlayer_MouseDownEventHandler(object sender, __uPlayer_MouseDownEvent e);
 	#endregion
 
 	#region Delegates class __uPlayer_MouseMoveEvent
@@ -744,6 +760,8 @@ namespace AxixviRen
 			this.y = y;
 		}
 	}
+
+	public delegate void __uPlayer_MouseMoveEventHandler(object sender, __uPlayer_MouseMoveEvent e);
 	#endregion
 
 	#region Delegates class __uPlayer_MouseUpEvent
@@ -762,6 +780,8 @@ namespace AxixviRen
 			this.y = y;
 		}
 	}
+
+	public delegate void __uPlayer_MouseUpEventHandler(object sender, __uPlayer_MouseUpEvent e);
 	#endregion
 
 	#region Delegates class __uPlayer_CheckButtonEnabledStateEvent
@@ -780,6 +800,8 @@ namespace AxixviRen
 			this.enabled = enabled;
 		}
 	}
+
+	public delegate void __uPlayer_CheckButtonEnabledStateEventHandler(object sender, __uPlayer_CheckButtonEnabledStateEvent e);
 	#endregion
 
 	/// <summary>

@@ -292,5 +292,37 @@ namespace ixviRen
         public virtual extern void remove_HighlightChanged(__uWaveform_HighlightChangedEventHandler managedSink);
         public virtual extern void add_ViewChanged(__uWaveform_ViewChangedEventHandler managedSink);
         public virtual extern void remove_ViewChanged(__uWaveform_ViewChangedEventHandler managedSink);
+        [DispId(0x6803000D)]
+        public virtual extern cPeakFile PeakFile { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803000D)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x6803000C)]
+        public virtual extern cWaveformRenderer WaveformRenderer { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803000C)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x6803000B), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint LineColour { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803000B)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803000B)] [param: In] set; }
+        [DispId(0x6803000A), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint FillColour { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803000A)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803000A)] [param: In] set; }
+        [DispId(-501), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-501)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-501)] [param: In] set; }
+        [DispId(0x68030009)]
+        public virtual extern bool AutoScale { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030009)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030009)] [param: In] set; }
+        [DispId(0x68030008)]
+        public virtual extern enDrawWaveType DrawType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030008)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030008)] [param: In] set; }
+        [DispId(0x68030007)]
+        public virtual extern bool ShowPositionBar { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030007)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030007)] [param: In] set; }
+        [DispId(-503)]
+        public virtual extern MSComctlLib.BorderStyleConstants BorderStyle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-503)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-503)] [param: In] set; }
+        [DispId(0x68030006)]
+        public virtual extern int StartSample { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030006)] get; }
+        [DispId(0x68030005)]
+        public virtual extern int NumberSamples { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030005)] get; }
+        [DispId(0x68030004)]
+        public virtual extern float HighlightStartSeconds { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030004)] get; }
+        [DispId(0x68030003)]
+        public virtual extern int HighlightStartSample { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030003)] get; }
+        [DispId(0x68030002)]
+        public virtual extern float HighlightNumberSeconds { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030002)] get; }
+        [DispId(0x68030001)]
+        public virtual extern int HighlightNumberSamples { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030001)] get; }
+        [DispId(0x68030000)]
+        public virtual extern cPlayer Player { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030000)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030000)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 }

@@ -4,6 +4,10 @@ namespace MSComctlLib
 {
 	using System.Runtime.InteropServices;
 
+	public enum BorderStyleConstants
+	{
+	}
+
 	[ComImport, Guid("7F4A45D9-686B-4B2A-A9DD-FD6CA9B1658B")]
 	public interface Node
 	{

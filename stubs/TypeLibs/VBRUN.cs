@@ -16,4 +16,8 @@ namespace VBRUN
 	public enum MousePointerConstants
 	{
 	}
+
+	public enum OLEDragConstants
+	{
+	}
 }
