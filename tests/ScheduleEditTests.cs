@@ -80,13 +80,27 @@ namespace AutoPlayer.Tests
 
                     tiles[1].mnuDelete.PerformClick();
                     Assert.False(tiles[3].Item.HasTimeClash);
+                    Program.Start(path);
+                    Assert.Equal(new[] { 0d, 185, 490 }, MyProject.Application.ScheduleItems.Select(i => i.StartTime.SecondInHour).OrderBy(s => s));
+                    form.Close();
+                }
+
+                // The Delete key asks first, then deletes the selected item and saves.
+                using (var form = new frmMain())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    UItem[] tiles = Fixture.Tiles(form);
+                    Fixture.Raise(tiles[1], "OnClick", System.EventArgs.Empty);
+                    Answer(question => question.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == "Yes").PerformClick());
+                    Fixture.Raise(form, "OnKeyDown", new KeyEventArgs(Keys.Delete));
                     form.Close();
                 }
 
                 Program.Start(path);
                 CAutoPlayerItem[] items = MyProject.Application.ScheduleItems.OrderBy(i => i.StartTime.SecondInHour).ToArray();
-                Assert.Equal(new[] { "Morning Song", "Evening News", "Morning Song" }, items.Select(i => i.Title));
-                Assert.Equal(new[] { 0d, 185, 490 }, items.Select(i => i.StartTime.SecondInHour));
+                Assert.Equal(new[] { "Morning Song", "Morning Song" }, items.Select(i => i.Title));
+                Assert.Equal(new[] { 0d, 490 }, items.Select(i => i.StartTime.SecondInHour));
             }
         }
 
@@ -102,8 +116,9 @@ namespace AutoPlayer.Tests
                     Application.DoEvents();
                     UItem tile = Fixture.Tiles(form)[0];
 
-                    Answer(dialog =>
+                    Answer(form2 =>
                     {
+                        var dialog = (frmItemProperties)form2;
                         Assert.Contains(dialog.Controls[0].Controls.OfType<Label>(), l => l.Text == "Monday 09:00:00");
                         Assert.Contains(dialog.Controls[0].Controls.OfType<Label>(), l => l.Text == "00:03:05");
                         dialog.cboStartType.SelectedIndex = 0;
@@ -114,8 +129,9 @@ namespace AutoPlayer.Tests
                     Assert.Equal(CAutoPlayerItemTime.ItemStartType.PinToPrevious, tile.Item.StartTime.Type);
                     Assert.False(tile.Item.IsLocked);
 
-                    Answer(dialog =>
+                    Answer(form2 =>
                     {
+                        var dialog = (frmItemProperties)form2;
                         dialog.cboStartType.SelectedIndex = 1;
                         dialog.chkLocked.Checked = true;
                         dialog.btnOK.PerformClick();
@@ -129,15 +145,15 @@ namespace AutoPlayer.Tests
         }
 
         /// <summary>
-        /// Answers the properties dialog once it is open.
+        /// Answers the dialog that the next step opens over the main window, once it is open.
         /// </summary>
-        private static void Answer(System.Action<frmItemProperties> answer)
+        private static void Answer(System.Action<Form> answer)
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                frmItemProperties dialog = Application.OpenForms.OfType<frmItemProperties>().FirstOrDefault();
-                if (dialog != null && dialog.Visible)
+                Form dialog = Application.OpenForms.OfType<Form>().LastOrDefault(d => !(d is frmMain) && d.Visible);
+                if (dialog != null)
                 {
                     timer.Dispose();
                     answer(dialog);

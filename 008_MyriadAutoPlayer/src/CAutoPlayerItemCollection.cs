@@ -468,12 +468,11 @@ namespace MyriadAutoPlayer
         {
             ___PSDebug.EnterMethod();
             CAutoPlayerItem insertedItem = item;
-            var items = (from CAutoPlayerItem it in mItems where it.StartTime.SecondInHour >= insertedItem.StartTime.SecondInHour && it.StartTime.HourInWeek == insertedItem.StartTime.HourInWeek orderby it.StartTime.SecondInHour ascending select it);
+            var items = (from CAutoPlayerItem it in mItems where it.StartTime.SecondInHour >= insertedItem.StartTime.SecondInHour && it.StartTime.HourInWeek == insertedItem.StartTime.HourInWeek orderby it.StartTime.SecondInHour ascending select it).ToList();
 
             int iStartSecond = (int)Math.Round(item.StartTime.SecondInHour + item.Duration + 1);
 
-            // Count() and ElementAtOrDefault re-run the deferred query on every call, so each step
-            // sees the seconds written by earlier steps.
+            // The items are listed once, in their order before the shift, so each one moves once.
             for (int i = 0; i <= items.Count() - 1; i++)
             {
                 // Move downstream items to allow for the inserted item

@@ -390,13 +390,17 @@ namespace MyriadAutoPlayer
                 if(Interaction.MsgBox("Delete \"" + item.Title + "\"?", (MsgBoxStyle.YesNo | MsgBoxStyle.Question | MsgBoxStyle.DefaultButton2)) == MsgBoxResult.Yes)
                 {
                     // The item is removed from the application-wide schedule collection, not
-                    // directly from mItems. Nothing is saved here.
+                    // directly from mItems.
                     MyProject.Application.ScheduleItems.Remove(ref item);
                     bChanges = true;
                 }
             }
             if(bChanges)
+            {
                 MyProject.Application.ScheduleItems.CheckForCollisions();
+                PositionControls();
+                SaveToFile();
+            }
         }
 
         #endregion "Methods"
