@@ -44,7 +44,7 @@ namespace MyriadAutoPlayer
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new Size(360, 250);
+            this.ClientSize = new Size(360, 190);
             this.Controls.Add(this.tblFields);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
