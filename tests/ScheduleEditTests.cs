@@ -41,7 +41,6 @@ namespace AutoPlayer.Tests
                     Application.DoEvents();
                     Drop(form, "!PSHARDDISKITEM Reference=103 Title=x", "Wednesday");
                     Drop(form, "!PAD Path=" + pad + " Name=news", "Wednesday");
-                    Drop(form, "!PSHARDDISKITEM Reference=999", "Wednesday");
                     Drop(form, "!PAD Path=" + deadPad, "Wednesday");
                     Drop(form, "!PAD Path=" + Path.Combine(f.Dir, "gone.pad"), "Wednesday");
                     Drop(form, "!PSHARDDISKITEM Reference=101", "Friday");
@@ -54,6 +53,45 @@ namespace AutoPlayer.Tests
                 Assert.Equal(new[] { 48 * 3600, 48 * 3600 + 300, 96 * 3600 }, items.Select(i => i.StartTime.SecondInWeek));
                 Assert.Equal(new[] { 103, 102 }, items[1].Carts);
                 Assert.Equal(312, items[1].Duration);
+            }
+        }
+
+        [Fact]
+        public void ACartDropThatAddsNothingLeavesNoInsertHolder()
+        {
+            using (var f = new Fixture())
+            {
+                Program.Start(Path.Combine(f.Dir, "new.xml"));
+                using (var form = new frmMain())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Drop(form, "!PSHARDDISKITEM Reference=999", "Wednesday");
+                    Drop(form, "!PSHARDDISKITEM Reference=", "Wednesday");
+                    Assert.Empty(MyProject.Application.ScheduleItems);
+                    Assert.Empty(form.lvwSchedule.pnlView.Controls.OfType<UInsertHolder>());
+                    form.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void AnItemAppendedPastItsHourKeepsItsStartAfterARestart()
+        {
+            using (var f = new Fixture())
+            {
+                // Thursday 09:58:20 for 185 s: the jingle appended after it starts at 10:01:25.
+                string path = f.Start(Fixture.Cart(101, 81, 3500));
+                using (var form = new frmMain())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Drop(form, "!PSHARDDISKITEM Reference=102", "Thursday");
+                    form.Close();
+                }
+
+                Program.Start(path);
+                Assert.Equal(new[] { 81 * 3600 + 3500, 82 * 3600 + 85 }, MyProject.Application.ScheduleItems.Select(i => i.StartTime.SecondInWeek).OrderBy(s => s));
             }
         }
 
@@ -101,6 +139,27 @@ namespace AutoPlayer.Tests
                 CAutoPlayerItem[] items = MyProject.Application.ScheduleItems.OrderBy(i => i.StartTime.SecondInHour).ToArray();
                 Assert.Equal(new[] { "Morning Song", "Morning Song" }, items.Select(i => i.Title));
                 Assert.Equal(new[] { 0d, 490 }, items.Select(i => i.StartTime.SecondInHour));
+            }
+        }
+
+        [Fact]
+        public void GoToInWeekViewSelectsTheTileAndScrollsItIntoView()
+        {
+            using (var f = new Fixture())
+            {
+                // Eight carts on Monday, the last one below the bottom of the window.
+                f.Start(Enumerable.Range(9, 8).Select(hour => Fixture.Cart(101, hour, 0)).ToArray());
+                using (var form = new frmMain())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    UItem[] tiles = Fixture.Tiles(form);
+                    Fixture.Raise(tiles[0], "OnClick", System.EventArgs.Empty);
+                    tiles[7].mnuGotoWeekView.PerformClick();
+                    Assert.Equal(new[] { 7 }, Enumerable.Range(0, 8).Where(i => tiles[i].Item.IsSelected));
+                    Assert.True(form.lvwSchedule.pnlView.ClientRectangle.Contains(tiles[7].Bounds));
+                    form.Close();
+                }
             }
         }
 

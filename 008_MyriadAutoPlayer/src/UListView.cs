@@ -518,7 +518,8 @@ namespace MyriadAutoPlayer
 
         private void pnlView_DragDrop(object sender, DragEventArgs e)
         {
-            // Runs only when DragEnter built an item. The settings are saved in either case.
+            // Adds only what DragEnter built; the holder goes and the settings are saved in
+            // either case.
             if (mDragItem != null)
             {
                 //deselect all other auto player items
@@ -543,6 +544,10 @@ namespace MyriadAutoPlayer
                 RemoveInsertHolder();
                 mItems.CheckForCollisions();
                 Refresh();
+            }
+            else
+            {
+                RemoveInsertHolder();
             }
 
             SaveToFile();
@@ -591,7 +596,7 @@ namespace MyriadAutoPlayer
                         }
                     }
                     // A cart drop is accepted even when the lookup found nothing. The holder is
-                    // shown, but with mDragItem left null the drop adds nothing.
+                    // shown, but with mDragItem left null the drop only removes it.
                     bEnter = true;
                 }
                 else if (sDropped.StartsWith("!PAD ", StringComparison.Ordinal))
@@ -1051,18 +1056,26 @@ namespace MyriadAutoPlayer
             {
                 CAutoPlayerItem lastItem = sortedItems.ElementAtOrDefault(sortedItems.Count() - 1);
                 int sec;
-                // The new item starts where the last one ends within its hour. A start at second
-                // 600 with a duration of 185.4 gives second 785 after rounding.
+                // The new item starts where the last one ends. A start at second 600 with a
+                // duration of 185.4 gives second 785 after rounding.
                 sec = (int)Math.Round(sortedItems.ElementAtOrDefault(sortedItems.Count() - 1).StartTime.SecondInHour + sortedItems.ElementAtOrDefault(sortedItems.Count() - 1).Duration);
                 CAutoPlayerItemTime lastStartTime = lastItem.StartTime;
                 hour = lastStartTime.HourInWeek;
-                // The new item shares the last item's hour and takes the next index in that hour.
+                // The new item takes the next index after the last item's.
                 index = (int)Math.Round((double)lastItem.StartTime.IndexInHour + 1d);
                 startTime = new CAutoPlayerItemTime(ref hour, ref index);
                 // Writes hour, as it stands after the constructor that took it by reference, back
                 // onto the last item's start time.
                 lastStartTime.HourInWeek = hour;
-                startTime.SecondInHour = sec;
+                // Whole hours past the last item's hour are carried into the new item's hour, so
+                // 3500 + 185 in hour 81 gives second 85 in hour 82. There it has no item to pin
+                // to, so it keeps its start as a fixed one.
+                startTime.HourInWeek = hour + sec / 3600;
+                startTime.SecondInHour = sec % 3600;
+                if (sec >= 3600)
+                {
+                    startTime.Type = CAutoPlayerItemTime.ItemStartType.Fixed;
+                }
             }
 
             ___PSDebug.ExitMethod();
