@@ -669,9 +669,23 @@ namespace velmeRio {
         }
         
         /// <summary>
-        /// Only suppresses finalization; it does not change the connection point or the sink list.
+        /// Unadvises every sink, releases the connection point and suppresses finalization.
         /// </summary>
         public void Dispose() {
+            Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (__uClockStrip_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -1016,9 +1030,24 @@ namespace velmeRio {
         }
         
         /// <summary>
-        /// Like the ClockStrip provider, it only suppresses finalization.
+        /// Like the ClockStrip provider, it unadvises every sink, releases the connection point
+        /// and suppresses finalization.
         /// </summary>
         public void Dispose() {
+            Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (__cAutoPlay_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
