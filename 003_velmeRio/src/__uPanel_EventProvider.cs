@@ -54,8 +54,24 @@ namespace velmeRio {
 		// Dispose
 		//==================================================================
 		public void Dispose ()  {
-			// Only suppresses finalization. Subscriptions are ended through the remove_ methods,
-			// which unadvise each cookie and release the connection point along with the last one.
+			// Unadvises every remaining cookie, releases the connection point and suppresses
+			// finalization. The remove_ methods also end single subscriptions.
+			Monitor.Enter(this);
+			try {
+				if (m_ConnectionPoint != null) {
+					if (m_aEventSinkHelpers != null) {
+						foreach (__uPanel_SinkHelper pSinkHelper in m_aEventSinkHelpers) {
+							m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+						}
+						m_aEventSinkHelpers = null;
+					}
+					Marshal.ReleaseComObject (m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
+			finally {
+				Monitor.Exit (this);
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	
