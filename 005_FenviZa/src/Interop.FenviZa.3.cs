@@ -218,11 +218,23 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Only suppresses finalization; advised sinks and the connection point stay as they are,
-        /// and each handler is unadvised only through its remove method.
+        /// Unadvises every remaining sink, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        __cPL4MarksColours_SinkHelper aSinkHelper = ((__cPL4MarksColours_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
