@@ -719,10 +719,24 @@ namespace FenviZa {
 			m_ConnectionPointContainer = (IConnectionPointContainer)container1;
 		}
 		/// <summary>
-		/// Changes neither the connection point nor the helper list. Advised helpers are released
-		/// only through the remove_ methods.
+		/// Unadvises every helper still in the list and releases the connection point, resetting
+		/// both fields as the last remove_ call would.
 		/// </summary>
 		public void Dispose() {
+			System.Threading.Monitor.Enter ( this );
+			try {
+				if ( m_ConnectionPoint != null ) {
+					if ( m_aEventSinkHelpers != null ) {
+						foreach ( __cDirectory_SinkHelper sinkHelper in m_aEventSinkHelpers ) {
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
+						}
+						m_aEventSinkHelpers = null;
+					}
+					Marshal.ReleaseComObject ( m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
+			finally { System.Threading.Monitor.Exit ( this ); }
 			System.GC.SuppressFinalize ( this );
 		}
 	}
