@@ -102,9 +102,21 @@ namespace FenviZa {
 			m_ConnectionPointContainer = (IConnectionPointContainer)container1;
 		}
 		/// <summary>
-		/// Leaves any advised helpers in place; only remove_TabSelected unadvises them.
+		/// Unadvises any helpers still advised and releases the connection point.
 		/// </summary>
 		public void Dispose() {
+			System.Threading.Monitor.Enter ( this );
+			try {
+				if ( m_ConnectionPoint != null ) {
+					foreach ( __uAudiowall3Preferences_SinkHelper sinkHelper in m_aEventSinkHelpers ) {
+						m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
+					}
+					Marshal.ReleaseComObject ( m_ConnectionPoint );
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally { System.Threading.Monitor.Exit ( this ); }
 			System.GC.SuppressFinalize ( this );
 		}
 	}
