@@ -904,8 +904,28 @@ namespace ixviRen
     //
     public void Dispose()
     {
-      // Only finalization is suppressed here. Advised sinks and the connection point stay as they
-      // are until their handlers are removed.
+      // Unadvises every remaining sink and releases the connection point, leaving the provider in
+      // its starting state.
+      Monitor.Enter(this);
+      try
+      {
+        if (m_ConnectionPoint != null)
+        {
+          int iCount = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < iCount; ++i)
+          {
+            __uHDItem_SinkHelper oSinkHelper = (__uHDItem_SinkHelper)(m_aEventSinkHelpers[i]);
+            m_ConnectionPoint.Unadvise(oSinkHelper.m_dwCookie);
+          }
+          Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
+      finally
+      {
+        Monitor.Exit(this);
+      }
       GC.SuppressFinalize(this);
     }
   }
