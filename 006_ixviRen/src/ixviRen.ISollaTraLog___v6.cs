@@ -14,6 +14,7 @@ namespace ixviRen
 	/// </summary>
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("E2EBC35F-5F0C-4C80-9FAC-E8F72AF2C677")]
 	public interface ISollaTraLog___v6
 	{
