@@ -92,11 +92,11 @@ namespace SolriVia
         public int ExceptionAddress;
         public int NumberParameters;
         /// <summary>
-        /// SizeConst 16 reserves the full parameter area, and NumberParameters tells how many of
-        /// the 16 slots hold data; when marshalling this struct, the array must be null or hold
-        /// exactly 16 elements.
+        /// SizeConst 15 reserves the full parameter area, and NumberParameters tells how many of
+        /// the 15 slots hold data; when marshalling this struct, the array must be null or hold
+        /// exactly 15 elements.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 15)]
         public int[] ExceptionInformation;
     }
 
