@@ -12,13 +12,13 @@ namespace SolriVia
 		public enum SystemMinorVersion
 		{
 			/// <summary>
-			/// Several names share a value (WIN95/WIN2K = 0, WIN98/WINXP = 10). The minor number
+			/// Some names share a value (WIN95/WIN2K = 0). The minor number
 			/// alone does not identify a system; pair it with SystemMajorVersion.
 			/// </summary>
 			VER_MINOR_WIN95 = 0,
 			VER_MINOR_WIN98 = 10,
 			VER_MINOR_WIN2K = 0,
-			VER_MINOR_WINXP = 10,
+			VER_MINOR_WINXP = 1,
 		}
 		
 		[Guid("D083D508-78D6-4139-96FD-CEB6A063FD70")]
