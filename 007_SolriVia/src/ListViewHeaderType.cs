@@ -10,7 +10,7 @@ namespace SolriVia
 			/// This marks a filter with no value. It is separate from the type codes 0 (string) and
 			/// 1 (number).
 			/// </summary>
-			HDFT_HASNOVALUE = -32768,
+			HDFT_HASNOVALUE = 0x8000,
 			HDFT_ISNUMBER = 1,
 			HDFT_ISSTRING = 0,
 		}
