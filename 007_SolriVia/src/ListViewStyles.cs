@@ -16,7 +16,7 @@ namespace SolriVia
 			LVS_ALIGNTOP = 0,
 			LVS_AUTOARRANGE = 256,
 			LVS_EDITLABELS = 512,
-			LVS_EX_BORDERSELECT = -32768,
+			LVS_EX_BORDERSELECT = 32768,
 			LVS_EX_CHECKBOXES = 4,
 			LVS_EX_DOUBLEBUFFER = 65536,
 			LVS_EX_FLATSB = 256,
@@ -45,7 +45,7 @@ namespace SolriVia
 			LVS_NOCOLUMNHEADER = 16384,
 			LVS_NOLABELWRAP = 128,
 			LVS_NOSCROLL = 8192,
-			LVS_NOSORTHEADER = -32768,
+			LVS_NOSORTHEADER = 32768,
 			LVS_OWNERDATA = 4096,
 			LVS_OWNERDRAWFIXED = 1024,
 			LVS_REPORT = 1,
@@ -57,8 +57,8 @@ namespace SolriVia
 			LVS_SORTDESCENDING = 32,
 			LVS_TYPEMASK = 3,
 			/// <summary>
-			/// As a 32-bit pattern this is 0xFFFFFC00.
+			/// As a 32-bit pattern this is 0x0000FC00.
 			/// </summary>
-			LVS_TYPESTYLEMASK = -1024,
+			LVS_TYPESTYLEMASK = 64512,
 		}
 }
