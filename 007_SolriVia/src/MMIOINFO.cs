@@ -24,10 +24,10 @@ namespace SolriVia
 			public int lBufOffset;
 			public int lDiskOffset;
 			/// <summary>
-			/// SizeConst 4 fixes the array inline. The array must hold exactly 4 elements when
+			/// SizeConst 3 fixes the array inline. The array must hold exactly 3 elements when
 			/// marshalled.
 			/// </summary>
-			[MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
+			[MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
 			public int[] adwInfo;
 			public int dwReserved1;
 			public int dwReserved2;
