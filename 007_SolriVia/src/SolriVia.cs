@@ -42,10 +42,10 @@ namespace SolriVia
         public int cStandardFormats;
         
         /// <summary>
-        /// The tag name is a fixed inline 128-byte buffer, so the marshaller requires an array of
+        /// The tag name is a fixed inline 48-byte buffer, so the marshaller requires an array of
         /// exactly this length; a shorter array fails to marshal and any text past it is cut off.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst=0x80)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst=48)]
         public byte[] szFormatTAG;
     }
     
