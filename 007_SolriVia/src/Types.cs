@@ -96,9 +96,9 @@ namespace SolriVia
         public System.Int32 dwStyle;
         public System.Int32 dwExStyle;
         public System.Int32 dwWindowStatus;
-        public System.Int16 cxWindowBorders;
-        public System.Int16 cyWindowBorders;
-        public System.Int32 atomWindowType;
+        public System.Int32 cxWindowBorders;
+        public System.Int32 cyWindowBorders;
+        public System.Int16 atomWindowType;
         public System.Int16 wCreatorVersion;
     }
 
@@ -173,9 +173,9 @@ namespace SolriVia
     {
         public System.Int16 wVersion;
         public System.Int16 wHighVersion;
-        [MarshalAs(UnmanagedType.ByValArray, ArraySubType = (UnmanagedType)80, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValArray, ArraySubType = (UnmanagedType)80, SizeConst = 257)]
         public System.Byte[] szDescription;
-        [MarshalAs(UnmanagedType.ByValArray, ArraySubType = (UnmanagedType)80, SizeConst = 128)]
+        [MarshalAs(UnmanagedType.ByValArray, ArraySubType = (UnmanagedType)80, SizeConst = 129)]
         public System.Byte[] szSystemStatus;
         public System.Int16 imaxsockets;
         public System.Int16 imaxudp;
@@ -333,9 +333,9 @@ namespace SolriVia
     public enum WindowZOrderFlags: int
     {
         HWND_BOTTOM = 1,
-    HWND_BROADCAST = -1,
+    HWND_BROADCAST = 0xFFFF,
     /// <summary>
-    /// HWND_DESKTOP and HWND_TOP share 0, and HWND_BROADCAST and HWND_TOPMOST share -1. Name
+    /// HWND_DESKTOP and HWND_TOP share 0. Name
     /// lookups return only one name for each value.
     /// </summary>
     HWND_DESKTOP = 0,
@@ -352,15 +352,15 @@ namespace SolriVia
     public struct XFORM
     {
         /// <summary>
-        /// With Pack = 4, these doubles are aligned to 4 bytes rather than 8. The record is 48
-        /// bytes either way because it holds only doubles.
+        /// These fields are 4-byte floats, aligned to 4 bytes. The record is 24
+        /// bytes because it holds only floats.
         /// </summary>
-        public System.Double eM11;
-        public System.Double eM12;
-        public System.Double eM21;
-        public System.Double eM22;
-        public System.Double eDx;
-        public System.Double eDy;
+        public System.Single eM11;
+        public System.Single eM12;
+        public System.Single eM21;
+        public System.Single eM22;
+        public System.Single eDx;
+        public System.Single eDy;
     }
     
 }
