@@ -56,17 +56,23 @@ namespace AutoPlayer.Tests
                     + Fixture.Pad(Path.Combine(f.Dir, "gone.pad"), 13, 0)
                     + Fixture.Pad(pad, 14, 0)
                     + "<Item><Type>3</Type><Hour>15</Hour></Item>"
+                    + "<Item><Type>1</Type><Hour>16</Hour></Item>"   // a cart with no reference at all is kept
                     + "</ScheduleItems></MyriadSimpleScheduler>");
                 Program.Start(path);
 
                 CAutoPlayerItem[] items = MyProject.Application.ScheduleItems.OrderBy(i => i.StartTime.HourInWeek).ToArray();
-                Assert.Equal(new[] { 9, 14 }, items.Select(i => i.StartTime.HourInWeek));
+                Assert.Equal(new[] { 9, 14, 16 }, items.Select(i => i.StartTime.HourInWeek));
                 Assert.Equal("Pad: morning", items[1].Title);
                 Assert.Equal(new[] { 101, 0, 102 }, items[1].Carts);
                 Assert.Equal(198, items[1].Duration);
                 Assert.Equal("3 items", items[1].Artist);
                 Assert.Equal(100, MyProject.Application.Volume);
                 Assert.Equal("Blue", MyProject.Application.Theme.Name);
+
+                // Saving keeps every item that was read.
+                Assert.Equal(0, MyProject.Application.AutoPlayerSettings.Write());
+                Program.Start(path);
+                Assert.Equal(new[] { 9, 14, 16 }, MyProject.Application.ScheduleItems.Select(i => i.StartTime.HourInWeek).OrderBy(h => h));
             }
         }
 

@@ -405,7 +405,7 @@ namespace MyriadAutoPlayer
 
                     _s.Add(new XElement(XName.Get("Item", ""),
                         new XElement(XName.Get("Type", ""), Conversion.Val(CAutoPlayerItem.enAudioItemType.Cart)),
-                        new XElement(XName.Get("HDRef", ""), i.Carts[0]),
+                        i.Carts.Count > 0 ? new XElement(XName.Get("HDRef", ""), i.Carts[0]) : null,
                         new XElement(XName.Get("SecondInHour", ""), Conversion.Val(i.StartTime.SecondInHour)),
                         new XElement(XName.Get("StartType", ""), Conversion.Val(i.StartTime.Type)),
                         new XElement(XName.Get("Hour", ""), i.StartTime.HourInWeek),
