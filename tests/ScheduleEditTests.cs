@@ -44,13 +44,14 @@ namespace AutoPlayer.Tests
                     Drop(form, "!PAD Path=" + deadPad, "Wednesday");
                     Drop(form, "!PAD Path=" + Path.Combine(f.Dir, "gone.pad"), "Wednesday");
                     Drop(form, "!PSHARDDISKITEM Reference=101", "Friday");
+                    Drop(form, "!PAD Path=" + f.File("jingles", "102"), "Saturday");
                     form.Close();
                 }
 
                 Program.Start(path);
                 CAutoPlayerItem[] items = MyProject.Application.ScheduleItems.OrderBy(i => i.StartTime.SecondInWeek).ToArray();
-                Assert.Equal(new[] { "Evening News", "Pad: news", "Morning Song" }, items.Select(i => i.Title));
-                Assert.Equal(new[] { 48 * 3600, 48 * 3600 + 300, 96 * 3600 }, items.Select(i => i.StartTime.SecondInWeek));
+                Assert.Equal(new[] { "Evening News", "Pad: news", "Morning Song", "Pad: jingles" }, items.Select(i => i.Title));
+                Assert.Equal(new[] { 48 * 3600, 48 * 3600 + 300, 96 * 3600, 120 * 3600 }, items.Select(i => i.StartTime.SecondInWeek));
                 Assert.Equal(new[] { 103, 102 }, items[1].Carts);
                 Assert.Equal(312, items[1].Duration);
             }
@@ -66,6 +67,10 @@ namespace AutoPlayer.Tests
                 {
                     form.Show();
                     Application.DoEvents();
+                    // A known cart dragged in and out again is not what a later drop adds.
+                    var known = new DragEventArgs(new DataObject(DataFormats.Text, "!PSHARDDISKITEM Reference=103"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+                    Fixture.Raise(form.lvwSchedule.pnlView, "OnDragEnter", known);
+                    Fixture.Raise(form.lvwSchedule.pnlView, "OnDragLeave", System.EventArgs.Empty);
                     Drop(form, "!PSHARDDISKITEM Reference=999", "Wednesday");
                     Drop(form, "!PSHARDDISKITEM Reference=", "Wednesday");
                     Assert.Empty(MyProject.Application.ScheduleItems);

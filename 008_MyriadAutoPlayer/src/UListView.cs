@@ -331,8 +331,14 @@ namespace MyriadAutoPlayer
             if (!mbSaving)
             {
                 mbSaving = true;
-                MyProject.Application.AutoPlayerSettings.Write();
-                mbSaving = false;
+                try
+                {
+                    MyProject.Application.AutoPlayerSettings.Write();
+                }
+                finally
+                {
+                    mbSaving = false;
+                }
             }
         }
 
@@ -556,6 +562,10 @@ namespace MyriadAutoPlayer
         private void RemoveInsertHolder()
         {
             pnlView.Controls.Remove(mInsertHolder);
+            if (mInsertHolder != null)
+            {
+                mInsertHolder.Dispose();
+            }
             mInsertHolder = null;
         }
 
@@ -642,7 +652,7 @@ namespace MyriadAutoPlayer
 
                             // The title is the file name without its extension, for example "Pad:
                             // Morning" for Morning.txt.
-                            item.Title = "Pad: " + fi.Name.Replace(fi.Extension, "");
+                            item.Title = "Pad: " + Path.GetFileNameWithoutExtension(fi.Name);
                             item.Duration = fDuration;
                             item.UIMoving = true;
                             item = null;
@@ -691,6 +701,7 @@ namespace MyriadAutoPlayer
         {
             //remove the insert holder
             RemoveInsertHolder();
+            mDragItem = null;
         }
 
         private void pnlView_DragOver(object sender, DragEventArgs e)
