@@ -80,7 +80,7 @@ internal class ___PSDebug
     {
         get
         {
-            return Path.Combine(_FilePath.ToString(), Path.DirectorySeparatorChar.ToString());
+            return _FilePath.ToString().Substring(0, _FilePath.ToString().LastIndexOf('\\') + 1);
         }
     }
 
@@ -254,13 +254,16 @@ internal class ___PSDebug
             {
                 case DebugIndent.Outdent:
                     {
-                        long tempCount = _IndentLevel;
-                        long decTempRes = Interlocked.Read(ref tempCount);
-                        _IndentLevel = (int)tempCount;
-                        // The decrement is skipped at zero, so an unmatched exit never drives the
-                        // level negative.
-                        if (decTempRes > 0)
-                            Interlocked.Decrement(ref _IndentLevel);
+                        int tempCount;
+                        do
+                        {
+                            tempCount = _IndentLevel;
+                            // The decrement is skipped at zero, so an unmatched exit never drives the
+                            // level negative.
+                            if (tempCount <= 0)
+                                break;
+                        }
+                        while (Interlocked.CompareExchange(ref _IndentLevel, tempCount - 1, tempCount) != tempCount);
                         break;
                     }
 
@@ -284,6 +287,7 @@ internal class ___PSDebug
 
             sbLog.Append(" ");
             int processThreadsCount = proc.Threads.Count;
+            proc.Dispose();
             sbLog.Append(processThreadsCount.ToString().PadLeft(3, '0'));
 
             sbLog.Append(" ");
@@ -538,7 +542,8 @@ internal class ___PSDebug
             }
 
             // just do forced message
-            MessageBox.Show(new Form { TopMost = true }, msg, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            using (var owner = new Form { TopMost = true })
+                MessageBox.Show(owner, msg, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
 
         return msg;
