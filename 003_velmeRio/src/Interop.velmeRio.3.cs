@@ -330,11 +330,30 @@ namespace velmeRio
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)aObj;
         }
         /// <summary>
-        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// Unadvises every remaining sink, releases the connection point and tells the garbage
+        /// collector not to call the finalizer for this object. The class declares
         /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__uWizard_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }

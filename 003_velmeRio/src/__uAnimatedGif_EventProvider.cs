@@ -575,11 +575,30 @@ namespace velmeRio
         }
 
         /// <summary>
-        /// Tells the garbage collector not to call the finalizer for this object. The class declares
+        /// Unadvises every remaining sink, releases the connection point and tells the garbage
+        /// collector not to call the finalizer for this object. The class declares
         /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__uAnimatedGif_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }

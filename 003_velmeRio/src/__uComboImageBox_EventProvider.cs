@@ -530,8 +530,27 @@ namespace velmeRio
 
 		public void Dispose()
 		{
-			// Suppresses the finalizer. The class declares no Finalize of its own, and C# allows no
+			// Unadvises every remaining sink, releases the connection point and suppresses the
+			// finalizer. The class declares no Finalize of its own, and C# allows no
 			// direct call of object.Finalize, which does nothing.
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__uComboImageBox_SinkHelper helper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
