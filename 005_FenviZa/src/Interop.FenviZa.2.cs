@@ -237,10 +237,25 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Tells the garbage collector not to call the finalizer for this object. The class declares
-        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
+        /// Unadvises every remaining sink and releases the connection point, then tells the garbage
+        /// collector not to call the finalizer for this object. The class declares no Finalize of its
+        /// own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (FenviZa.__cDirectory3Preferences_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -567,10 +582,25 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Tells the garbage collector not to call the finalizer for this object. The class declares
-        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
+        /// Unadvises every remaining sink and releases the connection point, then tells the garbage
+        /// collector not to call the finalizer for this object. The class declares no Finalize of its
+        /// own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (FenviZa.__uPowerlog4Preferences_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -811,10 +841,25 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Tells the garbage collector not to call the finalizer for this object. The class declares
-        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
+        /// Unadvises every remaining sink and releases the connection point, then tells the garbage
+        /// collector not to call the finalizer for this object. The class declares no Finalize of its
+        /// own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (FenviZa.__cPowerlog4Preferences_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1053,10 +1098,25 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Tells the garbage collector not to call the finalizer for this object. The class declares
-        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
+        /// Unadvises every remaining sink and releases the connection point, then tells the garbage
+        /// collector not to call the finalizer for this object. The class declares no Finalize of its
+        /// own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (FenviZa.__cPL4TimeScaleColours_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1217,10 +1277,25 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Tells the garbage collector not to call the finalizer for this object. The class declares
-        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
+        /// Unadvises every remaining sink and releases the connection point, then tells the garbage
+        /// collector not to call the finalizer for this object. The class declares no Finalize of its
+        /// own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (FenviZa.__uMyriad3Preferences_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -411,10 +411,21 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Does not unadvise anything; remove methods are the only path that calls Unadvise.
+        /// Unadvises every remaining sink, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (__iDirectoryContactSubObject_SinkHelper aSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -656,10 +667,21 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Leaves any advised sinks connected.
+        /// Unadvises every remaining sink, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (__CPL4CompilationFormat_SinkHelper aSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1091,10 +1113,21 @@ namespace FenviZa {
         }
         
         /// <summary>
-        /// Advised sinks are left connected; only the remove methods unadvise.
+        /// Unadvises every remaining sink, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (__cAudiowall3Permissions_SinkHelper aSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -259,10 +259,25 @@ namespace FenviZa
         }
         
         /// <summary>
-        /// Tells the garbage collector not to call the finalizer for this object. The class declares
-        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
+        /// Unadvises every remaining sink and releases the connection point, then tells the garbage
+        /// collector not to call the finalizer for this object. The class declares no Finalize of its
+        /// own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
+            Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (__cAudiowall3Preferences_SinkHelper pSinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -480,10 +495,25 @@ namespace FenviZa
         }
         
         /// <summary>
-        /// Tells the garbage collector not to call the finalizer for this object. The class declares
-        /// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
+        /// Unadvises every remaining sink and releases the connection point, then tells the garbage
+        /// collector not to call the finalizer for this object. The class declares no Finalize of its
+        /// own, and C# allows no direct call of object.Finalize, which does nothing.
         /// </summary>
         public void Dispose() {
+            Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (__cScoop3Preferences_SinkHelper pSinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }

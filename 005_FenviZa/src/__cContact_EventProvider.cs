@@ -339,11 +339,30 @@ namespace FenviZa
 		}
 
 		/// <summary>
-		/// Tells the garbage collector not to call the finalizer for this object. The class declares
-		/// no Finalize of its own, and C# allows no direct call of object.Finalize, which does nothing.
+		/// Unadvises every remaining sink and releases the connection point, then tells the garbage
+		/// collector not to call the finalizer for this object. The class declares no Finalize of its
+		/// own, and C# allows no direct call of object.Finalize, which does nothing.
 		/// </summary>
 		public void Dispose()
 		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__cContact_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 

@@ -173,6 +173,24 @@ namespace FenviZa
 
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__cNexus1Permissions_SinkHelper tempSinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             // The class declares no Finalize of its own, and C# allows no direct call of
             // object.Finalize, which does nothing; SuppressFinalize keeps the garbage collector from
             // calling the finalizer.
