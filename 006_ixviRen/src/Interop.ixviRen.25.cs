@@ -12,7 +12,7 @@ namespace ixviRen
     /// DispId, the Guid or a marshalling attribute silently breaks those callers even when the C#
     /// code still compiles.
     /// </summary>
-    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("DCD7BFD6-11CF-4AD8-9583-BA8DAF0306E1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("DCD7BFD6-11CF-4AD8-9583-BA8DAF0306E1")]
     public interface cHDItem___v2
     {
         /// <summary>
