@@ -470,8 +470,21 @@ namespace ixviRen
 		/// </summary>
 		public void Dispose()
 		{
-			// Runs the Finalize cleanup directly. SuppressFinalize then keeps the garbage
-			// collector from running the finalizer again.
+			// Unadvises every remaining sink and releases the connection point. SuppressFinalize
+			// then keeps the garbage collector from running the finalizer.
+			lock(this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__cPlayer_SinkHelper helper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			// Finalize(): object.Finalize cannot be called from C# (CS0245), and this provider declares no finalizer of its own.
 			System.GC.SuppressFinalize(this);
 		}

@@ -839,10 +839,20 @@ namespace ixviRen {
         }
         
         /// <summary>
-        /// Dispose does no unadvising or releasing of its own; its cleanup is whatever the
-        /// reflected Finalize method performs, and it takes no lock.
+        /// Under the lock, unadvises every remaining sink and releases the connection point; then
+        /// runs the reflected Finalize method and suppresses finalization.
         /// </summary>
         public void Dispose() {
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (__uPad_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // A finalizer cannot be called directly from C#, so it is invoked through reflection.
             MethodInfo finalizer = typeof(__uPad_EventProvider).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic);
             // Calls the Finalize method found through the non-public instance lookup on this

@@ -399,6 +399,20 @@ namespace ixviRen {
         }
 
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    foreach (__cBasePlayer_SinkHelper eventSinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             // Finalize(): object.Finalize cannot be called from C# (CS0245), and this provider declares no finalizer of its own.
             // Suppressing finalization keeps the garbage collector from running the same cleanup a
             // second time for this instance.

@@ -884,11 +884,22 @@ namespace ixviRen
 
 
         /// <summary>
-        /// Runs the class's Finalize cleanup directly, then tells the runtime not to call this
-        /// object's finalizer afterward.
+        /// Unadvises every remaining sink and releases the connection point, then tells the runtime
+        /// not to call this object's finalizer afterward.
         /// </summary>
         public void Dispose() 
         { 
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__uAudioBrowser_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise (sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject (m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             // Finalize(): object.Finalize cannot be called from C# (CS0245), and this provider declares no finalizer of its own.
             // SuppressFinalize removes the object from the finalization queue, so the garbage
             // collector does not call its finalizer again.

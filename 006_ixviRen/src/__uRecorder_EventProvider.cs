@@ -344,11 +344,29 @@ namespace ixviRen
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(provider));
         }
         /// <summary>
-        /// Calls Finalize directly, then suppresses finalization so the runtime does not call it
-        /// again.
+        /// Unadvises every remaining sink and releases the connection point, then suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    foreach (ixviRen.__uRecorder_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             // this.Finalize(): object.Finalize cannot be called from C# (CS0245), and this provider declares no finalizer of its own.
             GC.SuppressFinalize(this);
         }

@@ -756,10 +756,24 @@ internal sealed partial class __uWaveform_EventProvider : __uWaveform_Event, Sys
     }
     
     /// <summary>
-    /// Calls Finalize directly, then tells the runtime not to run the finalizer again later for
-    /// this object.
+    /// Unadvises every remaining sink and releases the connection point, then tells the runtime
+    /// not to run the finalizer later for this object.
     /// </summary>
     public void Dispose() {
+        System.Threading.Monitor.Enter(this);
+        try {
+            if ((m_ConnectionPoint != null)) {
+                foreach (__uWaveform_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+        finally {
+            System.Threading.Monitor.Exit(this);
+        }
         // Finalize(): object.Finalize cannot be called from C# (CS0245), and this provider declares no finalizer of its own.
         GC.SuppressFinalize(this);
     }

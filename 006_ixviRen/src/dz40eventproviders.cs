@@ -463,12 +463,31 @@ namespace ixviRen
         }
 
         /// <summary>
-        /// Runs the non-public instance Finalize method found on this type by reflection.
+        /// Unadvises every remaining sink and releases the connection point, then runs the
+        /// non-public instance Finalize method found on this type by reflection.
         /// GC.SuppressFinalize then keeps the runtime from calling the finalizer again when the
         /// object is collected.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__uSegueEditor_SinkHelper helper2 in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             this.GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
@@ -1170,11 +1189,30 @@ namespace ixviRen
         }
 
         /// <summary>
-        /// Invokes this type's non-public instance Finalize by reflection, then suppresses the
-        /// finalizer so the runtime does not call it again.
+        /// Unadvises every remaining sink and releases the connection point, invokes this type's
+        /// non-public instance Finalize by reflection, then suppresses the finalizer so the runtime
+        /// does not call it again.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__uComputers_SinkHelper helper2 in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             this.GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
