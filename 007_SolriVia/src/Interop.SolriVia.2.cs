@@ -225,6 +225,17 @@ namespace SolriVia
 		/// </summary>
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (null != m_ConnectionPoint)
+				{
+					foreach (__uListBox_SinkHelper pSink in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			// Calls Finalize directly, then tells the garbage collector not to call it again for
 			// this object.
 			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -754,6 +765,17 @@ namespace SolriVia
 		/// </summary>
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (null != m_ConnectionPoint)
+				{
+					foreach (__uWebBrowser_SinkHelper pSink in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			// Finalize runs directly from Dispose; SuppressFinalize then keeps the garbage
 			// collector from running it again.
 			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
