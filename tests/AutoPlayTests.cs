@@ -9,7 +9,7 @@ using Xunit;
 namespace AutoPlayer.Tests
 {
     /// <summary>
-    /// Job 7: auto-play, driven through the timer's step.
+    /// Auto-play, driven through the timer's step.
     /// </summary>
     public class AutoPlayTests
     {

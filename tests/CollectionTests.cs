@@ -7,7 +7,7 @@ using Xunit;
 namespace AutoPlayer.Tests
 {
     /// <summary>
-    /// Job 8: the collection's public calls.
+    /// The collection's public calls.
     /// </summary>
     public class CollectionTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace AutoPlayer.Tests
 {
     /// <summary>
-    /// Jobs 4 to 6: dropping carts and pads on a day, selecting and deleting, item properties.
+    /// Dropping carts and pads on a day, selecting and deleting, item properties.
     /// </summary>
     public class ScheduleEditTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace AutoPlayer.Tests
 {
     /// <summary>
-    /// Jobs 1 to 3: the start, reading the schedule file, and the week shown.
+    /// The start, reading the schedule file, and the week shown.
     /// </summary>
     public class StartTests
     {
