@@ -174,10 +174,10 @@ namespace velmeRio {
         /// methods while the lock is held.
         /// </summary>
         private void Init() {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             // Byte array forming the interface ID passed to FindConnectionPoint; it must match the
             // source interface the control exposes.
-            Guid tmp2 = new Guid(new byte[] {
+            Guid guid = new Guid(new byte[] {
                         232, 
                         212, 
                         61, 
@@ -197,8 +197,8 @@ namespace velmeRio {
             // A failing HRESULT, for example when the control has no such connection point,
             // surfaces as an exception. The connection point then stays null, and the calling add_
             // method propagates the exception after releasing the lock.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = ((IConnectionPoint)(connectionPoint));
             // A fresh list is created here every time, which is safe because Init runs only when
             // the connection point is null, and that only happens after the last sink was removed
             // and the old list was dropped.
@@ -222,18 +222,18 @@ namespace velmeRio {
                 }
                 // One helper per handler keeps each COM cookie tied to exactly one delegate, so
                 // removal can unadvise a single handler.
-                __uClockStrip_SinkHelper tmp = new __uClockStrip_SinkHelper();
-                int tmp2 = 0;
+                __uClockStrip_SinkHelper sinkHelper = new __uClockStrip_SinkHelper();
+                int cookie = 0;
                 // If Advise throws, the helper is never recorded and the delegate is not assigned,
                 // leaving the list as it was.
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie must be stored before the helper joins the list, because remove_
                 // methods read it to unadvise.
-                tmp.m_dwCookie = tmp2;
-                tmp.m_ClickDelegate = handler;
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ClickDelegate = handler;
                 // The delegate is set after Advise returns, so a callback arriving in between
                 // would find it null and be ignored.
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 // Runs even when Init or Advise throws, so a failed add never leaves the provider
@@ -256,23 +256,23 @@ namespace velmeRio {
                 if ((m_aEventSinkHelpers != null)) {
                     // Count before removal. Since the loop breaks right after the first match, it
                     // tells whether the removed helper was the last one in the list.
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __uClockStrip_SinkHelper tmp3 = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[tmp2]));
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __uClockStrip_SinkHelper sinkHelper = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[i]));
                     // Only helpers built for Click have this field set, so helpers for other
                     // events are skipped even if they wrap the same method.
-                    if ((((tmp3.m_ClickDelegate != null) 
-                                    && (tmp3.m_ClickDelegate.Equals(handler) == true)) 
+                    if ((((sinkHelper.m_ClickDelegate != null) 
+                                    && (sinkHelper.m_ClickDelegate.Equals(handler) == true)) 
                                     == true)) {
                         // The helper leaves the list before Unadvise. If Unadvise throws, the
                         // entry is still gone and the exception propagates after the lock is
                         // released.
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         // Example: with two Click handlers and one Resize handler the count is 3,
                         // so removing a Click handler keeps the connection point for the other two
                         // sinks. Only when the count was 1 does the code go on to release it.
-                        if ((tmp > 1)) {
+                        if ((count > 1)) {
                             break;
                         }
                         // Drops the runtime callable wrapper's reference to the connection point
@@ -302,12 +302,12 @@ namespace velmeRio {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                __uClockStrip_SinkHelper tmp = new __uClockStrip_SinkHelper();
-                int tmp2 = 0;
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_DblClickDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                __uClockStrip_SinkHelper sinkHelper = new __uClockStrip_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DblClickDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -322,15 +322,15 @@ namespace velmeRio {
             Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __uClockStrip_SinkHelper tmp3 = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if ((((tmp3.m_DblClickDelegate != null) 
-                                    && (tmp3.m_DblClickDelegate.Equals(handler) == true)) 
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __uClockStrip_SinkHelper sinkHelper = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((((sinkHelper.m_DblClickDelegate != null) 
+                                    && (sinkHelper.m_DblClickDelegate.Equals(handler) == true)) 
                                     == true)) {
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                        if ((tmp > 1)) {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        if ((count > 1)) {
                             break;
                         }
                         Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -356,12 +356,12 @@ namespace velmeRio {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                __uClockStrip_SinkHelper tmp = new __uClockStrip_SinkHelper();
-                int tmp2 = 0;
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_MouseDownDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                __uClockStrip_SinkHelper sinkHelper = new __uClockStrip_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_MouseDownDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -376,15 +376,15 @@ namespace velmeRio {
             Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __uClockStrip_SinkHelper tmp3 = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if ((((tmp3.m_MouseDownDelegate != null) 
-                                    && (tmp3.m_MouseDownDelegate.Equals(handler) == true)) 
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __uClockStrip_SinkHelper sinkHelper = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((((sinkHelper.m_MouseDownDelegate != null) 
+                                    && (sinkHelper.m_MouseDownDelegate.Equals(handler) == true)) 
                                     == true)) {
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                        if ((tmp > 1)) {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        if ((count > 1)) {
                             break;
                         }
                         Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -410,12 +410,12 @@ namespace velmeRio {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                __uClockStrip_SinkHelper tmp = new __uClockStrip_SinkHelper();
-                int tmp2 = 0;
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_MouseUpDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                __uClockStrip_SinkHelper sinkHelper = new __uClockStrip_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_MouseUpDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -430,15 +430,15 @@ namespace velmeRio {
             Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __uClockStrip_SinkHelper tmp3 = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if ((((tmp3.m_MouseUpDelegate != null) 
-                                    && (tmp3.m_MouseUpDelegate.Equals(handler) == true)) 
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __uClockStrip_SinkHelper sinkHelper = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((((sinkHelper.m_MouseUpDelegate != null) 
+                                    && (sinkHelper.m_MouseUpDelegate.Equals(handler) == true)) 
                                     == true)) {
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                        if ((tmp > 1)) {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        if ((count > 1)) {
                             break;
                         }
                         Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -463,12 +463,12 @@ namespace velmeRio {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                __uClockStrip_SinkHelper tmp = new __uClockStrip_SinkHelper();
-                int tmp2 = 0;
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_ResizeDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                __uClockStrip_SinkHelper sinkHelper = new __uClockStrip_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ResizeDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -483,15 +483,15 @@ namespace velmeRio {
             Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __uClockStrip_SinkHelper tmp3 = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if ((((tmp3.m_ResizeDelegate != null) 
-                                    && (tmp3.m_ResizeDelegate.Equals(handler) == true)) 
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __uClockStrip_SinkHelper sinkHelper = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((((sinkHelper.m_ResizeDelegate != null) 
+                                    && (sinkHelper.m_ResizeDelegate.Equals(handler) == true)) 
                                     == true)) {
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                        if ((tmp > 1)) {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        if ((count > 1)) {
                             break;
                         }
                         Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -517,12 +517,12 @@ namespace velmeRio {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                __uClockStrip_SinkHelper tmp = new __uClockStrip_SinkHelper();
-                int tmp2 = 0;
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OLEDragDropDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                __uClockStrip_SinkHelper sinkHelper = new __uClockStrip_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OLEDragDropDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -537,15 +537,15 @@ namespace velmeRio {
             Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __uClockStrip_SinkHelper tmp3 = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if ((((tmp3.m_OLEDragDropDelegate != null) 
-                                    && (tmp3.m_OLEDragDropDelegate.Equals(handler) == true)) 
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __uClockStrip_SinkHelper sinkHelper = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((((sinkHelper.m_OLEDragDropDelegate != null) 
+                                    && (sinkHelper.m_OLEDragDropDelegate.Equals(handler) == true)) 
                                     == true)) {
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                        if ((tmp > 1)) {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        if ((count > 1)) {
                             break;
                         }
                         Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -571,12 +571,12 @@ namespace velmeRio {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                __uClockStrip_SinkHelper tmp = new __uClockStrip_SinkHelper();
-                int tmp2 = 0;
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OLEDragOverDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                __uClockStrip_SinkHelper sinkHelper = new __uClockStrip_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OLEDragOverDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -591,15 +591,15 @@ namespace velmeRio {
             Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __uClockStrip_SinkHelper tmp3 = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if ((((tmp3.m_OLEDragOverDelegate != null) 
-                                    && (tmp3.m_OLEDragOverDelegate.Equals(handler) == true)) 
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __uClockStrip_SinkHelper sinkHelper = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((((sinkHelper.m_OLEDragOverDelegate != null) 
+                                    && (sinkHelper.m_OLEDragOverDelegate.Equals(handler) == true)) 
                                     == true)) {
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                        if ((tmp > 1)) {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        if ((count > 1)) {
                             break;
                         }
                         Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -624,12 +624,12 @@ namespace velmeRio {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                __uClockStrip_SinkHelper tmp = new __uClockStrip_SinkHelper();
-                int tmp2 = 0;
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_ClockDisplayModeChangedDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                __uClockStrip_SinkHelper sinkHelper = new __uClockStrip_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ClockDisplayModeChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -644,15 +644,15 @@ namespace velmeRio {
             Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __uClockStrip_SinkHelper tmp3 = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if ((((tmp3.m_ClockDisplayModeChangedDelegate != null) 
-                                    && (tmp3.m_ClockDisplayModeChangedDelegate.Equals(handler) == true)) 
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __uClockStrip_SinkHelper sinkHelper = ((__uClockStrip_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((((sinkHelper.m_ClockDisplayModeChangedDelegate != null) 
+                                    && (sinkHelper.m_ClockDisplayModeChangedDelegate.Equals(handler) == true)) 
                                     == true)) {
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                        if ((tmp > 1)) {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        if ((count > 1)) {
                             break;
                         }
                         Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -784,10 +784,10 @@ namespace velmeRio {
         /// resets the sink list to empty.
         /// </summary>
         private void Init() {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             // Interface ID of the AutoPlay source interface looked up below; it must match what
             // the control exposes.
-            Guid tmp2 = new Guid(new byte[] {
+            Guid guid = new Guid(new byte[] {
                         82, 
                         10, 
                         76, 
@@ -804,8 +804,8 @@ namespace velmeRio {
                         6, 
                         254, 
                         237});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = ((IConnectionPoint)(connectionPoint));
             m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -821,12 +821,12 @@ namespace velmeRio {
                 }
                 // The AutoPlay sink type is expected to expose a public cookie field and one
                 // public delegate field per event, which are set below.
-                __cAutoPlay_SinkHelper tmp = new __cAutoPlay_SinkHelper();
-                int tmp2 = 0;
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_ChangedDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                __cAutoPlay_SinkHelper sinkHelper = new __cAutoPlay_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -841,17 +841,17 @@ namespace velmeRio {
             Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __cAutoPlay_SinkHelper tmp3 = ((__cAutoPlay_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                    if ((((tmp3.m_ChangedDelegate != null) 
-                                    && (tmp3.m_ChangedDelegate.Equals(handler) == true)) 
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __cAutoPlay_SinkHelper sinkHelper = ((__cAutoPlay_SinkHelper)(m_aEventSinkHelpers[i]));
+                    if ((((sinkHelper.m_ChangedDelegate != null) 
+                                    && (sinkHelper.m_ChangedDelegate.Equals(handler) == true)) 
                                     == true)) {
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         // Example: with a Play and a Cue handler registered the count is 2, so
                         // removing either keeps the connection point alive for the other.
-                        if ((tmp > 1)) {
+                        if ((count > 1)) {
                             break;
                         }
                         Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -877,12 +877,12 @@ namespace velmeRio {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                __cAutoPlay_SinkHelper tmp = new __cAutoPlay_SinkHelper();
-                int tmp2 = 0;
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_PlayDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                __cAutoPlay_SinkHelper sinkHelper = new __cAutoPlay_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_PlayDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -896,15 +896,15 @@ namespace velmeRio {
             Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __cAutoPlay_SinkHelper tmp3 = ((__cAutoPlay_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if ((((tmp3.m_PlayDelegate != null) 
-                                    && (tmp3.m_PlayDelegate.Equals(handler) == true)) 
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __cAutoPlay_SinkHelper sinkHelper = ((__cAutoPlay_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((((sinkHelper.m_PlayDelegate != null) 
+                                    && (sinkHelper.m_PlayDelegate.Equals(handler) == true)) 
                                     == true)) {
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                        if ((tmp > 1)) {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        if ((count > 1)) {
                             break;
                         }
                         Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -930,12 +930,12 @@ namespace velmeRio {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                __cAutoPlay_SinkHelper tmp = new __cAutoPlay_SinkHelper();
-                int tmp2 = 0;
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_NearEndDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                __cAutoPlay_SinkHelper sinkHelper = new __cAutoPlay_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_NearEndDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -950,15 +950,15 @@ namespace velmeRio {
             Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __cAutoPlay_SinkHelper tmp3 = ((__cAutoPlay_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if ((((tmp3.m_NearEndDelegate != null) 
-                                    && (tmp3.m_NearEndDelegate.Equals(handler) == true)) 
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __cAutoPlay_SinkHelper sinkHelper = ((__cAutoPlay_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((((sinkHelper.m_NearEndDelegate != null) 
+                                    && (sinkHelper.m_NearEndDelegate.Equals(handler) == true)) 
                                     == true)) {
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                        if ((tmp > 1)) {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        if ((count > 1)) {
                             break;
                         }
                         Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -984,12 +984,12 @@ namespace velmeRio {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                __cAutoPlay_SinkHelper tmp = new __cAutoPlay_SinkHelper();
-                int tmp2 = 0;
-                this.m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_CueDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                __cAutoPlay_SinkHelper sinkHelper = new __cAutoPlay_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_CueDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -1003,15 +1003,15 @@ namespace velmeRio {
             Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    for (int tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1)) {
-                        __cAutoPlay_SinkHelper tmp3 = ((__cAutoPlay_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if ((((tmp3.m_CueDelegate != null) 
-                                    && (tmp3.m_CueDelegate.Equals(handler) == true)) 
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        __cAutoPlay_SinkHelper sinkHelper = ((__cAutoPlay_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((((sinkHelper.m_CueDelegate != null) 
+                                    && (sinkHelper.m_CueDelegate.Equals(handler) == true)) 
                                     == true)) {
-                        m_aEventSinkHelpers.RemoveAt(tmp2);
-                        m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                        if ((tmp > 1)) {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        if ((count > 1)) {
                             break;
                         }
                         // Reached only when the removed sink was the sole entry; after this the
