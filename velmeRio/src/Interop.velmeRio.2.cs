@@ -198,7 +198,7 @@ namespace velmeRio {
             // surfaces as an exception. The connection point then stays null, and the calling add_
             // method propagates the exception after releasing the lock.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(connectionPoint));
+            m_ConnectionPoint = connectionPoint;
             // A fresh list is created here every time, which is safe because Init runs only when
             // the connection point is null, and that only happens after the last sink was removed
             // and the old list was dropped.
@@ -805,7 +805,7 @@ namespace velmeRio {
                         254, 
                         237});
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(connectionPoint));
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         

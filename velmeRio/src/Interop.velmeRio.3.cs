@@ -43,7 +43,7 @@ namespace velmeRio
             // connection point the container is asked for.
             var guid = new System.Guid(new byte[] { 0x58, 0xCD, 0xAE, 0xA8, 0xD3, 0xFB, 0xD0, 0x4B, 0xB8, 0x0E, 0xE6, 0xE9, 0x03, 0xDD, 0x4B, 0xED });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             // A fresh empty list replaces the null left behind by the last removal, so old helpers
             // never carry over into a new connection.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -48,7 +48,7 @@ namespace velmeRio
             // A failed lookup comes back as an exception, which leaves the add method through its
             // finally block, so the lock is still released.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ppcp);
-            this.m_ConnectionPoint = (IConnectionPoint) ppcp;
+            this.m_ConnectionPoint = ppcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -51,7 +51,7 @@ namespace velmeRio
 			// before either field is assigned, so the provider stays in its empty state.
 			m_ConnectionPointContainer.FindConnectionPoint(ref connectionPointGuid, out pCPOut);
 
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCPOut;
+			this.m_ConnectionPoint = pCPOut;
 
 			
 			m_aEventSinkHelpers = new ArrayList();

@@ -43,7 +43,7 @@ namespace velmeRio
             // the container.
             Guid guid = new Guid(new byte[] { 0x92, 0x6f, 0xbd, 12, 200, 0x67, 0x8b, 0x42, 0xb5, 250, 1, 0xe5, 0x25, 0x26, 0x60, 0xc2 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ppcp);
-            this.m_ConnectionPoint = (IConnectionPoint) ppcp;
+            this.m_ConnectionPoint = ppcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -91,7 +91,7 @@ namespace velmeRio {
 		    // arrives as an exception. Neither field below is then set, and the calling add_
 		    // method's finally block still releases the lock.
 		    m_ConnectionPointContainer.FindConnectionPoint(ref guidSink, out pConnectionPoint);
-		    m_ConnectionPoint = (IConnectionPoint) pConnectionPoint;
+		    m_ConnectionPoint = pConnectionPoint;
 			
 			// Init runs only while m_ConnectionPoint is null. So after a full teardown the next
 			// add starts from a new empty list instead of the old one.
