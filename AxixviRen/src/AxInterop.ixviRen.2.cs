@@ -594,8 +594,7 @@ namespace AxixviRen {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DisplayOptions", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.DisplayOptions();
-            return returnValue;
+            return ocx.DisplayOptions();
         }
         
         /// <summary>
@@ -606,8 +605,7 @@ namespace AxixviRen {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_ToolButton", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            MSComctlLib.Button returnValue = ocx[buttonReference];
-            return returnValue;
+            return ocx[buttonReference];
         }
         
         /// <summary>
@@ -629,16 +627,14 @@ namespace AxixviRen {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("RegisterForAudioCallbacks", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.RegisterForAudioCallbacks();
-            return returnValue;
+            return ocx.RegisterForAudioCallbacks();
         }
         
         public virtual bool RemoveFromAudioCallbacks() {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("RemoveFromAudioCallbacks", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.RemoveFromAudioCallbacks();
-            return returnValue;
+            return ocx.RemoveFromAudioCallbacks();
         }
         
         public virtual void UpdateDisplay() {
@@ -701,8 +697,7 @@ namespace AxixviRen {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CanPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.CanPrint();
-            return returnValue;
+            return ocx.CanPrint();
         }
         
         public virtual void PrintInfo() {
@@ -731,8 +726,7 @@ namespace AxixviRen {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HDItemInDatabase", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.HDItemInDatabase(hDRef, ref bAllItemsDisplayed);
-            return returnValue;
+            return ocx.HDItemInDatabase(hDRef, ref bAllItemsDisplayed);
         }
         
         /// <summary>
@@ -743,8 +737,7 @@ namespace AxixviRen {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReadUserPreferences", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = ocx.ReadUserPreferences(ref preferencePrefix, ref preferenceName);
-            return returnValue;
+            return ocx.ReadUserPreferences(ref preferencePrefix, ref preferenceName);
         }
         
         /// <summary>
@@ -755,8 +748,7 @@ namespace AxixviRen {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StoreUserPreferences", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = ocx.StoreUserPreferences(ref preferencePrefix, ref preferenceName);
-            return returnValue;
+            return ocx.StoreUserPreferences(ref preferencePrefix, ref preferenceName);
         }
         
         /// <summary>

@@ -1106,8 +1106,7 @@ public class AxuSegueEditor : AxHost
             throw new AxHost.InvalidActiveXStateException(name: "get_Recorder", ActiveXInvokeKind.MethodInvoke);
         }
 
-        ixviRen.cRecorder result = ocx.get_Recorder();
-        return result;
+        return ocx.get_Recorder();
     }
 
     /// <summary>
@@ -1138,8 +1137,7 @@ public class AxuSegueEditor : AxHost
         // The fourth slot stays null and fills the logItems parameter. The array holds boxed
         // copies of the three ref values, so the call by itself never touches the caller's
         // variables.
-        object[] array = new object[4] { reference, bReservePlayers, canEditSegue, null };
-        object[] args = array;
+        object[] args = new object[4] { reference, bReservePlayers, canEditSegue, null };
         Type typeFromHandle = typeof(ixviRen._uSegueEditor);
         // GetMethod looks up by name alone, so it needs exactly one ReadSegue on this interface
         // type; a second method of that name would make the lookup ambiguous.

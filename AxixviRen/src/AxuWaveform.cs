@@ -345,9 +345,7 @@ namespace AxixviRen
         public virtual int get_PlayPositionSample()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_PlayPositionSample", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int _retVal = default(int);
-            _retVal = ocx.get_PlayPositionSample();
-            return _retVal;
+            return ocx.get_PlayPositionSample();
         }
 
         public virtual void Cls()

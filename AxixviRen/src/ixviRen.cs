@@ -437,11 +437,9 @@ namespace AxixviRen
 		/// </summary>
 		public virtual ixviRen.cPlayer get_Player()
 		{
-			ixviRen.cPlayer ret = (ixviRen.cPlayer) null;
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("get_Player", AxHost.ActiveXInvokeKind.MethodInvoke);
-			ret = ocx.get_Player();
-			return ret;
+			return ocx.get_Player();
 		}
 
 		/// <summary>
