@@ -48,7 +48,7 @@ namespace ixviRen {
             // The 16 bytes are the interface ID passed to FindConnectionPoint. The Guid byte-array
             // constructor reads the first three fields in little-endian order, so these bytes are
             // not in the same order as the Guid's usual text form.
-            byte[] tempArray_riid = new byte[] {
+            byte[] bytes = new byte[] {
                     219,
                     244,
                     125,
@@ -65,7 +65,7 @@ namespace ixviRen {
                     218,
                     202,
                     144};
-            System.Guid tempRef_riid = new System.Guid(tempArray_riid);
+            System.Guid tempRef_riid = new System.Guid(bytes);
             riid = tempRef_riid;
             // FindConnectionPoint on the ComTypes interface reports a failing result as an
             // exception. In that case both fields stay null, the exception leaves the calling add

@@ -20,7 +20,7 @@ namespace ixviRen {
         /// null; it resolves the connection point and starts a new, empty helper list.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
             System.Guid guid;
             // These sixteen bytes form the identifier of the outgoing interface that is passed to
             // FindConnectionPoint; the Guid(byte[]) constructor requires exactly sixteen.
@@ -44,8 +44,8 @@ namespace ixviRen {
             guid = new System.Guid(bytes);
             // If this lookup throws, m_ConnectionPoint and the list stay unset, so the next add_
             // call tries Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
             // The list is created only together with the connection point, so a non-null list
             // means a live connection.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -25,19 +25,19 @@ namespace ixviRen
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tempConnectionPoint = null;
+            IConnectionPoint connectionPoint = null;
             // The 16 bytes form the interface identifier that the connection point is looked up
             // by; the Guid(byte[]) constructor requires exactly 16 bytes.
-            Guid CLSID_EventSource = new Guid(new byte[] {
+            Guid riid = new Guid(new byte[] {
                 0x8F, 0x14, 0x84, 0x69, 
                 0xE3, 0x4C, 0x49, 0x4C, 
                 0x92, 0x87, 0x84, 0x08, 
                 0x4E, 0x6B, 0xD8, 0x18});
             // Find the connection point.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_EventSource, out tempConnectionPoint);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
             // Stored in the field only after the lookup returned, so a failed lookup leaves the
             // field null.
-            m_ConnectionPoint = tempConnectionPoint;
+            m_ConnectionPoint = connectionPoint;
             // Create the list of sinks.
             this.m_aEventSinkHelpers = new ArrayList ();
 

@@ -39,7 +39,7 @@ namespace ixviRen
 
         private void Init()
         {
-            IConnectionPoint point = null;
+            IConnectionPoint connectionPoint = null;
             // Interface ID of the event interface whose connection point is requested; the Guid
             // byte-array constructor requires exactly 16 bytes.
             Guid riid = new Guid(new byte[] { 
@@ -48,8 +48,8 @@ namespace ixviRen
              });
             // Asks the container for the connection point of that interface; the list is created
             // only after this call has returned.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -66,15 +66,15 @@ namespace ixviRen
                     // point.
                     this.Init();
                 }
-                __cAudioLogFile_SinkHelper val = new __cAudioLogFile_SinkHelper();
-                int pdwCookie = 0;
+                __cAudioLogFile_SinkHelper helper = new __cAudioLogFile_SinkHelper();
+                int cookie = 0;
                 // Advise hands the helper to the component as its sink and returns the cookie that
                 // Unadvise later needs; if Advise throws, the helper is never added and finally
                 // still releases the lock.
-                this.m_ConnectionPoint.Advise(val, out pdwCookie);
-                val.m_dwCookie = pdwCookie;
-                val.m_ProgressDelegate = handler;
-                this.m_aEventSinkHelpers.Add(val);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ProgressDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {

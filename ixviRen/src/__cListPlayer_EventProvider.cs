@@ -36,7 +36,7 @@ namespace ixviRen
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // ID of the outgoing interface requested from the list player; FindConnectionPoint
             // throws if the player does not offer it.
-            System.Guid tmp = new System.Guid(new byte[] {
+            System.Guid riid = new System.Guid(new byte[] {
                     (byte)0xDA,
                     (byte)0xA5,
                     (byte)0xBA,
@@ -53,7 +53,7 @@ namespace ixviRen
                     (byte)0xF9,
                     (byte)0x69,
                     (byte)0xA7});
-            System.Guid g = tmp;
+            System.Guid g = riid;
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
             m_aEventSinkHelpers = new System.Collections.ArrayList();

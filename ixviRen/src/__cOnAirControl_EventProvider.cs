@@ -46,7 +46,7 @@ namespace ixviRen
             // The sixteen bytes build the interface ID passed to FindConnectionPoint; it must name
             // an outgoing interface the source supports, or the lookup fails, and Advise then
             // expects each sink helper to implement that same interface.
-            System.Guid tmp = new System.Guid(new byte[] {
+            System.Guid riid = new System.Guid(new byte[] {
                     (byte)0xC5,
                     (byte)0x25,
                     (byte)0x47,
@@ -64,7 +64,7 @@ namespace ixviRen
                     (byte)0x24,
                     (byte)0xBD});
             // FindConnectionPoint takes the ID by ref, so a local copy is passed.
-            System.Guid g = tmp;
+            System.Guid g = riid;
             // A failed lookup surfaces as an exception before any field is set, leaving the
             // connection point null so the next add call tries again; a null container from the
             // constructor gives a NullReferenceException here.

@@ -40,7 +40,7 @@ namespace ixviRen
 
         private void Init()
         {
-            IConnectionPoint point = null;
+            IConnectionPoint connectionPoint = null;
             // Interface ID of the event interface; the Guid byte-array constructor requires
             // exactly 16 bytes.
             Guid riid = new Guid(new byte[] { 
@@ -49,8 +49,8 @@ namespace ixviRen
              });
             // The list is created only after the connection point has been found, so both are set
             // together.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -67,16 +67,16 @@ namespace ixviRen
                     // removal has emptied the list.
                     this.Init();
                 }
-                __cPeakFile_SinkHelper val = new __cPeakFile_SinkHelper();
-                int pdwCookie = 0;
+                __cPeakFile_SinkHelper helper = new __cPeakFile_SinkHelper();
+                int cookie = 0;
                 // Each subscription advises its own helper, so three events subscribed once each
                 // produce three helpers and three cookies.
-                this.m_ConnectionPoint.Advise(val, out pdwCookie);
-                val.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // Only this one delegate field is set on the helper, and each remove_ method tests
                 // only its own field, so removal never matches across events.
-                val.m_ScanAudioEndDelegate = handler;
-                this.m_aEventSinkHelpers.Add(val);
+                helper.m_ScanAudioEndDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -93,14 +93,14 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __cPeakFile_SinkHelper val = new __cPeakFile_SinkHelper();
-                int pdwCookie = 0;
+                __cPeakFile_SinkHelper helper = new __cPeakFile_SinkHelper();
+                int cookie = 0;
                 // As in add_ScanAudioEnd, if Advise throws, the helper is not added and finally
                 // still releases the lock.
-                this.m_ConnectionPoint.Advise(val, out pdwCookie);
-                val.m_dwCookie = pdwCookie;
-                val.m_ScanAudioProgressDelegate = handler;
-                this.m_aEventSinkHelpers.Add(val);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ScanAudioProgressDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -117,14 +117,14 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __cPeakFile_SinkHelper val = new __cPeakFile_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(val, out pdwCookie);
-                val.m_dwCookie = pdwCookie;
+                __cPeakFile_SinkHelper helper = new __cPeakFile_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // The delegate is stored after Advise has returned and while the lock is still
                 // held.
-                val.m_ScanAudioStartDelegate = handler;
-                this.m_aEventSinkHelpers.Add(val);
+                helper.m_ScanAudioStartDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {

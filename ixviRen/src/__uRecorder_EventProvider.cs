@@ -41,7 +41,7 @@ namespace ixviRen
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Interface ID asked of FindConnectionPoint; it has to name an outgoing interface the
             // recorder supports or the lookup throws.
-            System.Guid tmp = new System.Guid(new byte[] {
+            System.Guid riid = new System.Guid(new byte[] {
                     (byte)0x80,
                     (byte)0x42,
                     (byte)0xA4,
@@ -59,7 +59,7 @@ namespace ixviRen
                     (byte)0x82,
                     (byte)0x56});
             // Copied into a local because the ID is passed by ref.
-            System.Guid g = tmp;
+            System.Guid g = riid;
             // If the lookup throws, neither field is set and the next add retries.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));

@@ -45,13 +45,13 @@ internal sealed partial class __uWaveform_EventProvider : __uWaveform_Event, Sys
     /// found m_ConnectionPoint null.
     /// </summary>
     private void Init() {
-        IConnectionPoint tmpConnectionPoint = null;
-        Guid tmpIID = new System.Guid(new byte[] { 158, 73, 249, 161, 60, 2, 175, 77, 144, 58, 139, 31, 1, 101, 5, 128 });
+        IConnectionPoint connectionPoint = null;
+        Guid riid = new System.Guid(new byte[] { 158, 73, 249, 161, 60, 2, 175, 77, 144, 58, 139, 31, 1, 101, 5, 128 });
         // The connection point comes back through an out parameter. If the call fails, the
         // exception leaves Init before either field is assigned, and the calling add_ releases its
         // lock in its finally block.
-        m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-        m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
+        m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+        m_ConnectionPoint = ((IConnectionPoint)(connectionPoint));
         // A fresh list replaces the field; the only earlier list that can exist at this point is
         // one the last remove_ already set to null while it was empty.
         m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -72,18 +72,18 @@ namespace ixviRen
                 // Each handler gets its own sink, so two handlers mean two Advise calls and two
                 // cookies. For example, adding handlers A and B for Closed leaves two entries in
                 // the list.
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
                 // Advise runs before the sink is stored. If it throws, the sink never reaches the
                 // list, while a connection point found by Init stays in place for the next add.
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie from Advise is kept on the sink because Unadvise needs it later to
                 // detach exactly this sink and no other.
-                item.m_dwCookie = pdwCookie;
-                item.m_ClosedDelegate = _param1;
+                helper.m_dwCookie = cookie;
+                helper.m_ClosedDelegate = _param1;
                 // Adding the same handler twice yields two list entries, and each matching remove
                 // call detaches only one of them.
-                this.m_aEventSinkHelpers.Add(item);
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -106,15 +106,15 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // This field is the one remove_ItemChanged later compares against, so the handler
                 // must be removed through remove_ItemChanged and not through another event's
                 // remove method.
-                item.m_ItemChangedDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                helper.m_ItemChangedDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -135,15 +135,15 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
                 // The sink is handed to the source here. Because every event type uses the one
                 // connection point found by Init, the cookie returned is unique only within that
                 // connection point.
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_MenuSelectedDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_MenuSelectedDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -164,12 +164,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_NewSegueAbandonedDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_NewSegueAbandonedDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -190,12 +190,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_NewSegueStartedDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_NewSegueStartedDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -216,12 +216,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_NewSegueStoppedDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_NewSegueStoppedDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -242,12 +242,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_OLEDragDropDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OLEDragDropDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -267,12 +267,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_OLEDragOverDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OLEDragOverDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -293,12 +293,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_OpenedDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OpenedDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -319,12 +319,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_PlaySegueRequestedDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_PlaySegueRequestedDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -345,12 +345,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_PopoutClickedDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_PopoutClickedDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -371,12 +371,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_RecordHDItemDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_RecordHDItemDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -397,12 +397,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_SegueDeletedDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_SegueDeletedDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -423,12 +423,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_SegueSavedDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_SegueSavedDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -449,12 +449,12 @@ namespace ixviRen
                 {
                     this.Init();
                 }
-                __uSegueEditor_SinkHelper item = new __uSegueEditor_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
-                item.m_UserActiveDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                __uSegueEditor_SinkHelper helper = new __uSegueEditor_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_UserActiveDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -475,9 +475,9 @@ namespace ixviRen
             {
                 if (this.m_ConnectionPoint != null)
                 {
-                    foreach (__uSegueEditor_SinkHelper helper2 in this.m_aEventSinkHelpers)
+                    foreach (__uSegueEditor_SinkHelper helper in this.m_aEventSinkHelpers)
                     {
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                     this.m_ConnectionPoint = null;
@@ -499,17 +499,17 @@ namespace ixviRen
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ppCP = null;
+            IConnectionPoint connectionPoint = null;
             // These sixteen bytes are the identifier of the outgoing event interface. The
             // byte-array Guid constructor reads them in Guid's own field layout, so their order
             // must be kept exactly as written.
             Guid guid = new Guid(new byte[] { 
                 0x60, 0x3f, 6, 0x63, 0x59, 0x5c, 240, 0x4a, 170, 12, 0xf2, 0x41, 0x68, 0x57, 0x4b, 0xfe
              });
-            // FindConnectionPoint returns, through ppCP, the container's connection point for that
-            // interface identifier.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            // FindConnectionPoint returns, through connectionPoint, the container's connection point
+            // for that interface identifier.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // The list is created only here, so sinks from a period before a full release never
             // mix with sinks added later.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -534,18 +534,18 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
                         // Sinks made for other events have a null Closed delegate and fail the
                         // null test. Equals matches delegates with the same target and method, so
                         // a new delegate built from the same method still finds the sink.
-                        if ((helper2.m_ClosedDelegate != null) && helper2.m_ClosedDelegate.Equals(_param1))
+                        if ((helper.m_ClosedDelegate != null) && helper.m_ClosedDelegate.Equals(_param1))
                         {
                             // Removing inside the forward loop is harmless because the break just
                             // below ends the scan before any shifted index is read.
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             // Unadvise uses the cookie stored at add time, so only this sink stops
                             // receiving events from the source.
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // With one Closed sink and one Opened sink, count is 2, so removing
                             // Closed keeps the connection point. Removing the Opened sink
                             // afterwards sees count 1 and releases it.
@@ -587,13 +587,13 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
                         // A sink advised for another event has a null ItemChanged delegate and so
                         // can never match here.
-                        if ((helper2.m_ItemChangedDelegate != null) && helper2.m_ItemChangedDelegate.Equals(_param1))
+                        if ((helper.m_ItemChangedDelegate != null) && helper.m_ItemChangedDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The release test counts sinks of every event type. Removing the last
                             // ItemChanged handler keeps the connection point while, for example, a
                             // MenuSelected sink is still listed.
@@ -628,13 +628,13 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_MenuSelectedDelegate != null) && helper2.m_MenuSelectedDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_MenuSelectedDelegate != null) && helper.m_MenuSelectedDelegate.Equals(_param1))
                         {
                             // The sink leaves the list before Unadvise, so the list no longer
                             // reflects it even if Unadvise fails.
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -666,11 +666,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_NewSegueAbandonedDelegate != null) && helper2.m_NewSegueAbandonedDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_NewSegueAbandonedDelegate != null) && helper.m_NewSegueAbandonedDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -702,11 +702,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_NewSegueStartedDelegate != null) && helper2.m_NewSegueStartedDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_NewSegueStartedDelegate != null) && helper.m_NewSegueStartedDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -738,11 +738,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_NewSegueStoppedDelegate != null) && helper2.m_NewSegueStoppedDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_NewSegueStoppedDelegate != null) && helper.m_NewSegueStoppedDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Example: the list holds just this sink, so count is 1. After
                             // RemoveAt and Unadvise the list is empty, and the connection point is
                             // released.
@@ -777,11 +777,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_OLEDragDropDelegate != null) && helper2.m_OLEDragDropDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_OLEDragDropDelegate != null) && helper.m_OLEDragDropDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -812,11 +812,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_OLEDragOverDelegate != null) && helper2.m_OLEDragOverDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_OLEDragOverDelegate != null) && helper.m_OLEDragOverDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -848,11 +848,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_OpenedDelegate != null) && helper2.m_OpenedDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_OpenedDelegate != null) && helper.m_OpenedDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -884,11 +884,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_PlaySegueRequestedDelegate != null) && helper2.m_PlaySegueRequestedDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_PlaySegueRequestedDelegate != null) && helper.m_PlaySegueRequestedDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -920,11 +920,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_PopoutClickedDelegate != null) && helper2.m_PopoutClickedDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_PopoutClickedDelegate != null) && helper.m_PopoutClickedDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -955,11 +955,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_RecordHDItemDelegate != null) && helper2.m_RecordHDItemDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_RecordHDItemDelegate != null) && helper.m_RecordHDItemDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -991,11 +991,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_SegueDeletedDelegate != null) && helper2.m_SegueDeletedDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_SegueDeletedDelegate != null) && helper.m_SegueDeletedDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1027,11 +1027,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_SegueSavedDelegate != null) && helper2.m_SegueSavedDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_SegueSavedDelegate != null) && helper.m_SegueSavedDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1063,11 +1063,11 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uSegueEditor_SinkHelper helper2 = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper2.m_UserActiveDelegate != null) && helper2.m_UserActiveDelegate.Equals(_param1))
+                        __uSegueEditor_SinkHelper helper = (__uSegueEditor_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_UserActiveDelegate != null) && helper.m_UserActiveDelegate.Equals(_param1))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1171,16 +1171,16 @@ namespace ixviRen
                 }
                 // A new sink per handler, so handlers A and B give two sinks, two cookies and two
                 // list entries.
-                __uComputers_SinkHelper item = new __uComputers_SinkHelper();
-                int pdwCookie = 0;
+                __uComputers_SinkHelper helper = new __uComputers_SinkHelper();
+                int cookie = 0;
                 // If Advise throws, the sink is not listed, and the lock is still released by the
                 // finally block.
-                this.m_ConnectionPoint.Advise(item, out pdwCookie);
-                item.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // The delegate is assigned after Advise, and Edited on the sink checks it for
                 // null, so an event arriving in between is ignored rather than failing.
-                item.m_EditedDelegate = _param1;
-                this.m_aEventSinkHelpers.Add(item);
+                helper.m_EditedDelegate = _param1;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1200,9 +1200,9 @@ namespace ixviRen
             {
                 if (this.m_ConnectionPoint != null)
                 {
-                    foreach (__uComputers_SinkHelper helper2 in this.m_aEventSinkHelpers)
+                    foreach (__uComputers_SinkHelper helper in this.m_aEventSinkHelpers)
                     {
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                     this.m_ConnectionPoint = null;
@@ -1223,7 +1223,7 @@ namespace ixviRen
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ppCP = null;
+            IConnectionPoint connectionPoint = null;
             // Identifier of the computers event interface in Guid's byte layout. The byte order
             // must stay as written.
             Guid guid = new Guid(new byte[] { 
@@ -1231,8 +1231,8 @@ namespace ixviRen
              });
             // The returned connection point is stored as-is, and every later add on this provider
             // uses it until the last remove releases it.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -1253,15 +1253,15 @@ namespace ixviRen
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        __uComputers_SinkHelper helper2 = (__uComputers_SinkHelper) this.m_aEventSinkHelpers[i];
+                        __uComputers_SinkHelper helper = (__uComputers_SinkHelper) this.m_aEventSinkHelpers[i];
                         // Equals matches delegates with the same target and method, so passing a
                         // new delegate for the same method still finds the sink.
-                        if ((helper2.m_EditedDelegate != null) && helper2.m_EditedDelegate.Equals(_param1))
+                        if ((helper.m_EditedDelegate != null) && helper.m_EditedDelegate.Equals(_param1))
                         {
                             // The loop breaks right after this removal, so the shift of later
                             // entries never affects the scan.
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 // Releasing and nulling both fields sends the next add_Edited

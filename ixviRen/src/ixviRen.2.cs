@@ -47,12 +47,12 @@ namespace ixviRen
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// These bytes are the interface ID of the event interface requested from the
 			// container; changing any of them asks for a different interface.
-			Guid tempGuid = new Guid(new byte[] { 167, 199, 0, 61, 47, 214, 85, 77, 130, 216, 134, 198, 59, 208, 46, 206 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			m_ConnectionPoint = tempConnectionPoint;
+			Guid riid = new Guid(new byte[] { 167, 199, 0, 61, 47, 214, 85, 77, 130, 216, 134, 198, 59, 208, 46, 206 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -104,17 +104,17 @@ namespace ixviRen
 					// count is read before removal, so count <= 1 further down means the list has
 					// just become empty.
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[num];
+							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[index];
 							// Helpers created by the other add_ methods have a null PlayClicked
 							// delegate and are skipped here.
 							if (sinkHelper.m_PlayClickedDelegate != null && ((sinkHelper.m_PlayClickedDelegate.Equals(eventDelegate)) != false))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								// Ends only this helper's connection, using the cookie saved when
 								// it subscribed.
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -135,9 +135,9 @@ namespace ixviRen
 								// subscribed once.
 								break;
 							}
-							num++;
+							index++;
 							// Ends the scan once every helper has been checked without a match.
-							if (num >= count)
+							if (index >= count)
 							{
 								break;
 							}
@@ -189,15 +189,15 @@ namespace ixviRen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[num];
+							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_CueClickedDelegate != null && ((sinkHelper.m_CueClickedDelegate.Equals(eventDelegate)) != false))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -207,8 +207,8 @@ namespace ixviRen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -260,15 +260,15 @@ namespace ixviRen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[num];
+							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_PauseClickedDelegate != null && ((sinkHelper.m_PauseClickedDelegate.Equals(eventDelegate)) != false))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -278,8 +278,8 @@ namespace ixviRen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -331,15 +331,15 @@ namespace ixviRen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[num];
+							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_SeekClickedDelegate != null && ((sinkHelper.m_SeekClickedDelegate.Equals(eventDelegate)) != false))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -349,8 +349,8 @@ namespace ixviRen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -402,15 +402,15 @@ namespace ixviRen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[num];
+							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_CloseClickedDelegate != null && ((sinkHelper.m_CloseClickedDelegate.Equals(eventDelegate)) != false))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -420,8 +420,8 @@ namespace ixviRen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -473,15 +473,15 @@ namespace ixviRen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[num];
+							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_OLEDragOverDelegate != null && ((sinkHelper.m_OLEDragOverDelegate.Equals(eventDelegate)) != false))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -491,8 +491,8 @@ namespace ixviRen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -544,15 +544,15 @@ namespace ixviRen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[num];
+							__uMiniPlayer_SinkHelper sinkHelper = (__uMiniPlayer_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_OLEDragDropDelegate != null && ((sinkHelper.m_OLEDragDropDelegate.Equals(eventDelegate)) != false))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -562,8 +562,8 @@ namespace ixviRen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -627,12 +627,12 @@ namespace ixviRen
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// A different interface ID from the player's, so this provider connects only to the
 			// waveform renderer's event interface.
-			Guid tempGuid = new Guid(new byte[] { 61, 19, 149, 5, 52, 58, 138, 64, 148, 112, 225, 192, 116, 45, 10, 0 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			m_ConnectionPoint = tempConnectionPoint;
+			Guid riid = new Guid(new byte[] { 61, 19, 149, 5, 52, 58, 138, 64, 148, 112, 225, 192, 116, 45, 10, 0 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -674,15 +674,15 @@ namespace ixviRen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__cWaveformRenderer_SinkHelper sinkHelper = (__cWaveformRenderer_SinkHelper)m_aEventSinkHelpers[num];
+							__cWaveformRenderer_SinkHelper sinkHelper = (__cWaveformRenderer_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_WaveformDrawnDelegate != null && ((sinkHelper.m_WaveformDrawnDelegate.Equals(eventDelegate)) != false))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// With a single event kind, the connection point is released
 								// exactly when the last WaveformDrawn handler is removed.
@@ -694,8 +694,8 @@ namespace ixviRen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -755,12 +755,12 @@ namespace ixviRen
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// The recorder's event interface ID; its two events share the connection point found
 			// with it.
-			Guid tempGuid = new Guid(new byte[] { 169, 255, 18, 215, 228, 0, 188, 74, 141, 0, 61, 19, 30, 36, 119, 216 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			m_ConnectionPoint = tempConnectionPoint;
+			Guid riid = new Guid(new byte[] { 169, 255, 18, 215, 228, 0, 188, 74, 141, 0, 61, 19, 30, 36, 119, 216 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -802,17 +802,17 @@ namespace ixviRen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
 							// Every list entry was created as a recorder sink helper, so this cast
 							// always succeeds.
-							__cRecorder_SinkHelper sinkHelper = (__cRecorder_SinkHelper)m_aEventSinkHelpers[num];
+							__cRecorder_SinkHelper sinkHelper = (__cRecorder_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_LevelChangedDelegate != null && ((sinkHelper.m_LevelChangedDelegate.Equals(eventDelegate)) != false))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -822,8 +822,8 @@ namespace ixviRen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -875,15 +875,15 @@ namespace ixviRen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__cRecorder_SinkHelper sinkHelper = (__cRecorder_SinkHelper)m_aEventSinkHelpers[num];
+							__cRecorder_SinkHelper sinkHelper = (__cRecorder_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_RecorderEventDelegate != null && ((sinkHelper.m_RecorderEventDelegate.Equals(eventDelegate)) != false))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// Reached only when no LevelChanged or RecorderEvent helpers
 								// remain.
@@ -895,8 +895,8 @@ namespace ixviRen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -956,12 +956,12 @@ namespace ixviRen
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Interface ID of the item list's event interface; FindConnectionPoint is asked for
 			// exactly this interface.
-			Guid tempGuid = new Guid(new byte[] { 201, 218, 118, 209, 40, 152, 44, 71, 171, 35, 90, 16, 41, 183, 169, 15 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			m_ConnectionPoint = tempConnectionPoint;
+			Guid riid = new Guid(new byte[] { 201, 218, 118, 209, 40, 152, 44, 71, 171, 35, 90, 16, 41, 183, 169, 15 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -1002,15 +1002,15 @@ namespace ixviRen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__cHDItems_SinkHelper sinkHelper = (__cHDItems_SinkHelper)m_aEventSinkHelpers[num];
+							__cHDItems_SinkHelper sinkHelper = (__cHDItems_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_ChangedDelegate != null && ((sinkHelper.m_ChangedDelegate.Equals(eventDelegate)) != false))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -1022,8 +1022,8 @@ namespace ixviRen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
