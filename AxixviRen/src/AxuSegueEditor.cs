@@ -1138,10 +1138,10 @@ public class AxuSegueEditor : AxHost
         // copies of the three ref values, so the call by itself never touches the caller's
         // variables.
         object[] args = new object[4] { reference, bReservePlayers, canEditSegue, null };
-        Type typeFromHandle = typeof(ixviRen._uSegueEditor);
+        Type segueEditorType = typeof(ixviRen._uSegueEditor);
         // GetMethod looks up by name alone, so it needs exactly one ReadSegue on this interface
         // type; a second method of that name would make the lookup ambiguous.
-        MethodInfo method = typeFromHandle.GetMethod("ReadSegue");
+        MethodInfo method = segueEditorType.GetMethod("ReadSegue");
         // Invoke writes any values the control assigns to ref parameters back into args, and it
         // returns the result boxed as object, which is why the bool cast is needed.
         bool result = (bool)method.Invoke(ocx, args);
