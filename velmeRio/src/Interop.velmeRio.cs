@@ -125,13 +125,13 @@ namespace velmeRio {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < count); i = (i + 1)) {
-                        __cGraphicsRenderer_SinkHelper h = ((__cGraphicsRenderer_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((h.m_FactorsChangedDelegate != null) 
-                                    && h.m_FactorsChangedDelegate.Equals(value))) {
+                        __cGraphicsRenderer_SinkHelper EventSink = ((__cGraphicsRenderer_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((EventSink.m_FactorsChangedDelegate != null) 
+                                    && EventSink.m_FactorsChangedDelegate.Equals(value))) {
                             // The sink leaves the list before Unadvise, and the loop breaks right
                             // after, so the shifted indexes are never read.
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
                             // count is the size before removal, so count == 1 means the list is
                             // now empty. Example: with two sinks, the first removal leaves one,
                             // and the second removal takes this branch, releases the connection
@@ -166,8 +166,8 @@ namespace velmeRio {
                     if ((this.m_aEventSinkHelpers != null)) {
                         int count = this.m_aEventSinkHelpers.Count;
                         for (int i = 0; (i < count); i = (i + 1)) {
-                            __cGraphicsRenderer_SinkHelper h = ((__cGraphicsRenderer_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                            this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+                            __cGraphicsRenderer_SinkHelper EventSink = ((__cGraphicsRenderer_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            this.m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
                         }
                         this.m_aEventSinkHelpers = null;
                     }
@@ -296,11 +296,11 @@ namespace velmeRio {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < count); i = (i + 1)) {
-                        __uStatus_SinkHelper h = ((__uStatus_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((h.m_ShowDelegate != null) 
-                                    && h.m_ShowDelegate.Equals(value))) {
+                        __uStatus_SinkHelper EventSink = ((__uStatus_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((EventSink.m_ShowDelegate != null) 
+                                    && EventSink.m_ShowDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
                             // count covers the shared list, so the connection point is released
                             // only when no Show or Hide sink remains. Example: one Show sink and
                             // one Hide sink give count 2, so removing the Show handler keeps the
@@ -344,11 +344,11 @@ namespace velmeRio {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < count); i = (i + 1)) {
-                        __uStatus_SinkHelper h = ((__uStatus_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((h.m_HideDelegate != null) 
-                                    && h.m_HideDelegate.Equals(value))) {
+                        __uStatus_SinkHelper EventSink = ((__uStatus_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((EventSink.m_HideDelegate != null) 
+                                    && EventSink.m_HideDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
                             if ((count == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -377,8 +377,8 @@ namespace velmeRio {
                     if ((this.m_aEventSinkHelpers != null)) {
                         int count = this.m_aEventSinkHelpers.Count;
                         for (int i = 0; (i < count); i = (i + 1)) {
-                            __uStatus_SinkHelper h = ((__uStatus_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                            this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+                            __uStatus_SinkHelper EventSink = ((__uStatus_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            this.m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
                         }
                         this.m_aEventSinkHelpers = null;
                     }
