@@ -72,7 +72,7 @@ namespace velmeRio
 				// A fresh helper per subscription means the same handler added twice gets two
 				// helpers and two cookies, and it needs two removes.
 				__uComboImageBox_SinkHelper helper = new __uComboImageBox_SinkHelper();
-				int cookie = (int)0;
+				int cookie = 0;
 				// Advise runs before the helper is recorded, so if it throws, the list is
 				// unchanged. The returned cookie is the value Unadvise needs later.
 				m_ConnectionPoint.Advise(helper, out cookie);
@@ -97,8 +97,8 @@ namespace velmeRio
 			{
 				// The count is read before removal, so count > 1 below means other helpers are
 				// still advised after this one goes.
-				int count = (int)m_aEventSinkHelpers.Count;
-				int index = (int)0;
+				int count = m_aEventSinkHelpers.Count;
+				int index = 0;
 				if (0 < count)
 				{
 				do
@@ -150,7 +150,7 @@ namespace velmeRio
 			}
 
 				__uComboImageBox_SinkHelper helper = new __uComboImageBox_SinkHelper();
-				int cookie = (int)0;
+				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_ClickDelegate = handler;
@@ -169,8 +169,8 @@ namespace velmeRio
 			{
 				if (m_aEventSinkHelpers != null)
 			{
-				int count = (int)m_aEventSinkHelpers.Count;
-				int index = (int)0;
+				int count = m_aEventSinkHelpers.Count;
+				int index = 0;
 				if (0 < count)
 				{
 				do
@@ -213,7 +213,7 @@ namespace velmeRio
 			}
 
 				__uComboImageBox_SinkHelper helper = new __uComboImageBox_SinkHelper();
-				int cookie = (int)0;
+				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				// A double-click subscription is a separate helper even if a Click handler is on
@@ -234,8 +234,8 @@ namespace velmeRio
 			{
 				if (m_aEventSinkHelpers != null)
 			{
-				int count = (int)m_aEventSinkHelpers.Count;
-				int index = (int)0;
+				int count = m_aEventSinkHelpers.Count;
+				int index = 0;
 				if (0 < count)
 				{
 				do
@@ -276,7 +276,7 @@ namespace velmeRio
 			}
 
 				__uComboImageBox_SinkHelper helper = new __uComboImageBox_SinkHelper();
-				int cookie = (int)0;
+				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				// Each key handler still costs its own Advise call and cookie.
@@ -296,8 +296,8 @@ namespace velmeRio
 			{
 				if (m_aEventSinkHelpers != null)
 			{
-				int count = (int)m_aEventSinkHelpers.Count;
-				int index = (int)0;
+				int count = m_aEventSinkHelpers.Count;
+				int index = 0;
 				if (0 < count)
 				{
 				do
@@ -340,7 +340,7 @@ namespace velmeRio
 			}
 
 				__uComboImageBox_SinkHelper helper = new __uComboImageBox_SinkHelper();
-				int cookie = (int)0;
+				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_KeyPressDelegate = handler;
@@ -359,8 +359,8 @@ namespace velmeRio
 			{
 				if (m_aEventSinkHelpers != null)
 			{
-				int count = (int)m_aEventSinkHelpers.Count;
-				int index = (int)0;
+				int count = m_aEventSinkHelpers.Count;
+				int index = 0;
 				if (0 < count)
 				{
 				do
@@ -403,7 +403,7 @@ namespace velmeRio
 			}
 
 				__uComboImageBox_SinkHelper helper = new __uComboImageBox_SinkHelper();
-				int cookie = (int)0;
+				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_KeyUpDelegate = handler;
@@ -422,8 +422,8 @@ namespace velmeRio
 			{
 				if (m_aEventSinkHelpers != null)
 			{
-				int count = (int)m_aEventSinkHelpers.Count;
-				int index = (int)0;
+				int count = m_aEventSinkHelpers.Count;
+				int index = 0;
 				if (0 < count)
 				{
 				do
@@ -466,7 +466,7 @@ namespace velmeRio
 			}
 
 				__uComboImageBox_SinkHelper helper = new __uComboImageBox_SinkHelper();
-				int cookie = (int)0;
+				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				// The DropDown handler becomes the only delegate this helper carries.
@@ -486,8 +486,8 @@ namespace velmeRio
 			{
 				if (m_aEventSinkHelpers != null)
 			{
-				int count = (int)m_aEventSinkHelpers.Count;
-				int index = (int)0;
+				int count = m_aEventSinkHelpers.Count;
+				int index = 0;
 				if (0 < count)
 				{
 				do
