@@ -1194,8 +1194,7 @@ public class AxuSegueEditor : AxHost
 
     /// <summary>
     /// index is passed by reference, so a control that changes it also changes the caller's
-    /// variable. The control's result is cast to double here, and get_SegueItemLogReference below
-    /// does the same.
+    /// variable. The control's result is returned unchanged, as in get_SegueItemLogReference below.
     /// </summary>
     public virtual double get_ItemReference(ref short index)
     {
@@ -1204,7 +1203,7 @@ public class AxuSegueEditor : AxHost
             throw new AxHost.InvalidActiveXStateException(name: "get_ItemReference", ActiveXInvokeKind.MethodInvoke);
         }
 
-        return (double)ocx[index];
+        return ocx[index];
     }
 
     public virtual double get_SegueItemLogReference(ref short index)
@@ -1214,7 +1213,7 @@ public class AxuSegueEditor : AxHost
             throw new AxHost.InvalidActiveXStateException(name: "get_SegueItemLogReference", ActiveXInvokeKind.MethodInvoke);
         }
 
-        return (double)ocx.get_SegueItemLogReference(ref index);
+        return ocx.get_SegueItemLogReference(ref index);
     }
 
     /// <summary>
