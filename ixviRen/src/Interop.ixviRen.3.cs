@@ -48,7 +48,7 @@ namespace ixviRen
 			// tries Init again.
 			m_ConnectionPointContainer.FindConnectionPoint( ref guid, out cp );
 
-			m_ConnectionPoint = ( System.Runtime.InteropServices.ComTypes.IConnectionPoint )cp;
+			m_ConnectionPoint = cp;
 			// A new list is created on every Init, so helpers from an earlier, released connection
 			// point are never reused.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

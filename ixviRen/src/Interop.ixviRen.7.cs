@@ -65,13 +65,12 @@ namespace ixviRen {
                     218,
                     202,
                     144};
-            System.Guid tempRef_riid = new System.Guid(bytes);
-            riid = tempRef_riid;
+            riid = new System.Guid(bytes);
             // FindConnectionPoint on the ComTypes interface reports a failing result as an
             // exception. In that case both fields stay null, the exception leaves the calling add
             // method after its finally releases the lock, and the next add call runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref  riid, out pLocalConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalConnectionPoint));
+            this.m_ConnectionPoint = pLocalConnectionPoint;
             // The list is rebuilt on every Init, so helpers from an earlier connection that was
             // fully released are never mixed with helpers on the new connection.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

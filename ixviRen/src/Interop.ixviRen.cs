@@ -45,7 +45,7 @@ namespace ixviRen {
             // If this lookup throws, m_ConnectionPoint and the list stay unset, so the next add_
             // call tries Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             // The list is created only together with the connection point, so a non-null list
             // means a live connection.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -49,7 +49,7 @@ namespace ixviRen
             // Asks the container for the connection point of that interface; the list is created
             // only after this call has returned.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

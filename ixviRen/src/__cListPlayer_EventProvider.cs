@@ -53,9 +53,8 @@ namespace ixviRen
                     (byte)0xF9,
                     (byte)0x69,
                     (byte)0xA7});
-            System.Guid g = riid;
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -101,7 +100,7 @@ namespace ixviRen
                     {
                         ixviRen.__cListPlayer_SinkHelper sinkHelper = ((ixviRen.__cListPlayer_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_LevelChangedDelegate != null) 
-                                    && ((ixviRen.__cListPlayer_LevelChangedEventHandler)(sinkHelper.m_LevelChangedDelegate)).Equals(handler)))
+                                    && sinkHelper.m_LevelChangedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -166,7 +165,7 @@ namespace ixviRen
                     {
                         ixviRen.__cListPlayer_SinkHelper sinkHelper = ((ixviRen.__cListPlayer_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_PlayerEventDelegate != null) 
-                                    && ((ixviRen.__cListPlayer_PlayerEventEventHandler)(sinkHelper.m_PlayerEventDelegate)).Equals(handler)))
+                                    && sinkHelper.m_PlayerEventDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

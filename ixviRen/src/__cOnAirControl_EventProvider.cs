@@ -63,13 +63,11 @@ namespace ixviRen
                     (byte)0x4F,
                     (byte)0x24,
                     (byte)0xBD});
-            // FindConnectionPoint takes the ID by ref, so a local copy is passed.
-            System.Guid g = riid;
             // A failed lookup surfaces as an exception before any field is set, leaving the
             // connection point null so the next add call tries again; a null container from the
             // constructor gives a NullReferenceException here.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
+            m_ConnectionPoint = pCP;
             // Created only after the lookup succeeds, so a non-null list always comes with a
             // usable connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -138,7 +136,7 @@ namespace ixviRen
                         // from the same method on the same instance matches the one that was
                         // added.
                         if (((sinkHelper.m_OnAirControlRequestedDelegate != null) 
-                                    && ((ixviRen.__cOnAirControl_OnAirControlRequestedEventHandler)(sinkHelper.m_OnAirControlRequestedDelegate)).Equals(handler)))
+                                    && sinkHelper.m_OnAirControlRequestedDelegate.Equals(handler)))
                         {
                             // Taken out of the list before Unadvise, so if Unadvise throws the
                             // helper is already gone from the list.
@@ -215,7 +213,7 @@ namespace ixviRen
                     {
                         ixviRen.__cOnAirControl_SinkHelper sinkHelper = ((ixviRen.__cOnAirControl_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnAirControlRequestedEndDelegate != null) 
-                                    && ((ixviRen.__cOnAirControl_OnAirControlRequestedEndEventHandler)(sinkHelper.m_OnAirControlRequestedEndDelegate)).Equals(handler)))
+                                    && sinkHelper.m_OnAirControlRequestedEndDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -281,7 +279,7 @@ namespace ixviRen
                     {
                         ixviRen.__cOnAirControl_SinkHelper sinkHelper = ((ixviRen.__cOnAirControl_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnAirControlGrantedDelegate != null) 
-                                    && ((ixviRen.__cOnAirControl_OnAirControlGrantedEventHandler)(sinkHelper.m_OnAirControlGrantedDelegate)).Equals(handler)))
+                                    && sinkHelper.m_OnAirControlGrantedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise uses the cookie from the matching add, which stops the
@@ -345,7 +343,7 @@ namespace ixviRen
                     {
                         ixviRen.__cOnAirControl_SinkHelper sinkHelper = ((ixviRen.__cOnAirControl_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnAirControlEndedDelegate != null) 
-                                    && ((ixviRen.__cOnAirControl_OnAirControlEndedEventHandler)(sinkHelper.m_OnAirControlEndedDelegate)).Equals(handler)))
+                                    && sinkHelper.m_OnAirControlEndedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -406,7 +404,7 @@ namespace ixviRen
                     {
                         ixviRen.__cOnAirControl_SinkHelper sinkHelper = ((ixviRen.__cOnAirControl_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnAirControlDeniedDelegate != null) 
-                                    && ((ixviRen.__cOnAirControl_OnAirControlDeniedEventHandler)(sinkHelper.m_OnAirControlDeniedDelegate)).Equals(handler)))
+                                    && sinkHelper.m_OnAirControlDeniedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -471,7 +469,7 @@ namespace ixviRen
                     {
                         ixviRen.__cOnAirControl_SinkHelper sinkHelper = ((ixviRen.__cOnAirControl_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_OnAirControlMessageDelegate != null) 
-                                    && ((ixviRen.__cOnAirControl_OnAirControlMessageEventHandler)(sinkHelper.m_OnAirControlMessageDelegate)).Equals(handler)))
+                                    && sinkHelper.m_OnAirControlMessageDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

@@ -46,7 +46,7 @@ namespace ixviRen
       // must implement that interface.
       Guid eventInterfaceId = new Guid("E22AD0C5-998C-4D58-9AD2-9B3FE7B1A05F");
       m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out oConnectionPoint);
-      m_ConnectionPoint = (IConnectionPoint)oConnectionPoint;
+      m_ConnectionPoint = oConnectionPoint;
       //
       // Ininitialize ArrayList to store event helpers
       //

@@ -49,7 +49,7 @@ namespace ixviRen
       // result into a COMException. Both fields then stay null, and the exception leaves through
       // the caller's finally block.
       m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out oConnectionPoint);
-      m_ConnectionPoint = (IConnectionPoint)oConnectionPoint;
+      m_ConnectionPoint = oConnectionPoint;
       //
       // Ininitialize ArrayList to store event helpers
       //

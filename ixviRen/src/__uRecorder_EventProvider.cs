@@ -58,11 +58,9 @@ namespace ixviRen
                     (byte)0x86,
                     (byte)0x82,
                     (byte)0x56});
-            // Copied into a local because the ID is passed by ref.
-            System.Guid g = riid;
             // If the lookup throws, neither field is set and the next add retries.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
+            m_ConnectionPoint = pCP;
             // A fresh empty list each time, since any earlier one was set to null on the last
             // remove.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -121,7 +119,7 @@ namespace ixviRen
                         // Equality on the delegate compares target and method, so another delegate
                         // to the same method on the same object is a match.
                         if (((sinkHelper.m_RecordClickedDelegate != null) 
-                                    && ((ixviRen.__uRecorder_RecordClickedEventHandler)(sinkHelper.m_RecordClickedDelegate)).Equals(handler)))
+                                    && sinkHelper.m_RecordClickedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise with the stored cookie ends callbacks to this helper.
@@ -190,7 +188,7 @@ namespace ixviRen
                     {
                         ixviRen.__uRecorder_SinkHelper sinkHelper = ((ixviRen.__uRecorder_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_PauseClickedDelegate != null) 
-                                    && ((ixviRen.__uRecorder_PauseClickedEventHandler)(sinkHelper.m_PauseClickedDelegate)).Equals(handler)))
+                                    && sinkHelper.m_PauseClickedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -252,7 +250,7 @@ namespace ixviRen
                     {
                         ixviRen.__uRecorder_SinkHelper sinkHelper = ((ixviRen.__uRecorder_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_ResumeClickedDelegate != null) 
-                                    && ((ixviRen.__uRecorder_ResumeClickedEventHandler)(sinkHelper.m_ResumeClickedDelegate)).Equals(handler)))
+                                    && sinkHelper.m_ResumeClickedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -314,7 +312,7 @@ namespace ixviRen
                     {
                         ixviRen.__uRecorder_SinkHelper sinkHelper = ((ixviRen.__uRecorder_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_CloseClickedDelegate != null) 
-                                    && ((ixviRen.__uRecorder_CloseClickedEventHandler)(sinkHelper.m_CloseClickedDelegate)).Equals(handler)))
+                                    && sinkHelper.m_CloseClickedDelegate.Equals(handler)))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

@@ -51,7 +51,7 @@ internal sealed partial class __uWaveform_EventProvider : __uWaveform_Event, Sys
         // exception leaves Init before either field is assigned, and the calling add_ releases its
         // lock in its finally block.
         m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-        m_ConnectionPoint = ((IConnectionPoint)(connectionPoint));
+        m_ConnectionPoint = connectionPoint;
         // A fresh list replaces the field; the only earlier list that can exist at this point is
         // one the last remove_ already set to null while it was empty.
         m_aEventSinkHelpers = new System.Collections.ArrayList();
