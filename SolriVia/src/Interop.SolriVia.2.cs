@@ -88,17 +88,17 @@ namespace SolriVia
 				}
 				// A new sink is made for every call, so adding the same handler twice advises two
 				// sinks with two different cookies, and each needs its own remove.
-				__uListBox_SinkHelper numSinkHelpers = new __uListBox_SinkHelper();
+				__uListBox_SinkHelper sinkHelper = new __uListBox_SinkHelper();
 				Int32 dwCookie = 0;
 
 				// Advise registers the sink with the event source and returns the cookie; Unadvise
 				// needs that exact cookie later, so it is stored on the sink.
-				m_ConnectionPoint.Advise((object)numSinkHelpers, out dwCookie);
-				numSinkHelpers.m_dwCookie = dwCookie;
-				numSinkHelpers.m_DrawItemDelegate = eventHandler;
+				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_DrawItemDelegate = eventHandler;
 				// Keeping the sink in the list holds a reference to it and is the only way a
 				// remove method can find its cookie again.
-				m_aEventSinkHelpers.Add(numSinkHelpers);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -162,13 +162,13 @@ namespace SolriVia
 				{
 					Init();
 				}
-				__uListBox_SinkHelper numSinkHelpers = new __uListBox_SinkHelper();
+				__uListBox_SinkHelper sinkHelper = new __uListBox_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)numSinkHelpers, out dwCookie);
-				numSinkHelpers.m_dwCookie = dwCookie;
-				numSinkHelpers.m_GetItemTextDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(numSinkHelpers);
+				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_GetItemTextDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -305,13 +305,13 @@ namespace SolriVia
 				}
 				// One new sink per Change handler. Its cookie and delegate are set after Advise
 				// returns.
-				__uWebBrowser_SinkHelper numSinkHelpers = new __uWebBrowser_SinkHelper();
+				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)numSinkHelpers, out dwCookie);
-				numSinkHelpers.m_dwCookie = dwCookie;
-				numSinkHelpers.m_ChangeDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(numSinkHelpers);
+				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_ChangeDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -366,15 +366,15 @@ namespace SolriVia
 				{
 					Init();
 				}
-				__uWebBrowser_SinkHelper numSinkHelpers = new __uWebBrowser_SinkHelper();
+				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
 				// Each SelectionChanged handler is advised separately, so the event source calls
 				// every sink once per event.
-				m_ConnectionPoint.Advise((object)numSinkHelpers, out dwCookie);
-				numSinkHelpers.m_dwCookie = dwCookie;
-				numSinkHelpers.m_SelectionChangedDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(numSinkHelpers);
+				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_SelectionChangedDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -423,14 +423,14 @@ namespace SolriVia
 				{
 					Init();
 				}
-				__uWebBrowser_SinkHelper numSinkHelpers = new __uWebBrowser_SinkHelper();
+				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
 				// The cookie from Advise is the only key Unadvise accepts for this sink.
-				m_ConnectionPoint.Advise((object)numSinkHelpers, out dwCookie);
-				numSinkHelpers.m_dwCookie = dwCookie;
-				numSinkHelpers.m_BeforeNavigateDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(numSinkHelpers);
+				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_BeforeNavigateDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -481,13 +481,13 @@ namespace SolriVia
 				{
 					Init();
 				}
-				__uWebBrowser_SinkHelper numSinkHelpers = new __uWebBrowser_SinkHelper();
+				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)numSinkHelpers, out dwCookie);
-				numSinkHelpers.m_dwCookie = dwCookie;
-				numSinkHelpers.m_DocumentCompleteDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(numSinkHelpers);
+				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_DocumentCompleteDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -536,14 +536,14 @@ namespace SolriVia
 				{
 					Init();
 				}
-				__uWebBrowser_SinkHelper numSinkHelpers = new __uWebBrowser_SinkHelper();
+				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)numSinkHelpers, out dwCookie);
-				numSinkHelpers.m_dwCookie = dwCookie;
-				numSinkHelpers.m_CommandStateChangeDelegate = eventHandler;
+				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_CommandStateChangeDelegate = eventHandler;
 				// Stored after Advise succeeded; if Advise throws, no sink is added to the list.
-				m_aEventSinkHelpers.Add(numSinkHelpers);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -590,15 +590,15 @@ namespace SolriVia
 				{
 					Init();
 				}
-				__uWebBrowser_SinkHelper numSinkHelpers = new __uWebBrowser_SinkHelper();
+				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)numSinkHelpers, out dwCookie);
-				numSinkHelpers.m_dwCookie = dwCookie;
-				numSinkHelpers.m_ProgressChangeDelegate = eventHandler;
+				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_ProgressChangeDelegate = eventHandler;
 				// Same lazy pattern: the first add of any event type sets up the connection point
 				// for all of them.
-				m_aEventSinkHelpers.Add(numSinkHelpers);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -645,13 +645,13 @@ namespace SolriVia
 				{
 					Init();
 				}
-				__uWebBrowser_SinkHelper numSinkHelpers = new __uWebBrowser_SinkHelper();
+				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)numSinkHelpers, out dwCookie);
-				numSinkHelpers.m_dwCookie = dwCookie;
-				numSinkHelpers.m_StatusTextChangeDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(numSinkHelpers);
+				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_StatusTextChangeDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -700,13 +700,13 @@ namespace SolriVia
 				{
 					Init();
 				}
-				__uWebBrowser_SinkHelper numSinkHelpers = new __uWebBrowser_SinkHelper();
+				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)numSinkHelpers, out dwCookie);
-				numSinkHelpers.m_dwCookie = dwCookie;
-				numSinkHelpers.m_DisplayContextMenuDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(numSinkHelpers);
+				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_DisplayContextMenuDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 

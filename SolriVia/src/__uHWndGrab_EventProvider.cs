@@ -39,9 +39,9 @@ namespace SolriVia
             System.Runtime.InteropServices.ComTypes.IConnectionPoint ConnectionPoint = null;
             // A readonly field cannot be passed by ref outside a constructor, so the interface ID
             // is copied into a local, because FindConnectionPoint takes its Guid by ref.
-            System.Guid tmpGuid = IID_SolriVia__uHWndGrab;
+            System.Guid riid = IID_SolriVia__uHWndGrab;
             // This finds our connection point.  If we don't implement the event interface, unable to fire events.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out ConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ConnectionPoint);
             // m_ConnectionPoint and m_aEventSinkHelpers are set together here and cleared together
             // in the remove_ methods, so both are null or both non-null; the add_ methods test
             // only m_ConnectionPoint and rely on this pairing.
