@@ -64,7 +64,7 @@ namespace SolriVia
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
 			// The list is created here together with the connection point, so the two fields are
 			// always set or cleared as a pair; remove methods rely on that when they null both.
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -93,7 +93,7 @@ namespace SolriVia
 
 				// Advise registers the sink with the event source and returns the cookie; Unadvise
 				// needs that exact cookie later, so it is stored on the sink.
-				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
 				sinkHelper.m_DrawItemDelegate = eventHandler;
 				// Keeping the sink in the list holds a reference to it and is the only way a
@@ -165,7 +165,7 @@ namespace SolriVia
 				__uListBox_SinkHelper sinkHelper = new __uListBox_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
 				sinkHelper.m_GetItemTextDelegate = eventHandler;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -283,7 +283,7 @@ namespace SolriVia
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
 			// Fresh list created together with the connection point; after a full teardown, a
 			// later add gets a new list and a new connection point.
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -308,7 +308,7 @@ namespace SolriVia
 				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
 				sinkHelper.m_ChangeDelegate = eventHandler;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -371,7 +371,7 @@ namespace SolriVia
 
 				// Each SelectionChanged handler is advised separately, so the event source calls
 				// every sink once per event.
-				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
 				sinkHelper.m_SelectionChangedDelegate = eventHandler;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -427,7 +427,7 @@ namespace SolriVia
 				Int32 dwCookie = 0;
 
 				// The cookie from Advise is the only key Unadvise accepts for this sink.
-				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
 				sinkHelper.m_BeforeNavigateDelegate = eventHandler;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -484,7 +484,7 @@ namespace SolriVia
 				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
 				sinkHelper.m_DocumentCompleteDelegate = eventHandler;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -539,7 +539,7 @@ namespace SolriVia
 				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
 				sinkHelper.m_CommandStateChangeDelegate = eventHandler;
 				// Stored after Advise succeeded; if Advise throws, no sink is added to the list.
@@ -593,7 +593,7 @@ namespace SolriVia
 				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
 				sinkHelper.m_ProgressChangeDelegate = eventHandler;
 				// Same lazy pattern: the first add of any event type sets up the connection point
@@ -648,7 +648,7 @@ namespace SolriVia
 				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
 				sinkHelper.m_StatusTextChangeDelegate = eventHandler;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -703,7 +703,7 @@ namespace SolriVia
 				__uWebBrowser_SinkHelper sinkHelper = new __uWebBrowser_SinkHelper();
 				Int32 dwCookie = 0;
 
-				m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
 				sinkHelper.m_DisplayContextMenuDelegate = eventHandler;
 				m_aEventSinkHelpers.Add(sinkHelper);

@@ -45,7 +45,7 @@ namespace SolriVia
             // m_ConnectionPoint and m_aEventSinkHelpers are set together here and cleared together
             // in the remove_ methods, so both are null or both non-null; the add_ methods test
             // only m_ConnectionPoint and rely on this pairing.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ConnectionPoint;
+            m_ConnectionPoint = ConnectionPoint;
             // Create a sink collection
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
