@@ -77,19 +77,19 @@ namespace FenviZa
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int i = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					__cAutoTrack3Permissions_SinkHelper sinkHelper = (__cAutoTrack3Permissions_SinkHelper)m_aEventSinkHelpers[num];
+					__cAutoTrack3Permissions_SinkHelper sinkHelper = (__cAutoTrack3Permissions_SinkHelper)m_aEventSinkHelpers[i];
 					// The null check skips helpers that were added for SetSetting. The search
 					// stops at the first equal delegate.
 					if (sinkHelper.m_GetSettingDelegate != null && sinkHelper.m_GetSettingDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						// The connection point is released only when the list held exactly one
 						// helper before this removal. For example, with 3 helpers, removing one
@@ -102,9 +102,9 @@ namespace FenviZa
 						}
 						break;
 					}
-					num++;
+					i++;
 					// Reaching count without a match leaves everything unchanged.
-					if (num >= count)
+					if (i >= count)
 					{
 						break;
 					}
@@ -150,17 +150,17 @@ namespace FenviZa
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int i = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					__cAutoTrack3Permissions_SinkHelper sinkHelper = (__cAutoTrack3Permissions_SinkHelper)m_aEventSinkHelpers[num];
+					__cAutoTrack3Permissions_SinkHelper sinkHelper = (__cAutoTrack3Permissions_SinkHelper)m_aEventSinkHelpers[i];
 					if (sinkHelper.m_SetSettingDelegate != null && sinkHelper.m_SetSettingDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count <= 1)
 						{
@@ -170,8 +170,8 @@ namespace FenviZa
 						}
 						break;
 					}
-					num++;
-					if (num >= count)
+					i++;
+					if (i >= count)
 					{
 						break;
 					}

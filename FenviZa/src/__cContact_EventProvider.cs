@@ -82,19 +82,19 @@ namespace FenviZa
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int i = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					__cContact_SinkHelper sinkHelper = (__cContact_SinkHelper)m_aEventSinkHelpers[num];
+					__cContact_SinkHelper sinkHelper = (__cContact_SinkHelper)m_aEventSinkHelpers[i];
 					// Helpers for the other three events have a null m_ContactEditedDelegate and
 					// are skipped by this check.
 					if (sinkHelper.m_ContactEditedDelegate != null && sinkHelper.m_ContactEditedDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						// count is the size of the shared list before RemoveAt. For example, with
 						// one ContactEdited helper and one PasswordChanged helper, count is 2, and
@@ -107,8 +107,8 @@ namespace FenviZa
 						}
 						break;
 					}
-					num++;
-					if (num >= count)
+					i++;
+					if (i >= count)
 					{
 						break;
 					}
@@ -158,19 +158,19 @@ namespace FenviZa
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int i = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					__cContact_SinkHelper sinkHelper = (__cContact_SinkHelper)m_aEventSinkHelpers[num];
+					__cContact_SinkHelper sinkHelper = (__cContact_SinkHelper)m_aEventSinkHelpers[i];
 					// Only the first helper whose PasswordChanged delegate equals handler is
 					// removed. A handler added twice needs two remove calls.
 					if (sinkHelper.m_PasswordChangedDelegate != null && sinkHelper.m_PasswordChangedDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count <= 1)
 						{
@@ -180,8 +180,8 @@ namespace FenviZa
 						}
 						break;
 					}
-					num++;
-					if (num >= count)
+					i++;
+					if (i >= count)
 					{
 						break;
 					}
@@ -229,19 +229,19 @@ namespace FenviZa
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int i = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					__cContact_SinkHelper sinkHelper = (__cContact_SinkHelper)m_aEventSinkHelpers[num];
+					__cContact_SinkHelper sinkHelper = (__cContact_SinkHelper)m_aEventSinkHelpers[i];
 					// Matching uses Delegate.Equals, so a handler is found only when it has the
 					// same target and method as the one added.
 					if (sinkHelper.m_PermissionsChangedDelegate != null && sinkHelper.m_PermissionsChangedDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count <= 1)
 						{
@@ -253,8 +253,8 @@ namespace FenviZa
 						}
 						break;
 					}
-					num++;
-					if (num >= count)
+					i++;
+					if (i >= count)
 					{
 						break;
 					}
@@ -301,19 +301,19 @@ namespace FenviZa
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int i = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					__cContact_SinkHelper sinkHelper = (__cContact_SinkHelper)m_aEventSinkHelpers[num];
+					__cContact_SinkHelper sinkHelper = (__cContact_SinkHelper)m_aEventSinkHelpers[i];
 					// Helpers added for other events have a null m_PreferencesChangedDelegate, so
 					// they never match here.
 					if (sinkHelper.m_PreferencesChangedDelegate != null && sinkHelper.m_PreferencesChangedDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count <= 1)
 						{
@@ -323,8 +323,8 @@ namespace FenviZa
 						}
 						break;
 					}
-					num++;
-					if (num >= count)
+					i++;
+					if (i >= count)
 					{
 						// The loop stops after the last index without changing anything when no
 						// helper matches.

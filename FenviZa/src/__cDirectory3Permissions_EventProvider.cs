@@ -76,20 +76,20 @@ namespace FenviZa
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int i = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					__cDirectory3Permissions_SinkHelper sinkHelper = (__cDirectory3Permissions_SinkHelper)m_aEventSinkHelpers[num];
+					__cDirectory3Permissions_SinkHelper sinkHelper = (__cDirectory3Permissions_SinkHelper)m_aEventSinkHelpers[i];
 					// Helpers made for SetSetting have a null m_GetSettingDelegate and are
 					// skipped. Only the first equal delegate is removed, so a handler added twice
 					// needs two remove calls.
 					if (sinkHelper.m_GetSettingDelegate != null && sinkHelper.m_GetSettingDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						// count was read before RemoveAt, so a count of 1 means the list is now
 						// empty. With a count of 2, the connection point is kept.
@@ -101,8 +101,8 @@ namespace FenviZa
 						}
 						break;
 					}
-					num++;
-					if (num >= count)
+					i++;
+					if (i >= count)
 					{
 						break;
 					}
@@ -148,17 +148,17 @@ namespace FenviZa
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int i = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					__cDirectory3Permissions_SinkHelper sinkHelper = (__cDirectory3Permissions_SinkHelper)m_aEventSinkHelpers[num];
+					__cDirectory3Permissions_SinkHelper sinkHelper = (__cDirectory3Permissions_SinkHelper)m_aEventSinkHelpers[i];
 					if (sinkHelper.m_SetSettingDelegate != null && sinkHelper.m_SetSettingDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count <= 1)
 						{
@@ -168,8 +168,8 @@ namespace FenviZa
 						}
 						break;
 					}
-					num++;
-					if (num >= count)
+					i++;
+					if (i >= count)
 					{
 						break;
 					}

@@ -45,14 +45,14 @@ namespace FenviZa {
 		/// connects to the event source and starts an empty helper list.
 		/// </summary>
 		private void Init() {
-			IConnectionPoint tmp = null;
+			IConnectionPoint connectionPoint = null;
 			// The byte array is the interface identifier of the outgoing event interface requested
 			// from the container.
-			Guid _v1 = new Guid ( new byte [] { 201, 64, 31, 167, 48, 56, 144, 66, 187, 200, 123, 5, 212, 220, 173, 65 } );
+			Guid guid = new Guid ( new byte [] { 201, 64, 31, 167, 48, 56, 144, 66, 187, 200, 123, 5, 212, 220, 173, 65 } );
 			// The ComTypes declaration turns a failing HRESULT into an exception. In that case
 			// both fields stay null and the next add_ tries again.
-			m_ConnectionPointContainer.FindConnectionPoint( ref _v1, out tmp );
-			m_ConnectionPoint = ( IConnectionPoint )tmp;
+			m_ConnectionPointContainer.FindConnectionPoint( ref guid, out connectionPoint );
+			m_ConnectionPoint = ( IConnectionPoint )connectionPoint;
 			// A new list replaces any earlier one, so helpers from a released connection point
 			// never carry over.
 			m_aEventSinkHelpers = new ArrayList();
@@ -71,19 +71,19 @@ namespace FenviZa {
 				// Connects lazily on the first subscription or on the first one after the
 				// connection point was released.
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
 				// Advise registers the helper with the COM source and returns the cookie that
 				// Unadvise later needs. If it throws, the helper is never added to the list.
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
 				// Stored on the helper so the remove_ path can find the cookie from the handler
 				// alone.
-				_CSinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_dwCookie = cookie;
 				// Only the DirectoryOpened field is set, so this helper relays nothing for the
 				// other events.
-				_CSinkHelper.m_DirectoryOpenedDelegate = handler;
+				sinkHelper.m_DirectoryOpenedDelegate = handler;
 				// Added only after Advise succeeds, so every list entry has a valid cookie.
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -102,15 +102,15 @@ namespace FenviZa {
 					// is the only subscription left.
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
 						// Delegate equality compares target and method, so a new delegate built
 						// from the same instance method still matches. A helper created for
 						// another event has a null field here and is skipped.
-						if ( _CSinkHelper.m_DirectoryOpenedDelegate != null && _CSinkHelper.m_DirectoryOpenedDelegate.Equals ( handler ) == true ) {
+						if ( sinkHelper.m_DirectoryOpenedDelegate != null && sinkHelper.m_DirectoryOpenedDelegate.Equals ( handler ) == true ) {
 							// Removing from the list before Unadvise keeps a helper out of the
 							// list even if Unadvise throws.
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							// Example: with helpers [hA, hB], removing B sees count 2 and keeps
 							// the connection point. Removing A afterwards sees count 1 and
 							// releases it.
@@ -141,14 +141,14 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
 				// Sets only the DirectoryClosing field; the helper's other delegate fields stay
 				// unset.
-				_CSinkHelper.m_DirectoryClosingDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				sinkHelper.m_DirectoryClosingDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -163,10 +163,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_DirectoryClosingDelegate != null && _CSinkHelper.m_DirectoryClosingDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_DirectoryClosingDelegate != null && sinkHelper.m_DirectoryClosingDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							// The count includes helpers for every event, so the connection point
 							// survives while any other event still has a subscriber.
 							if ( count == 1 ) {
@@ -189,12 +189,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_DirectoryClosedDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_DirectoryClosedDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -209,10 +209,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_DirectoryClosedDelegate != null && _CSinkHelper.m_DirectoryClosedDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_DirectoryClosedDelegate != null && sinkHelper.m_DirectoryClosedDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -234,12 +234,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_ContactLoginDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ContactLoginDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -254,10 +254,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_ContactLoginDelegate != null && _CSinkHelper.m_ContactLoginDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_ContactLoginDelegate != null && sinkHelper.m_ContactLoginDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -279,12 +279,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_ContactLoginRequestDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ContactLoginRequestDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -299,10 +299,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_ContactLoginRequestDelegate != null && _CSinkHelper.m_ContactLoginRequestDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_ContactLoginRequestDelegate != null && sinkHelper.m_ContactLoginRequestDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -324,12 +324,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_ContactLogoutDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ContactLogoutDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -344,10 +344,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_ContactLogoutDelegate != null && _CSinkHelper.m_ContactLogoutDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_ContactLogoutDelegate != null && sinkHelper.m_ContactLogoutDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -368,12 +368,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_ContactLogoutRequestDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ContactLogoutRequestDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -387,10 +387,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_ContactLogoutRequestDelegate != null && _CSinkHelper.m_ContactLogoutRequestDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_ContactLogoutRequestDelegate != null && sinkHelper.m_ContactLogoutRequestDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -412,12 +412,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_SecurityKeyInsertedDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_SecurityKeyInsertedDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -432,10 +432,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_SecurityKeyInsertedDelegate != null && _CSinkHelper.m_SecurityKeyInsertedDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_SecurityKeyInsertedDelegate != null && sinkHelper.m_SecurityKeyInsertedDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -456,12 +456,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_SecurityKeyRemovedDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_SecurityKeyRemovedDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -476,10 +476,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_SecurityKeyRemovedDelegate != null && _CSinkHelper.m_SecurityKeyRemovedDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_SecurityKeyRemovedDelegate != null && sinkHelper.m_SecurityKeyRemovedDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -500,12 +500,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_ContactSavedDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ContactSavedDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -519,10 +519,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_ContactSavedDelegate != null && _CSinkHelper.m_ContactSavedDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_ContactSavedDelegate != null && sinkHelper.m_ContactSavedDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -544,12 +544,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_ContactDeletedDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ContactDeletedDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -564,10 +564,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_ContactDeletedDelegate != null && _CSinkHelper.m_ContactDeletedDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_ContactDeletedDelegate != null && sinkHelper.m_ContactDeletedDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -588,12 +588,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_WebsiteSavedDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WebsiteSavedDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -607,10 +607,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_WebsiteSavedDelegate != null && _CSinkHelper.m_WebsiteSavedDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_WebsiteSavedDelegate != null && sinkHelper.m_WebsiteSavedDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -631,12 +631,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_WebsiteDeletedDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_WebsiteDeletedDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -650,10 +650,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_WebsiteDeletedDelegate != null && _CSinkHelper.m_WebsiteDeletedDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_WebsiteDeletedDelegate != null && sinkHelper.m_WebsiteDeletedDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -674,12 +674,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__cDirectory_SinkHelper _CSinkHelper = new __cDirectory_SinkHelper();
+				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_ContactCategoriesChangedDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ContactCategoriesChangedDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -694,10 +694,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__cDirectory_SinkHelper _CSinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_ContactCategoriesChangedDelegate != null && _CSinkHelper.m_ContactCategoriesChangedDelegate.Equals ( handler ) == true ) {
+						__cDirectory_SinkHelper sinkHelper = ( __cDirectory_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_ContactCategoriesChangedDelegate != null && sinkHelper.m_ContactCategoriesChangedDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;

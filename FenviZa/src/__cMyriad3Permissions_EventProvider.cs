@@ -78,19 +78,19 @@ namespace FenviZa
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int i = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					__cMyriad3Permissions_SinkHelper sinkHelper = (__cMyriad3Permissions_SinkHelper)m_aEventSinkHelpers[num];
+					__cMyriad3Permissions_SinkHelper sinkHelper = (__cMyriad3Permissions_SinkHelper)m_aEventSinkHelpers[i];
 					// Helpers added for SetSetting have a null m_GetSettingDelegate, so they never
 					// match here.
 					if (sinkHelper.m_GetSettingDelegate != null && sinkHelper.m_GetSettingDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						// count holds the size before RemoveAt, so a count of 1 means this removal
 						// emptied the list. The next add call will then call Init again.
@@ -102,8 +102,8 @@ namespace FenviZa
 						}
 						break;
 					}
-					num++;
-					if (num >= count)
+					i++;
+					if (i >= count)
 					{
 						break;
 					}
@@ -149,19 +149,19 @@ namespace FenviZa
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int i = 0;
 				if (0 >= count)
 				{
 					return;
 				}
 				while (true)
 				{
-					__cMyriad3Permissions_SinkHelper sinkHelper = (__cMyriad3Permissions_SinkHelper)m_aEventSinkHelpers[num];
+					__cMyriad3Permissions_SinkHelper sinkHelper = (__cMyriad3Permissions_SinkHelper)m_aEventSinkHelpers[i];
 					// Only the first helper whose SetSetting delegate equals handler is removed. A
 					// duplicate subscription stays until it is removed separately.
 					if (sinkHelper.m_SetSettingDelegate != null && sinkHelper.m_SetSettingDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count <= 1)
 						{
@@ -171,8 +171,8 @@ namespace FenviZa
 						}
 						break;
 					}
-					num++;
-					if (num >= count)
+					i++;
+					if (i >= count)
 					{
 						break;
 					}

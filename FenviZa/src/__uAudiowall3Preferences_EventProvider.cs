@@ -49,12 +49,12 @@ namespace FenviZa {
 		private ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
 		private void Init() {
-			IConnectionPoint tmp = null;
+			IConnectionPoint connectionPoint = null;
 			// Interface identifier of the preferences event interface requested from the
 			// container.
-			Guid _v1 = new Guid ( new byte [] { 29, 45, 230, 177, 155, 113, 146, 64, 157, 78, 146, 87, 120, 3, 64, 189 } );
-			m_ConnectionPointContainer.FindConnectionPoint( ref _v1, out tmp );
-			m_ConnectionPoint = ( IConnectionPoint )tmp;
+			Guid guid = new Guid ( new byte [] { 29, 45, 230, 177, 155, 113, 146, 64, 157, 78, 146, 87, 120, 3, 64, 189 } );
+			m_ConnectionPointContainer.FindConnectionPoint( ref guid, out connectionPoint );
+			m_ConnectionPoint = ( IConnectionPoint )connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_TabSelected ( __uAudiowall3Preferences_TabSelectedEventHandler handler ) {
@@ -62,12 +62,12 @@ namespace FenviZa {
 			System.Threading.Monitor.Enter ( tmp );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
-				__uAudiowall3Preferences_SinkHelper _CSinkHelper = new __uAudiowall3Preferences_SinkHelper();
+				__uAudiowall3Preferences_SinkHelper sinkHelper = new __uAudiowall3Preferences_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise( _CSinkHelper, out cookie );
-				_CSinkHelper.m_dwCookie = cookie;
-				_CSinkHelper.m_TabSelectedDelegate = handler;
-				m_aEventSinkHelpers.Add( _CSinkHelper );
+				m_ConnectionPoint.Advise( sinkHelper, out cookie );
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_TabSelectedDelegate = handler;
+				m_aEventSinkHelpers.Add( sinkHelper );
 			}
 			finally { System.Threading.Monitor.Exit ( tmp ); }
 		}
@@ -82,10 +82,10 @@ namespace FenviZa {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
 					for ( int i = 0 ; i < count ; i++ ) {
-						__uAudiowall3Preferences_SinkHelper _CSinkHelper = ( __uAudiowall3Preferences_SinkHelper ) m_aEventSinkHelpers[i];
-						if ( _CSinkHelper.m_TabSelectedDelegate != null && _CSinkHelper.m_TabSelectedDelegate.Equals ( handler ) == true ) {
+						__uAudiowall3Preferences_SinkHelper sinkHelper = ( __uAudiowall3Preferences_SinkHelper ) m_aEventSinkHelpers[i];
+						if ( sinkHelper.m_TabSelectedDelegate != null && sinkHelper.m_TabSelectedDelegate.Equals ( handler ) == true ) {
 							m_aEventSinkHelpers.RemoveAt ( i );
-							m_ConnectionPoint.Unadvise ( _CSinkHelper.m_dwCookie );
+							m_ConnectionPoint.Unadvise ( sinkHelper.m_dwCookie );
 							if ( count == 1 ) {
 								Marshal.ReleaseComObject ( m_ConnectionPoint);
 								m_ConnectionPoint = null;
