@@ -34,14 +34,13 @@ namespace FenviZa
 			IConnectionPoint[] ppCP = new IConnectionPoint[1];
 			Guid riid = new Guid(new byte[] { 60, 134, 193, 46, 242, 45, 23, 79, 137, 219, 1, 91, 108, 179, 210, 166 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP[0]);
-			m_ConnectionPoint = (IConnectionPoint)ppCP[0];
+			m_ConnectionPoint = ppCP[0];
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
 		public void add_GetSetting(__cAutoTrack3Permissions_GetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				// A null connection point means there has been no add yet, or that every helper
@@ -62,14 +61,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_GetSetting(__cAutoTrack3Permissions_GetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers == null)
@@ -112,14 +110,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void add_SetSetting(__cAutoTrack3Permissions_SetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -135,14 +132,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_SetSetting(__cAutoTrack3Permissions_SetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers == null)
@@ -179,7 +175,7 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 

@@ -40,14 +40,13 @@ namespace FenviZa
 			IConnectionPoint[] ppCP = new IConnectionPoint[1];
 			Guid riid = new Guid(new byte[] { 241, 50, 37, 88, 121, 241, 151, 78, 145, 195, 169, 22, 6, 185, 133, 133 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP[0]);
-			m_ConnectionPoint = (IConnectionPoint)ppCP[0];
+			m_ConnectionPoint = ppCP[0];
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
 		public void add_ContactEdited(__cContact_ContactEditedEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -67,14 +66,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_ContactEdited(__cContact_ContactEditedEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers == null)
@@ -116,14 +114,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void add_PasswordChanged(__cContact_PasswordChangedEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -141,14 +138,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_PasswordChanged(__cContact_PasswordChangedEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers == null)
@@ -189,14 +185,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void add_PermissionsChanged(__cContact_PermissionsChangedEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -214,14 +209,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_PermissionsChanged(__cContact_PermissionsChangedEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers == null)
@@ -262,14 +256,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void add_PreferencesChanged(__cContact_PreferencesChangedEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -286,14 +279,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_PreferencesChanged(__cContact_PreferencesChangedEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers == null)
@@ -334,7 +326,7 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 

@@ -36,14 +36,13 @@ namespace FenviZa
 			IConnectionPoint[] ppCP = new IConnectionPoint[1];
 			Guid riid = new Guid(new byte[] { 175, 88, 114, 34, 94, 46, 198, 74, 138, 4, 69, 219, 98, 146, 76, 193 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP[0]);
-			m_ConnectionPoint = (IConnectionPoint)ppCP[0];
+			m_ConnectionPoint = ppCP[0];
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
 		public void add_GetSetting(__cDirectory3Permissions_GetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -61,14 +60,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_GetSetting(__cDirectory3Permissions_GetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers == null)
@@ -110,14 +108,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void add_SetSetting(__cDirectory3Permissions_SetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -133,14 +130,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_SetSetting(__cDirectory3Permissions_SetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers == null)
@@ -177,7 +173,7 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 

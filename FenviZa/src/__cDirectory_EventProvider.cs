@@ -52,7 +52,7 @@ namespace FenviZa {
 			// The ComTypes declaration turns a failing HRESULT into an exception. In that case
 			// both fields stay null and the next add_ tries again.
 			m_ConnectionPointContainer.FindConnectionPoint( ref guid, out connectionPoint );
-			m_ConnectionPoint = ( IConnectionPoint )connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			// A new list replaces any earlier one, so helpers from a released connection point
 			// never carry over.
 			m_aEventSinkHelpers = new ArrayList();
@@ -63,10 +63,9 @@ namespace FenviZa {
 		/// and A is then called twice per event until it is removed twice.
 		/// </summary>
 		public void add_DirectoryOpened ( __cDirectory_DirectoryOpenedEventHandler handler ) {
-			System.Object tmp = this;
 			// Locking on the instance serializes every add_ and remove_ call. The finally block
 			// releases the lock even if Init or Advise throws.
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				// Connects lazily on the first subscription or on the first one after the
 				// connection point was released.
@@ -85,15 +84,14 @@ namespace FenviZa {
 				// Added only after Advise succeeds, so every list entry has a valid cookie.
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes at most one subscription: the first helper whose DirectoryOpened delegate equals
 		/// the handler. An unknown or null handler matches nothing, and the call then does nothing.
 		/// </summary>
 		public void remove_DirectoryOpened ( __cDirectory_DirectoryOpenedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				// A null list means nothing is subscribed, either before the first add_ or after
 				// the last removal.
@@ -130,15 +128,14 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Same subscription steps as add_DirectoryOpened, except that the handler is stored in the
 		/// DirectoryClosing field of a fresh helper.
 		/// </summary>
 		public void add_DirectoryClosing ( __cDirectory_DirectoryClosingEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -150,15 +147,14 @@ namespace FenviZa {
 				sinkHelper.m_DirectoryClosingDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Matches only on the DirectoryClosing field. A handler also added for another event keeps
 		/// that other subscription.
 		/// </summary>
 		public void remove_DirectoryClosing ( __cDirectory_DirectoryClosingEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -179,14 +175,13 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a DirectoryClosed handler through its own advised helper and cookie.
 		/// </summary>
 		public void add_DirectoryClosed ( __cDirectory_DirectoryClosedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -196,15 +191,14 @@ namespace FenviZa {
 				sinkHelper.m_DirectoryClosedDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Unadvises the first helper whose DirectoryClosed delegate equals the handler; the break
 		/// stops the scan after one match.
 		/// </summary>
 		public void remove_DirectoryClosed ( __cDirectory_DirectoryClosedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -223,15 +217,14 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a ContactLogin handler. The shared connection point is created here only if
 		/// no subscription currently exists.
 		/// </summary>
 		public void add_ContactLogin ( __cDirectory_ContactLoginEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -241,15 +234,14 @@ namespace FenviZa {
 				sinkHelper.m_ContactLoginDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes one ContactLogin subscription. Equal handlers added several times need as many
 		/// calls to remove them all.
 		/// </summary>
 		public void remove_ContactLogin ( __cDirectory_ContactLoginEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -268,15 +260,14 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a ContactLoginRequest handler using the same lock, lazy Init and Advise
 		/// sequence.
 		/// </summary>
 		public void add_ContactLoginRequest ( __cDirectory_ContactLoginRequestEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -286,15 +277,14 @@ namespace FenviZa {
 				sinkHelper.m_ContactLoginRequestDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes the first matching ContactLoginRequest helper and releases the connection point
 		/// if it was the last helper overall.
 		/// </summary>
 		public void remove_ContactLoginRequest ( __cDirectory_ContactLoginRequestEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -313,15 +303,14 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a ContactLogout handler; the cookie goes on the helper before the helper
 		/// enters the list.
 		/// </summary>
 		public void add_ContactLogout ( __cDirectory_ContactLogoutEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -331,15 +320,14 @@ namespace FenviZa {
 				sinkHelper.m_ContactLogoutDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes one ContactLogout subscription; a handler that was never added leaves the state
 		/// unchanged.
 		/// </summary>
 		public void remove_ContactLogout ( __cDirectory_ContactLogoutEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -358,14 +346,13 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a ContactLogoutRequest handler through a new advised helper.
 		/// </summary>
 		public void add_ContactLogoutRequest ( __cDirectory_ContactLogoutRequestEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -375,14 +362,13 @@ namespace FenviZa {
 				sinkHelper.m_ContactLogoutRequestDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes the first helper whose ContactLogoutRequest delegate equals the handler.
 		/// </summary>
 		public void remove_ContactLogoutRequest ( __cDirectory_ContactLogoutRequestEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -401,15 +387,14 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a SecurityKeyInserted handler. A null handler still gets an advised helper,
 		/// which no remove_ call can match.
 		/// </summary>
 		public void add_SecurityKeyInserted ( __cDirectory_SecurityKeyInsertedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -419,15 +404,14 @@ namespace FenviZa {
 				sinkHelper.m_SecurityKeyInsertedDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes one SecurityKeyInserted subscription, under the same lock used by every add_
 		/// call.
 		/// </summary>
 		public void remove_SecurityKeyInserted ( __cDirectory_SecurityKeyInsertedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -446,14 +430,13 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a SecurityKeyRemoved handler with its own cookie.
 		/// </summary>
 		public void add_SecurityKeyRemoved ( __cDirectory_SecurityKeyRemovedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -463,15 +446,14 @@ namespace FenviZa {
 				sinkHelper.m_SecurityKeyRemovedDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes one SecurityKeyRemoved subscription and resets the shared fields if it was the
 		/// final helper.
 		/// </summary>
 		public void remove_SecurityKeyRemoved ( __cDirectory_SecurityKeyRemovedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -490,14 +472,13 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a ContactSaved handler through a new advised helper.
 		/// </summary>
 		public void add_ContactSaved ( __cDirectory_ContactSavedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -507,14 +488,13 @@ namespace FenviZa {
 				sinkHelper.m_ContactSavedDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes the first helper whose ContactSaved delegate equals the handler.
 		/// </summary>
 		public void remove_ContactSaved ( __cDirectory_ContactSavedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -533,15 +513,14 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a ContactDeleted handler; the same lazy Init applies as in every other add_
 		/// call.
 		/// </summary>
 		public void add_ContactDeleted ( __cDirectory_ContactDeletedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -551,15 +530,14 @@ namespace FenviZa {
 				sinkHelper.m_ContactDeletedDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes one ContactDeleted subscription; the list index comes from the scan, not from
 		/// subscription order.
 		/// </summary>
 		public void remove_ContactDeleted ( __cDirectory_ContactDeletedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -578,14 +556,13 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a WebsiteSaved handler through its own advised helper.
 		/// </summary>
 		public void add_WebsiteSaved ( __cDirectory_WebsiteSavedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -595,14 +572,13 @@ namespace FenviZa {
 				sinkHelper.m_WebsiteSavedDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes one WebsiteSaved subscription and unadvises its cookie.
 		/// </summary>
 		public void remove_WebsiteSaved ( __cDirectory_WebsiteSavedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -621,14 +597,13 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a WebsiteDeleted handler with a separate cookie.
 		/// </summary>
 		public void add_WebsiteDeleted ( __cDirectory_WebsiteDeletedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -638,14 +613,13 @@ namespace FenviZa {
 				sinkHelper.m_WebsiteDeletedDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes the first helper whose WebsiteDeleted delegate equals the handler.
 		/// </summary>
 		public void remove_WebsiteDeleted ( __cDirectory_WebsiteDeletedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -664,14 +638,13 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Subscribes a ContactCategoriesChanged handler through a new advised helper.
 		/// </summary>
 		public void add_ContactCategoriesChanged ( __cDirectory_ContactCategoriesChangedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__cDirectory_SinkHelper sinkHelper = new __cDirectory_SinkHelper();
@@ -681,15 +654,14 @@ namespace FenviZa {
 				sinkHelper.m_ContactCategoriesChangedDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// Removes one ContactCategoriesChanged subscription and releases the connection point when
 		/// no helper of any event remains.
 		/// </summary>
 		public void remove_ContactCategoriesChanged ( __cDirectory_ContactCategoriesChangedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -708,7 +680,7 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// The cast queries the COM object for IConnectionPointContainer and throws

@@ -36,14 +36,13 @@ namespace FenviZa
 			// Identifies the event interface whose connection point is requested.
 			Guid riid = new Guid(new byte[] { 76, 36, 25, 252, 124, 167, 224, 73, 152, 214, 58, 99, 126, 13, 227, 138 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP[0]);
-			m_ConnectionPoint = (IConnectionPoint)ppCP[0];
+			m_ConnectionPoint = ppCP[0];
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
 		public void add_GetSetting(__cMyriad3Permissions_GetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -61,14 +60,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_GetSetting(__cMyriad3Permissions_GetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				// Returns with no action when nothing was ever added, or after the last helper was
@@ -111,14 +109,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void add_SetSetting(__cMyriad3Permissions_SetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_ConnectionPoint == null)
@@ -134,14 +131,13 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_SetSetting(__cMyriad3Permissions_SetSettingEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter((object)(obj = this));
+			Monitor.Enter(this);
 			try
 			{
 				if (m_aEventSinkHelpers == null)
@@ -180,7 +176,7 @@ namespace FenviZa
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 

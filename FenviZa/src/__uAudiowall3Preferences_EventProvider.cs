@@ -54,12 +54,11 @@ namespace FenviZa {
 			// container.
 			Guid guid = new Guid ( new byte [] { 29, 45, 230, 177, 155, 113, 146, 64, 157, 78, 146, 87, 120, 3, 64, 189 } );
 			m_ConnectionPointContainer.FindConnectionPoint( ref guid, out connectionPoint );
-			m_ConnectionPoint = ( IConnectionPoint )connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_TabSelected ( __uAudiowall3Preferences_TabSelectedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_ConnectionPoint == null ) { Init(); }
 				__uAudiowall3Preferences_SinkHelper sinkHelper = new __uAudiowall3Preferences_SinkHelper();
@@ -69,15 +68,14 @@ namespace FenviZa {
 				sinkHelper.m_TabSelectedDelegate = handler;
 				m_aEventSinkHelpers.Add( sinkHelper );
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		/// <summary>
 		/// The count is captured before removal, so 1 means this was the last helper and the
 		/// connection point is released.
 		/// </summary>
 		public void remove_TabSelected ( __uAudiowall3Preferences_TabSelectedEventHandler handler ) {
-			System.Object tmp = this;
-			System.Threading.Monitor.Enter ( tmp );
+			System.Threading.Monitor.Enter ( this );
 			try {
 				if ( m_aEventSinkHelpers != null ) {
 					int count = m_aEventSinkHelpers.Count;
@@ -96,7 +94,7 @@ namespace FenviZa {
 					}
 				}
 			}
-			finally { System.Threading.Monitor.Exit ( tmp ); }
+			finally { System.Threading.Monitor.Exit ( this ); }
 		}
 		public __uAudiowall3Preferences_EventProvider( System.Object container1 ) {
 			m_ConnectionPointContainer = (IConnectionPointContainer)container1;
