@@ -46,7 +46,7 @@ namespace FenviZa {
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             // Guid(byte[]) requires exactly 16 bytes, read in the platform's GUID byte order.
-            System.Guid tmpguid = new System.Guid(new byte[] {
+            System.Guid guid = new System.Guid(new byte[] {
                         52,
                         197,
                         176,
@@ -66,7 +66,7 @@ namespace FenviZa {
             // The ComTypes declaration turns a failing HRESULT into an exception, so a container
             // without this source interface makes the add call throw. m_ConnectionPoint then stays
             // null and the next add tries the lookup again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -304,7 +304,7 @@ namespace FenviZa {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid tmpguid = new System.Guid(new byte[] {
+            System.Guid guid = new System.Guid(new byte[] {
                         126,
                         56,
                         247,
@@ -323,7 +323,7 @@ namespace FenviZa {
                         205});
             // Throws if the container has no connection point for this id, leaving
             // m_ConnectionPoint unset.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -422,7 +422,7 @@ namespace FenviZa {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid tmpguid = new System.Guid(new byte[] {
+            System.Guid guid = new System.Guid(new byte[] {
                         111,
                         179,
                         93,
@@ -440,7 +440,7 @@ namespace FenviZa {
                         154,
                         129});
             // On failure the exception leaves the provider unconnected, and a later add can retry.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -682,7 +682,7 @@ namespace FenviZa {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid tmpguid = new System.Guid(new byte[] {
+            System.Guid guid = new System.Guid(new byte[] {
                         139,
                         244,
                         149,
@@ -700,7 +700,7 @@ namespace FenviZa {
                         5,
                         169});
             // An exception here leaves the provider unconnected, so no sink is advised.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -939,7 +939,7 @@ namespace FenviZa {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid tmpguid = new System.Guid(new byte[] {
+            System.Guid guid = new System.Guid(new byte[] {
                         27,
                         106,
                         102,
@@ -958,7 +958,7 @@ namespace FenviZa {
                         155});
             // If the container lacks this source interface, the lookup throws and the add fails
             // before any sink exists.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -1180,7 +1180,7 @@ namespace FenviZa {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid tmpguid = new System.Guid(new byte[] {
+            System.Guid guid = new System.Guid(new byte[] {
                         176,
                         148,
                         253,
@@ -1198,7 +1198,7 @@ namespace FenviZa {
                         133,
                         142});
             // A lookup failure throws and leaves the provider unconnected.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -1344,7 +1344,7 @@ namespace FenviZa {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid tmpguid = new System.Guid(new byte[] {
+            System.Guid guid = new System.Guid(new byte[] {
                         198,
                         138,
                         116,
@@ -1362,7 +1362,7 @@ namespace FenviZa {
                         151,
                         52});
             // Throws if the container exposes no connection point for this id.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -88,11 +88,11 @@ namespace FenviZa
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGuid;
-            tempGuid = new System.Guid(new byte[] { 0xC, 0xF4, 0xB1, 0xDC, 0x76, 0x5A, 0x30, 0x4B, 0xA3, 0x44, 0x76, 0xC3, 0x8F, 0x90, 0xE6, 0x27 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            System.Guid guid;
+            guid = new System.Guid(new byte[] { 0xC, 0xF4, 0xB1, 0xDC, 0x76, 0x5A, 0x30, 0x4B, 0xA3, 0x44, 0x76, 0xC3, 0x8F, 0x90, 0xE6, 0x27 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -88,11 +88,11 @@ namespace FenviZa
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGuid;
-            tempGuid = new System.Guid(new byte[] { 0x2F, 0xD9, 0x30, 0xE9, 0x63, 0xFB, 0x25, 0x4E, 0x82, 0xE2, 0x89, 0x9F, 0x8C, 0xC6, 0xAB, 0xD1 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            System.Guid guid;
+            guid = new System.Guid(new byte[] { 0x2F, 0xD9, 0x30, 0xE9, 0x63, 0xFB, 0x25, 0x4E, 0x82, 0xE2, 0x89, 0x9F, 0x8C, 0xC6, 0xAB, 0xD1 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

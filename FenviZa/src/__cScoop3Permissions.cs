@@ -90,11 +90,11 @@ namespace FenviZa
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGuid;
-            tempGuid = new System.Guid(new byte[] { 0x62, 0x49, 0x1E, 0x5C, 0x65, 0x25, 0xDD, 0x49, 0x8D, 0x2F, 0x3C, 0xBE, 0x83, 0x38, 0x6, 0x18 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            System.Guid guid;
+            guid = new System.Guid(new byte[] { 0x62, 0x49, 0x1E, 0x5C, 0x65, 0x25, 0xDD, 0x49, 0x8D, 0x2F, 0x3C, 0xBE, 0x83, 0x38, 0x6, 0x18 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

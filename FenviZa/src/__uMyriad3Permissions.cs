@@ -38,11 +38,11 @@ namespace FenviZa
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGuid;
-            tempGuid = new System.Guid(new byte[] { 0x2E, 0xE8, 0x90, 0xB0, 0x9A, 0xDA, 0x3E, 0x41, 0xAD, 0x83, 0xF, 0x82, 0xC4, 0xE1, 0xC3, 0x5C });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            System.Guid guid;
+            guid = new System.Guid(new byte[] { 0x2E, 0xE8, 0x90, 0xB0, 0x9A, 0xDA, 0x3E, 0x41, 0xAD, 0x83, 0xF, 0x82, 0xC4, 0xE1, 0xC3, 0x5C });
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

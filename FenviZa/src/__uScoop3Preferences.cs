@@ -67,11 +67,11 @@ namespace FenviZa
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGuid;
-            tempGuid = new System.Guid(new byte[] { 0xD5, 0x39, 0x5D, 0x20, 0x48, 0x4D, 0xA3, 0x4C, 0xA0, 0x6F, 0xC1, 0xCF, 0xA2, 0x4, 0xED, 0x84 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            System.Guid guid;
+            guid = new System.Guid(new byte[] { 0xD5, 0x39, 0x5D, 0x20, 0x48, 0x4D, 0xA3, 0x4C, 0xA0, 0x6F, 0xC1, 0xCF, 0xA2, 0x4, 0xED, 0x84 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
