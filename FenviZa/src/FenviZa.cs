@@ -90,7 +90,7 @@ namespace FenviZa
                 107
             });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -169,7 +169,7 @@ namespace FenviZa
                 238
             });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -242,7 +242,7 @@ namespace FenviZa
                 224
             });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -367,7 +367,7 @@ namespace FenviZa
                 108
             });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -410,7 +410,7 @@ namespace FenviZa
         /// </summary>
         public void remove_GetSetting(__cPowerlog4Permissions_GetSettingEventHandler TheDelegate)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 // Null when nothing was ever added or the last sink is gone, so the call returns
@@ -452,7 +452,7 @@ namespace FenviZa
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -490,7 +490,7 @@ namespace FenviZa
         /// </summary>
         public void remove_SetSetting(__cPowerlog4Permissions_SetSettingEventHandler TheDelegate)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (m_aEventSinkHelpers == null)
@@ -519,7 +519,7 @@ namespace FenviZa
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -645,7 +645,7 @@ namespace FenviZa
                 54
             });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -682,7 +682,7 @@ namespace FenviZa
         /// </summary>
         public void remove_GetSetting(__cPL4ClientColours_GetSettingEventHandler TheDelegate)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (m_aEventSinkHelpers == null)
@@ -711,7 +711,7 @@ namespace FenviZa
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -746,7 +746,7 @@ namespace FenviZa
         /// </summary>
         public void remove_SetSetting(__cPL4ClientColours_SetSettingEventHandler TheDelegate)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (m_aEventSinkHelpers == null)
@@ -775,7 +775,7 @@ namespace FenviZa
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -871,7 +871,7 @@ namespace FenviZa
                 200
             });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -906,7 +906,7 @@ namespace FenviZa
         /// </summary>
         public void remove_WebsiteEdited(__cWebsite_WebsiteEditedEventHandler TheDelegate)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (m_aEventSinkHelpers == null)
@@ -935,7 +935,7 @@ namespace FenviZa
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -1051,7 +1051,7 @@ namespace FenviZa
                 216
             });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -1088,7 +1088,7 @@ namespace FenviZa
         /// </summary>
         public void remove_GetSetting(__cNexus1Preferences_GetSettingEventHandler TheDelegate)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (m_aEventSinkHelpers == null)
@@ -1117,7 +1117,7 @@ namespace FenviZa
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 
@@ -1152,7 +1152,7 @@ namespace FenviZa
         /// </summary>
         public void remove_SetSetting(__cNexus1Preferences_SetSettingEventHandler TheDelegate)
         {
-            Monitor.Enter((object)this);
+            Monitor.Enter(this);
             try
             {
                 if (m_aEventSinkHelpers == null)
@@ -1179,7 +1179,7 @@ namespace FenviZa
             }
             finally
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
 

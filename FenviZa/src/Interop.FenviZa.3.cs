@@ -68,7 +68,7 @@ namespace FenviZa {
             // If this lookup throws, m_ConnectionPoint stays null and the list is not created, so
             // the next add tries the lookup again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref aGuid, out aConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(aConnectionPoint));
+            this.m_ConnectionPoint = aConnectionPoint;
             // The list is created only after the connection point is stored, so a non-null
             // connection point always comes with a usable list.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -294,7 +294,7 @@ namespace FenviZa {
                         107,
                         116});;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref aGuid, out aConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(aConnectionPoint));
+            this.m_ConnectionPoint = aConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -552,7 +552,7 @@ namespace FenviZa {
                         127,
                         57});;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref aGuid, out aConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(aConnectionPoint));
+            this.m_ConnectionPoint = aConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -802,7 +802,7 @@ namespace FenviZa {
                         69,
                         247});;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref aGuid, out aConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(aConnectionPoint));
+            this.m_ConnectionPoint = aConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -902,7 +902,7 @@ namespace FenviZa {
                         155,
                         237});;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref aGuid, out aConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(aConnectionPoint));
+            this.m_ConnectionPoint = aConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -1002,7 +1002,7 @@ namespace FenviZa {
                         127,
                         154});;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref aGuid, out aConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(aConnectionPoint));
+            this.m_ConnectionPoint = aConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
