@@ -389,14 +389,14 @@ namespace FenviZa
                 {
                     Init();
                 }
-                __cPowerlog4Permissions_SinkHelper Obj = new __cPowerlog4Permissions_SinkHelper();
-                int Cookie = 0;
+                __cPowerlog4Permissions_SinkHelper sinkHelper = new __cPowerlog4Permissions_SinkHelper();
+                int cookie = 0;
                 // If Advise throws, the sink never reaches the list, so there is nothing for a
                 // later remove to find.
-                m_ConnectionPoint.Advise(Obj, out Cookie);
-                Obj.m_dwCookie = Cookie;
-                Obj.m_GetSettingDelegate = TheDelegate;
-                m_aEventSinkHelpers.Add(Obj);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_GetSettingDelegate = TheDelegate;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -470,12 +470,12 @@ namespace FenviZa
                 {
                     Init();
                 }
-                __cPowerlog4Permissions_SinkHelper Obj = new __cPowerlog4Permissions_SinkHelper();
-                int Cookie = 0;
-                m_ConnectionPoint.Advise(Obj, out Cookie);
-                Obj.m_dwCookie = Cookie;
-                Obj.m_SetSettingDelegate = TheDelegate;
-                m_aEventSinkHelpers.Add(Obj);
+                __cPowerlog4Permissions_SinkHelper sinkHelper = new __cPowerlog4Permissions_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_SetSettingDelegate = TheDelegate;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -662,13 +662,13 @@ namespace FenviZa
                 {
                     Init();
                 }
-                __cPL4ClientColours_SinkHelper Obj = new __cPL4ClientColours_SinkHelper();
-                int Cookie = 0;
+                __cPL4ClientColours_SinkHelper sinkHelper = new __cPL4ClientColours_SinkHelper();
+                int cookie = 0;
                 // The cookie from this call is the only handle that can later detach this sink.
-                m_ConnectionPoint.Advise(Obj, out Cookie);
-                Obj.m_dwCookie = Cookie;
-                Obj.m_GetSettingDelegate = TheDelegate;
-                m_aEventSinkHelpers.Add(Obj);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_GetSettingDelegate = TheDelegate;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -728,12 +728,12 @@ namespace FenviZa
                 {
                     Init();
                 }
-                __cPL4ClientColours_SinkHelper Obj = new __cPL4ClientColours_SinkHelper();
-                int Cookie = 0;
-                m_ConnectionPoint.Advise(Obj, out Cookie);
-                Obj.m_dwCookie = Cookie;
-                Obj.m_SetSettingDelegate = TheDelegate;
-                m_aEventSinkHelpers.Add(Obj);
+                __cPL4ClientColours_SinkHelper sinkHelper = new __cPL4ClientColours_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_SetSettingDelegate = TheDelegate;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -887,13 +887,13 @@ namespace FenviZa
                 {
                     Init();
                 }
-                __cWebsite_SinkHelper Obj = new __cWebsite_SinkHelper();
-                int Cookie = 0;
-                m_ConnectionPoint.Advise(Obj, out Cookie);
-                Obj.m_dwCookie = Cookie;
-                Obj.m_WebsiteEditedDelegate = TheDelegate;
+                __cWebsite_SinkHelper sinkHelper = new __cWebsite_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_WebsiteEditedDelegate = TheDelegate;
                 // Kept in the list so remove_WebsiteEdited can find the sink's cookie.
-                m_aEventSinkHelpers.Add(Obj);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1067,14 +1067,14 @@ namespace FenviZa
                 {
                     Init();
                 }
-                __cNexus1Preferences_SinkHelper Obj = new __cNexus1Preferences_SinkHelper();
-                int Cookie = 0;
+                __cNexus1Preferences_SinkHelper sinkHelper = new __cNexus1Preferences_SinkHelper();
+                int cookie = 0;
                 // Advise runs under the provider lock, so no concurrent remove can release the
                 // connection point in the meantime.
-                m_ConnectionPoint.Advise(Obj, out Cookie);
-                Obj.m_dwCookie = Cookie;
-                Obj.m_GetSettingDelegate = TheDelegate;
-                m_aEventSinkHelpers.Add(Obj);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_GetSettingDelegate = TheDelegate;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1133,12 +1133,12 @@ namespace FenviZa
                 {
                     Init();
                 }
-                __cNexus1Preferences_SinkHelper Obj = new __cNexus1Preferences_SinkHelper();
-                int Cookie = 0;
-                m_ConnectionPoint.Advise(Obj, out Cookie);
-                Obj.m_dwCookie = Cookie;
-                Obj.m_SetSettingDelegate = TheDelegate;
-                m_aEventSinkHelpers.Add(Obj);
+                __cNexus1Preferences_SinkHelper sinkHelper = new __cNexus1Preferences_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_SetSettingDelegate = TheDelegate;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {

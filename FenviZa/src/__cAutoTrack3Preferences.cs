@@ -131,8 +131,8 @@ namespace FenviZa
                 {
                     // Counting before the loop matters: the check on the last helper below
                     // compares against the size before RemoveAt.
-                    int tempCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempCount; i++)
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
                     {
                         __cAutoTrack3Preferences_SinkHelper tempSinkHelper = (__cAutoTrack3Preferences_SinkHelper)m_aEventSinkHelpers[i];
                         // Matches by delegate equality and stops at the first hit. Removing a
@@ -141,10 +141,10 @@ namespace FenviZa
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            // Example: with one helper left, tempCount is 1, so after Unadvise the
+                            // Example: with one helper left, count is 1, so after Unadvise the
                             // connection point is released and both fields are nulled. The next
                             // add runs Init again.
-                            if (tempCount <= 1)
+                            if (count <= 1)
                             {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -192,8 +192,8 @@ namespace FenviZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tempCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempCount; i++)
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
                     {
                         __cAutoTrack3Preferences_SinkHelper tempSinkHelper = (__cAutoTrack3Preferences_SinkHelper)m_aEventSinkHelpers[i];
                         // Helpers made by add_GetSetting have a null SetSetting delegate and are
@@ -204,7 +204,7 @@ namespace FenviZa
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // The release uses the count taken before removal, so it happens
                             // exactly when the list becomes empty.
-                            if (tempCount <= 1)
+                            if (count <= 1)
                             {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;

@@ -129,8 +129,8 @@ namespace FenviZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tempCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempCount; i++)
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
                     {
                         __cMyriad3Preferences_SinkHelper tempSinkHelper = (__cMyriad3Preferences_SinkHelper)m_aEventSinkHelpers[i];
                         // Delegate equality selects the helper. With the same handler added twice,
@@ -140,9 +140,9 @@ namespace FenviZa
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Example: with two helpers, the first removal keeps the connection
-                            // point because tempCount is 2. The second removal sees 1 and releases
+                            // point because count is 2. The second removal sees 1 and releases
                             // it.
-                            if (tempCount <= 1)
+                            if (count <= 1)
                             {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -190,8 +190,8 @@ namespace FenviZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tempCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempCount; i++)
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
                     {
                         __cMyriad3Preferences_SinkHelper tempSinkHelper = (__cMyriad3Preferences_SinkHelper)m_aEventSinkHelpers[i];
                         // Only SetSetting registrations can match here, so GetSetting helpers with
@@ -202,7 +202,7 @@ namespace FenviZa
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Nulling the list together with the connection point makes further
                             // remove calls return at once, and makes the next add call Init.
-                            if (tempCount <= 1)
+                            if (count <= 1)
                             {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;

@@ -35,11 +35,11 @@ namespace FenviZa
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGuid;
-            tempGuid = new System.Guid(new byte[] { 0x49, 0x4E, 0xE3, 0xDC, 0x78, 0x0, 0xBE, 0x4B, 0x83, 0x14, 0xA2, 0x87, 0xB7, 0x93, 0x24, 0xB6 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            System.Guid guid;
+            guid = new System.Guid(new byte[] { 0x49, 0x4E, 0xE3, 0xDC, 0x78, 0x0, 0xBE, 0x4B, 0x83, 0x14, 0xA2, 0x87, 0xB7, 0x93, 0x24, 0xB6 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -78,8 +78,8 @@ namespace FenviZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tempCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempCount; i++)
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
                     {
                         __cNexus1Permissions_SinkHelper tempSinkHelper = (__cNexus1Permissions_SinkHelper)m_aEventSinkHelpers[i];
                         // Only the first matching helper is removed. A handler added twice needs
@@ -88,10 +88,10 @@ namespace FenviZa
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            // tempCount was read before RemoveAt. With two helpers it is 2 and the
+                            // count was read before RemoveAt. With two helpers it is 2 and the
                             // connection stays. Removing the last one sees 1, releases the COM
                             // object and nulls both fields, so the next add runs Init again.
-                            if (tempCount <= 1)
+                            if (count <= 1)
                             {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -137,15 +137,15 @@ namespace FenviZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tempCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempCount; i++)
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
                     {
                         __cNexus1Permissions_SinkHelper tempSinkHelper = (__cNexus1Permissions_SinkHelper)m_aEventSinkHelpers[i];
                         if (tempSinkHelper.m_SetSettingDelegate != null && tempSinkHelper.m_SetSettingDelegate.Equals((__cNexus1Permissions_SetSettingEventHandler)handler) == true)
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            if (tempCount <= 1)
+                            if (count <= 1)
                             {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;

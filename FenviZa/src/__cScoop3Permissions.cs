@@ -131,8 +131,8 @@ namespace FenviZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tempCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempCount; i++)
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
                     {
                         __cScoop3Permissions_SinkHelper tempSinkHelper = (__cScoop3Permissions_SinkHelper)m_aEventSinkHelpers[i];
                         // Equality is delegate equality, same target and method. Only the first
@@ -141,10 +141,10 @@ namespace FenviZa
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                            // Example: three helpers give tempCount 3, so the connection point is
+                            // Example: three helpers give count 3, so the connection point is
                             // kept. Only when the list held one helper are the COM object released
                             // and both fields nulled.
-                            if (tempCount <= 1)
+                            if (count <= 1)
                             {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
@@ -192,8 +192,8 @@ namespace FenviZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tempCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempCount; i++)
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
                     {
                         __cScoop3Permissions_SinkHelper tempSinkHelper = (__cScoop3Permissions_SinkHelper)m_aEventSinkHelpers[i];
                         // Only helpers holding a SetSetting delegate can match here, so a
@@ -205,7 +205,7 @@ namespace FenviZa
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // After the release, m_aEventSinkHelpers is null, so further remove
                             // calls skip the loop entirely.
-                            if (tempCount <= 1)
+                            if (count <= 1)
                             {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;

@@ -107,8 +107,8 @@ namespace FenviZa
                 if (m_aEventSinkHelpers != null)
                 {
                     // Read before RemoveAt, so a value of 1 means this removal empties the list.
-                    int tempCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempCount; i++)
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
                     {
                         __uScoop3Preferences_SinkHelper tempSinkHelper = (__uScoop3Preferences_SinkHelper)m_aEventSinkHelpers[i];
                         if (tempSinkHelper.m_TabSelectedDelegate != null && tempSinkHelper.m_TabSelectedDelegate.Equals((__uScoop3Preferences_TabSelectedEventHandler)handler) == true)
@@ -117,7 +117,7 @@ namespace FenviZa
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Dropping the COM reference on the last removal means a later add
                             // must find the connection point again through Init.
-                            if (tempCount <= 1)
+                            if (count <= 1)
                             {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
