@@ -26,15 +26,14 @@ namespace FenviZa
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
 		/// <summary>
-		/// Looks up the connection point for the event interface given by riid. The one-element
-		/// array only receives the out result of FindConnectionPoint.
+		/// Looks up the connection point for the event interface given by riid.
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint[] ppCP = new IConnectionPoint[1];
+			IConnectionPoint connectionPoint = null;
 			Guid riid = new Guid(new byte[] { 60, 134, 193, 46, 242, 45, 23, 79, 137, 219, 1, 91, 108, 179, 210, 166 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP[0]);
-			m_ConnectionPoint = ppCP[0];
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -37,10 +37,10 @@ namespace FenviZa
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint[] ppCP = new IConnectionPoint[1];
+			IConnectionPoint connectionPoint = null;
 			Guid riid = new Guid(new byte[] { 241, 50, 37, 88, 121, 241, 151, 78, 145, 195, 169, 22, 6, 185, 133, 133 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP[0]);
-			m_ConnectionPoint = ppCP[0];
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

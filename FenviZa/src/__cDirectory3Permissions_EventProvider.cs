@@ -33,10 +33,10 @@ namespace FenviZa
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint[] ppCP = new IConnectionPoint[1];
+			IConnectionPoint connectionPoint = null;
 			Guid riid = new Guid(new byte[] { 175, 88, 114, 34, 94, 46, 198, 74, 138, 4, 69, 219, 98, 146, 76, 193 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP[0]);
-			m_ConnectionPoint = ppCP[0];
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

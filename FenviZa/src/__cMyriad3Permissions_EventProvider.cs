@@ -32,11 +32,11 @@ namespace FenviZa
 
 		private void Init()
 		{
-			IConnectionPoint[] ppCP = new IConnectionPoint[1];
+			IConnectionPoint connectionPoint = null;
 			// Identifies the event interface whose connection point is requested.
 			Guid riid = new Guid(new byte[] { 76, 36, 25, 252, 124, 167, 224, 73, 152, 214, 58, 99, 126, 13, 227, 138 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP[0]);
-			m_ConnectionPoint = ppCP[0];
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
