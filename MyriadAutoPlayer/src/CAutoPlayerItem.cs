@@ -69,10 +69,10 @@ namespace MyriadAutoPlayer
 
             char[] chars = new char[1]; // used for strings
             {
-                var withBlock = oCopy;
+                var copy = oCopy;
                 // The copy keeps the same identifier, so code that matches entries by mGUID treats
                 // the clone as the same entry.
-                withBlock.mGUID = mGUID; // copy unique ID
+                copy.mGUID = mGUID; // copy unique ID
 
                 // Copy Title String
                 Array.Resize(ref chars, mTitle.Length); // size char array according to string length
@@ -80,35 +80,35 @@ namespace MyriadAutoPlayer
                 // then throw.
                 mTitle.CopyTo(0, chars, 0, mTitle.Length);
                 // The text passes through the system default code page on its way to the copy.
-                withBlock.mTitle = Encoding.Default.GetString(Encoding.Default.GetBytes(chars));
+                copy.mTitle = Encoding.Default.GetString(Encoding.Default.GetBytes(chars));
 
                 // Copy Artist String
                 Array.Resize(ref chars, mArtist.Length); // size char array according to string length
                 // mArtist must be non-null here, for the same reason as mTitle.
                 mArtist.CopyTo(0, chars, 0, mArtist.Length);
-                withBlock.mArtist = Encoding.Default.GetString(Encoding.Default.GetBytes(chars));
+                copy.mArtist = Encoding.Default.GetString(Encoding.Default.GetBytes(chars));
 
                 // The start time gets its own copy, so later edits to the clone's time do not
                 // reach this entry.
-                withBlock.mStartTime = mStartTime.Clone();
+                copy.mStartTime = mStartTime.Clone();
 
-                withBlock.mPlayState = mPlayState;
-                withBlock.mIsLocked = mIsLocked;
-                withBlock.mIsPlaying = mIsPlaying;
-                withBlock.mIsSelected = mIsSelected;
-                withBlock.mUIMoving = mUIMoving;
+                copy.mPlayState = mPlayState;
+                copy.mIsLocked = mIsLocked;
+                copy.mIsPlaying = mIsPlaying;
+                copy.mIsSelected = mIsSelected;
+                copy.mUIMoving = mUIMoving;
 
-                withBlock.mType = mType;
-                withBlock.mDuration = mDuration;
-                withBlock.mPadFilename = mPadFilename;
+                copy.mType = mType;
+                copy.mDuration = mDuration;
+                copy.mPadFilename = mPadFilename;
                 // The clone gets its own cart list holding the same cart numbers. Changes to
                 // either list do not affect the other.
                 for (int i = 0, loopTo = mCarts.Count - 1; i <= loopTo; i++)
-                    withBlock.mCarts.Add(mCarts[i]);
+                    copy.mCarts.Add(mCarts[i]);
                 // Each rectangle is rebuilt into a new list owned by the clone.
                 for (int i = 0, loopTo1 = mUIRects.Count - 1; i <= loopTo1; i++)
-                    withBlock.mUIRects.Add(new Rectangle(mUIRects[i].Left, mUIRects[i].Top, mUIRects[i].Width, mUIRects[i].Height));
-                withBlock.mTimeClash = mTimeClash;
+                    copy.mUIRects.Add(new Rectangle(mUIRects[i].Left, mUIRects[i].Top, mUIRects[i].Width, mUIRects[i].Height));
+                copy.mTimeClash = mTimeClash;
             }
 
             ___PSDebug.ExitMethod();

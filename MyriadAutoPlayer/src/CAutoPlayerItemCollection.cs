@@ -142,7 +142,7 @@ namespace MyriadAutoPlayer
         public void MoveItem(ref CUIDrag item)
         {
             ___PSDebug.EnterMethod();
-            int iOldHour;
+            int iDestinationHour;
             int iOldSecond;
             int iStartSecond;
             int iStartHourInWeek;
@@ -165,9 +165,9 @@ namespace MyriadAutoPlayer
                 return;
             }
 
-            // iOldHour receives the destination hour, and that is what is written to the item as
-            // its new HourInWeek.
-            iOldHour = item.DestinationTime.Hour;
+            // iDestinationHour receives the destination hour, and that is what is written to the item
+            // as its new HourInWeek.
+            iDestinationHour = item.DestinationTime.Hour;
             CAutoPlayerItem audioItem = item.ScheduleItem;
 
             // The previous second and hour are captured before the start time is overwritten,
@@ -190,26 +190,26 @@ namespace MyriadAutoPlayer
             {
                 audioItem.StartTime.SecondInHour = (item.DestinationTime.StartSecond % 3600.0);
             }
-            audioItem.StartTime.HourInWeek = iOldHour;
+            audioItem.StartTime.HourInWeek = iDestinationHour;
             audioItem.StartTime.Type = item.DestinationTime.StartType;
 
             audioItem = null;
 
-            CAutoPlayerItem temp_audioItem = item.ScheduleItem;
+            CAutoPlayerItem movedItem = item.ScheduleItem;
             // The length is refreshed before shifting because the follow-on positions are built
             // from Duration.
-            GetCartInfo(ref temp_audioItem);
+            GetCartInfo(ref movedItem);
 
-            temp_audioItem = item.ScheduleItem;
-            iStartSecond = (int)Math.Round(temp_audioItem.StartTime.SecondInHour);
-            var temp_audioItemTime = item.ScheduleItem.StartTime;
-            int iNewHourInWeek = temp_audioItemTime.HourInWeek;
+            movedItem = item.ScheduleItem;
+            iStartSecond = (int)Math.Round(movedItem.StartTime.SecondInHour);
+            var movedItemTime = item.ScheduleItem.StartTime;
+            int iNewHourInWeek = movedItemTime.HourInWeek;
 
             // The old second and hour come from before the update, and the new ones come from the
             // updated start time. The item already carries its new hour, so old-hour queries no
             // longer include it.
-            RepositionItemsAfterMoveOrInsert(ref temp_audioItem, ref iOldSecond, ref iStartSecond, ref iStartHourInWeek, ref iNewHourInWeek);
-            temp_audioItemTime.HourInWeek = iNewHourInWeek;
+            RepositionItemsAfterMoveOrInsert(ref movedItem, ref iOldSecond, ref iStartSecond, ref iStartHourInWeek, ref iNewHourInWeek);
+            movedItemTime.HourInWeek = iNewHourInWeek;
             item.ScheduleItem.StartTime.SecondInHour = iStartSecond;
 
             // Renumbering re-chains the non-fixed items in every hour from the positions the shift
@@ -497,14 +497,14 @@ namespace MyriadAutoPlayer
         public CAutoPlayerItemTime.ItemTimeDescriptor GetStartSecondForMoveOrInsert(ref int UIStartSecond)
         {
             ___PSDebug.EnterMethod();
-            CAutoPlayerItemTime.ItemTimeDescriptor GetStartSecondForMoveOrInsert = default;
+            CAutoPlayerItemTime.ItemTimeDescriptor closest = default;
 
             int iStartHour;
             iStartHour = (int)Math.Round(Conversion.Int(UIStartSecond / 3600.0));
 
             // The fallback is a Fixed time at the hour start, used when every candidate falls
             // inside an item.
-            GetStartSecondForMoveOrInsert = CreateFixedTime(iStartHour * 3600, ref iStartHour);
+            closest = CreateFixedTime(iStartHour * 3600, ref iStartHour);
 
             // find the closest of the quarter hours and the item end times
             var times = new List<CAutoPlayerItemTime.ItemTimeDescriptor>();
@@ -556,18 +556,18 @@ namespace MyriadAutoPlayer
             // Strict < keeps the first of equally close candidates, so a quarter-hour mark wins a
             // tie over an item end.
             int iDiff = int.MaxValue;
-            foreach (CAutoPlayerItemTime.ItemTimeDescriptor t1 in times.Where(t => t.StartSecond > -1))
+            foreach (CAutoPlayerItemTime.ItemTimeDescriptor candidate in times.Where(t => t.StartSecond > -1))
             {
-                int iTempDiff = (int)Math.Round(Math.Abs(t1.StartSecond - UIStartSecond));
+                int iTempDiff = (int)Math.Round(Math.Abs(candidate.StartSecond - UIStartSecond));
 
                 if (iTempDiff < iDiff)
                 {
                     iDiff = iTempDiff;
-                    GetStartSecondForMoveOrInsert = t1;
+                    closest = candidate;
                 }
             }
             ___PSDebug.ExitMethod();
-            return GetStartSecondForMoveOrInsert;
+            return closest;
 
         }
 
@@ -818,15 +818,15 @@ namespace MyriadAutoPlayer
         /// </summary>
         public void CheckForCollisions()
         {
-            CAutoPlayerItemCollection sData;
+            CAutoPlayerItemCollection scheduleItems;
 
-            sData = My.MyProject.Application.ScheduleItems;
-            if (sData != null)
+            scheduleItems = My.MyProject.Application.ScheduleItems;
+            if (scheduleItems != null)
             {
                 List<CAutoPlayerItem> sH2 = new List<CAutoPlayerItem>();
                 List<CAutoPlayerItem> sH = new List<CAutoPlayerItem>();
 
-                foreach (var sItem in sData)
+                foreach (var sItem in scheduleItems)
                 {
                     sItem.HasTimeClash = false;
                     sH2.Add(sItem);
@@ -872,7 +872,7 @@ namespace MyriadAutoPlayer
 		public float GetCartInfo(ref CAutoPlayerItem item)
 		{
             ___PSDebug.EnterMethod();
-            float GetCartInfo = 0;
+            float duration = 0;
             
             cHDItem hdItem = null;
 
@@ -883,17 +883,17 @@ namespace MyriadAutoPlayer
             {
                 sKeyInfo = "Finish CAutoPlayerItemCollection.GetCartInfo: No playout system";
                 ___PSDebug.ExitMethod(ref sKeyInfo);
-                return GetCartInfo;
+                return duration;
             }
 
-            CAutoPlayerItem localitem = item;
-            if (localitem.Type == CAutoPlayerItem.enAudioItemType.Pad)
+            CAutoPlayerItem audioItem = item;
+            if (audioItem.Type == CAutoPlayerItem.enAudioItemType.Pad)
             {
-                localitem.Carts.Clear();
+                audioItem.Carts.Clear();
 
-                if (My.MyProject.Computer.FileSystem.FileExists(localitem.PadFilename))
+                if (My.MyProject.Computer.FileSystem.FileExists(audioItem.PadFilename))
                 {
-                    var lines = System.IO.File.ReadAllLines(localitem.PadFilename);
+                    var lines = System.IO.File.ReadAllLines(audioItem.PadFilename);
                     if (lines.Length > 0)
                     {
                         // Blank lines are skipped. Val reads the leading number of the first comma
@@ -901,76 +901,76 @@ namespace MyriadAutoPlayer
                         // the lookup below skips. For example, lines "101,x" and "205" give carts
                         // 101 and 205.
                         foreach (string line in from s1 in lines where s1.Length != 0 select s1)
-                            localitem.Carts.Add((int)Math.Round(Conversion.Val(line.Split(',')[0])));
+                            audioItem.Carts.Add((int)Math.Round(Conversion.Val(line.Split(',')[0])));
                     }
                 }
             }
 
             // Duration is reset so that Pad totals start from zero. A Cart item whose lookup
             // returns null keeps 0.
-            localitem.Duration = 0;
-            foreach (int HDRef1 in localitem.Carts.Where(HDRef1 => HDRef1 > 0))
+            audioItem.Duration = 0;
+            foreach (int cartNumber in audioItem.Carts.Where(cartNumber => cartNumber > 0))
             {
                 bool bFoundOk = false;
-                hdItem = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(HDRef1), ixviRen.enInfoAvailable.hiafull, ref bFoundOk);
+                hdItem = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(cartNumber), ixviRen.enInfoAvailable.hiafull, ref bFoundOk);
 
                 if (hdItem != null)
                 {
-                    if (localitem.Type == CAutoPlayerItem.enAudioItemType.Cart)
+                    if (audioItem.Type == CAutoPlayerItem.enAudioItemType.Cart)
                     {
                         if (hdItem.get_AudioLength(1) > 0)
                         {
-                            localitem.Duration = hdItem.get_AudioLength(1);
+                            audioItem.Duration = hdItem.get_AudioLength(1);
 
-                            localitem.Title = hdItem.ItemTitle;
-                            localitem.Artist = hdItem.get_ArtistName(1);
+                            audioItem.Title = hdItem.ItemTitle;
+                            audioItem.Artist = hdItem.get_ArtistName(1);
                         }
                         else
                         {
                             // A cart that is found but has no length gets 900 seconds and a
                             // placeholder title, so it still takes up space in the schedule.
-                            localitem.Duration = 900;
-                            localitem.Title = "(Cart " + Conversions.ToString(HDRef1) + " not found).";
-                            localitem.Artist = "Check Cart.";
+                            audioItem.Duration = 900;
+                            audioItem.Title = "(Cart " + Conversions.ToString(cartNumber) + " not found).";
+                            audioItem.Artist = "Check Cart.";
                         }
                     }
                     else
                     {
                         bFoundOk = false;
-                        hdItem = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(HDRef1), ixviRen.enInfoAvailable.hiafull, ref bFoundOk);
+                        hdItem = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(cartNumber), ixviRen.enInfoAvailable.hiafull, ref bFoundOk);
 
                         if (hdItem != null && hdItem.get_AudioLength(1) > 0)
                         {
                             // For example, pad carts of 180 s and 200.5 s add up to 380.5.
-                            localitem.Duration += hdItem.get_AudioLength(1);
+                            audioItem.Duration += hdItem.get_AudioLength(1);
                         }
                     }
                 }
             }
 
-            if (localitem.Type == CAutoPlayerItem.enAudioItemType.Pad)
+            if (audioItem.Type == CAutoPlayerItem.enAudioItemType.Pad)
             {
-                if (localitem.Duration <= 0)
+                if (audioItem.Duration <= 0)
                 {
-                    localitem.Duration = 900;
-                    localitem.Artist = "(Carts not found). Check Pad.";
+                    audioItem.Duration = 900;
+                    audioItem.Artist = "(Carts not found). Check Pad.";
                 }
                 else
                 {
                     FileInfo fiReader;
-                    fiReader = My.MyProject.Computer.FileSystem.GetFileInfo(localitem.PadFilename);
+                    fiReader = My.MyProject.Computer.FileSystem.GetFileInfo(audioItem.PadFilename);
 
                     // Replace removes every occurrence of the extension text from the name. For
                     // example, "news.pad" becomes "Pad: news".
-                    localitem.Title = "Pad: " + Strings.Replace(fiReader.Name, fiReader.Extension, "");
+                    audioItem.Title = "Pad: " + Strings.Replace(fiReader.Name, fiReader.Extension, "");
                     // The count includes all cart entries, even the 0 entries the lookup skips.
-                    localitem.Artist = localitem.Carts.Count + (localitem.Carts.Count == 1 ? " item" : " items");
+                    audioItem.Artist = audioItem.Carts.Count + (audioItem.Carts.Count == 1 ? " item" : " items");
                 }
             }
-            GetCartInfo = (float)localitem.Duration;
-            localitem = null;
+            duration = (float)audioItem.Duration;
+            audioItem = null;
             ___PSDebug.ExitMethod();
-            return GetCartInfo;
+            return duration;
 		}
 		/// <summary>
 		/// Refreshes lengths for every item in the application's ScheduleItems, then renumbers this

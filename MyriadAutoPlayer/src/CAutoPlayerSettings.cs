@@ -57,8 +57,8 @@ namespace MyriadAutoPlayer
             {
 
                 mstrLastError = ex.Message;
-                string x = "Error: " + mstrLastError;
-                ___PSDebug.ExitMethod(ref x);
+                string errorInfo = "Error: " + mstrLastError;
+                ___PSDebug.ExitMethod(ref errorInfo);
                 return -1;
 
             }
@@ -72,8 +72,8 @@ namespace MyriadAutoPlayer
                 //  The file isn't an AutoPlayer playlist
                 mstrLastError = "File is not a valid settings file.";
 
-                string x = "Error: " + mstrLastError;
-                ___PSDebug.ExitMethod(ref x);
+                string errorInfo = "Error: " + mstrLastError;
+                ___PSDebug.ExitMethod(ref errorInfo);
 
                 return -1;
 
@@ -147,8 +147,8 @@ namespace MyriadAutoPlayer
             {
 
                 mstrLastError = "File does not contain any items";
-                string x = "Error: " + mstrLastError;
-                ___PSDebug.ExitMethod(ref x);
+                string errorInfo = "Error: " + mstrLastError;
+                ___PSDebug.ExitMethod(ref errorInfo);
                 return -1;
 
             }
@@ -277,29 +277,29 @@ namespace MyriadAutoPlayer
 
                             // Lookup is skipped when no playout system is attached, leaving
                             // Duration and Title unset.
-                            foreach (int i in item.Carts)
+                            foreach (int cart in item.Carts)
                             {
 
                                 bool optionFlag = false;
-                                ixviRen.cHDItem _item;
-                                _item = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(i), ixviRen.enInfoAvailable.hiafull, ref optionFlag);
+                                ixviRen.cHDItem hdItem;
+                                hdItem = My.MyProject.Application.PlayoutSystem.GetHDItem(Conversions.ToString(cart), ixviRen.enInfoAvailable.hiafull, ref optionFlag);
 
-                                if (_item != null)
+                                if (hdItem != null)
                                 {
 
                                     // A cart the playout system returns with zero length is kept
                                     // as a 15-minute (900 second) placeholder so it still occupies
                                     // time in the schedule.
-                                    if (_item.get_AudioLength(1) > 0)
+                                    if (hdItem.get_AudioLength(1) > 0)
                                     {
-                                        item.Duration = _item.get_AudioLength(1);
-                                        item.Title = _item.ItemTitle;
-                                        item.Artist = _item.get_ArtistName(1);
+                                        item.Duration = hdItem.get_AudioLength(1);
+                                        item.Title = hdItem.ItemTitle;
+                                        item.Artist = hdItem.get_ArtistName(1);
                                     }
                                     else
                                     {
                                         item.Duration = 15 * 60;
-                                        item.Title = "(Cart " + Conversions.ToString(i) + " not found).";
+                                        item.Title = "(Cart " + Conversions.ToString(cart) + " not found).";
                                         item.Artist = "Check cart.";
                                     }
 
@@ -331,11 +331,11 @@ namespace MyriadAutoPlayer
                             {
                                 if (My.MyProject.Computer.FileSystem.FileExists(r.InnerText))
                                 {
-                                    FileInfo _FileInfo = My.MyProject.Computer.FileSystem.GetFileInfo(r.InnerText);
+                                    FileInfo fileInfo = My.MyProject.Computer.FileSystem.GetFileInfo(r.InnerText);
                                     // The title is the file name with its extension removed,
                                     // case-insensitively, then proper-cased; "morning bed.wav"
                                     // gives "Pad: Morning Bed".
-                                    item.Title += Strings.StrConv(Strings.Replace(_FileInfo.Name, _FileInfo.Extension, "", 1, -1, CompareMethod.Text), VbStrConv.ProperCase);
+                                    item.Title += Strings.StrConv(Strings.Replace(fileInfo.Name, fileInfo.Extension, "", 1, -1, CompareMethod.Text), VbStrConv.ProperCase);
                                     item.PadFilename = r.InnerText;
                                 }
                                 else
@@ -377,8 +377,8 @@ namespace MyriadAutoPlayer
 
             //  Done
             mstrLastError = "";
-            string _x = "OK";
-            ___PSDebug.ExitMethod(ref _x);
+            string doneInfo = "OK";
+            ___PSDebug.ExitMethod(ref doneInfo);
             return 0;
 
         }
@@ -393,40 +393,40 @@ namespace MyriadAutoPlayer
             ___PSDebug.EnterMethod();
             int result;
 
-            XElement _x = new XElement(XName.Get("MyriadSimpleScheduler", ""), "");
-            XElement _s = new XElement(XName.Get("ScheduleItems", ""), "");
+            XElement root = new XElement(XName.Get("MyriadSimpleScheduler", ""), "");
+            XElement items = new XElement(XName.Get("ScheduleItems", ""), "");
 
             //  Write each item as an element
-            foreach (CAutoPlayerItem i in My.MyProject.Application.ScheduleItems)
+            foreach (CAutoPlayerItem item in My.MyProject.Application.ScheduleItems)
             {
 
-                if (i.Type == CAutoPlayerItem.enAudioItemType.Cart)
+                if (item.Type == CAutoPlayerItem.enAudioItemType.Cart)
                 {
 
-                    _s.Add(new XElement(XName.Get("Item", ""),
+                    items.Add(new XElement(XName.Get("Item", ""),
                         new XElement(XName.Get("Type", ""), Conversion.Val(CAutoPlayerItem.enAudioItemType.Cart)),
-                        i.Carts.Count > 0 ? new XElement(XName.Get("HDRef", ""), i.Carts[0]) : null,
-                        new XElement(XName.Get("SecondInHour", ""), Conversion.Val(i.StartTime.SecondInHour)),
-                        new XElement(XName.Get("StartType", ""), Conversion.Val(i.StartTime.Type)),
-                        new XElement(XName.Get("Hour", ""), i.StartTime.HourInWeek),
-                        new XElement(XName.Get("Index", ""), i.StartTime.IndexInHour),
-                        new XElement(XName.Get("IsLocked", ""), i.IsLocked)
+                        item.Carts.Count > 0 ? new XElement(XName.Get("HDRef", ""), item.Carts[0]) : null,
+                        new XElement(XName.Get("SecondInHour", ""), Conversion.Val(item.StartTime.SecondInHour)),
+                        new XElement(XName.Get("StartType", ""), Conversion.Val(item.StartTime.Type)),
+                        new XElement(XName.Get("Hour", ""), item.StartTime.HourInWeek),
+                        new XElement(XName.Get("Index", ""), item.StartTime.IndexInHour),
+                        new XElement(XName.Get("IsLocked", ""), item.IsLocked)
                     ));
 
                 }
                 else
                 {
 
-                    if (i.Type == CAutoPlayerItem.enAudioItemType.Pad)
+                    if (item.Type == CAutoPlayerItem.enAudioItemType.Pad)
                     {
-                        _s.Add(new XElement(XName.Get("Item", ""),
+                        items.Add(new XElement(XName.Get("Item", ""),
                             new XElement(XName.Get("Type", ""), Conversion.Val(CAutoPlayerItem.enAudioItemType.Pad)),
-                            new XElement(XName.Get("SecondInHour", ""), Conversion.Val(i.StartTime.SecondInHour)),
-                            new XElement(XName.Get("StartType", ""), Conversion.Val(i.StartTime.Type)),
-                            new XElement(XName.Get("Hour", ""), i.StartTime.HourInWeek),
-                            new XElement(XName.Get("Index", ""), i.StartTime.IndexInHour),
-                            new XElement(XName.Get("IsLocked", ""), i.IsLocked),
-                            new XElement(XName.Get("Filename", ""), i.PadFilename)
+                            new XElement(XName.Get("SecondInHour", ""), Conversion.Val(item.StartTime.SecondInHour)),
+                            new XElement(XName.Get("StartType", ""), Conversion.Val(item.StartTime.Type)),
+                            new XElement(XName.Get("Hour", ""), item.StartTime.HourInWeek),
+                            new XElement(XName.Get("Index", ""), item.StartTime.IndexInHour),
+                            new XElement(XName.Get("IsLocked", ""), item.IsLocked),
+                            new XElement(XName.Get("Filename", ""), item.PadFilename)
                         ));
 
                     }
@@ -435,12 +435,12 @@ namespace MyriadAutoPlayer
 
             }
 
-            _x.Add(
+            root.Add(
                 new XElement(XName.Get("Theme", ""), My.MyProject.Application.Theme.Name),
                 new XElement(XName.Get("Volume", ""), My.MyProject.Application.Volume)
             );
 
-            _x.Add(_s);
+            root.Add(items);
 
             //=============================================================
             //  Write settings XML file
@@ -449,15 +449,15 @@ namespace MyriadAutoPlayer
             {
 
                 // The file is overwritten in place, so a failure part-way may leave it truncated.
-                File.WriteAllText(mstrFilename, _x.ToString());
+                File.WriteAllText(mstrFilename, root.ToString());
                 result = 0;
 
             }
             catch (Exception ex)
             {
 
-                string x = "Error: " + ex.Message;
-                ___PSDebug.Append(ref x, DebugMode.Normal, DebugIndent.None);
+                string errorInfo = "Error: " + ex.Message;
+                ___PSDebug.Append(ref errorInfo, DebugMode.Normal, DebugIndent.None);
 
                 // Limits the message box to one every five minutes so repeated failures don't keep
                 // interrupting the user; the log entry is still written each time.

@@ -82,10 +82,10 @@ namespace MyriadAutoPlayer
 			// Width and height are reduced by one so the right and bottom lines land on the last
 			// pixel column and row inside the control.
 			graphic.DrawRectangle(this.mBorderPen, rectangle.Left, rectangle.Top, rectangle.Width - 1, rectangle.Height - 1);
-			SizeF ef = graphic.MeasureString(INSERT_HERE, this.mTitleFont);
+			SizeF textSize = graphic.MeasureString(INSERT_HERE, this.mTitleFont);
 			// Centres the text from its measured size. For example, a 150 by 40 control with text
 			// measuring 90 by 20 puts the text at (30, 10).
-			graphic.DrawString(INSERT_HERE, this.mTitleFont, Brushes.Black, (float)(((float)(this.DisplayRectangle.Width - ef.Width)) / 2f), (float)(((float)(this.DisplayRectangle.Height - ef.Height)) / 2f));
+			graphic.DrawString(INSERT_HERE, this.mTitleFont, Brushes.Black, (float)(((float)(this.DisplayRectangle.Width - textSize.Width)) / 2f), (float)(((float)(this.DisplayRectangle.Height - textSize.Height)) / 2f));
 		}
 
 		// Properties

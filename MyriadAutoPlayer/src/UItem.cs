@@ -201,19 +201,19 @@ namespace MyriadAutoPlayer
 			{
 				if (this.mPlayListItem != null)
 				{
-					using (frmItemProperties properties2 = new frmItemProperties())
+					using (frmItemProperties properties = new frmItemProperties())
 					{
-						properties2.SetItem(ref this.mPlayListItem);
+						properties.SetItem(ref this.mPlayListItem);
 						// When the tile's grandparent is a list view, that list view's theme is
 						// handed to the dialog.
 						if ((this.Parent.Parent != null) && (this.Parent.Parent is UListView))
 						{
 							ITheme theme = ((UListView)this.Parent.Parent).Theme;
-							properties2.SetTheme(ref theme);
+							properties.SetTheme(ref theme);
 						}
-						if (properties2.ShowDialog(this) == DialogResult.OK)
+						if (properties.ShowDialog(this) == DialogResult.OK)
 						{
-							this.mPlayListItem = properties2.Item;
+							this.mPlayListItem = properties.Item;
 							// After an accepted edit, the whole list view is repainted rather than
 							// only this tile, and it is scrolled so this tile stays visible. Both
 							// steps require a container.
@@ -519,8 +519,8 @@ namespace MyriadAutoPlayer
                 graphics.TextRenderingHint = TextRenderingHint.ClearTypeGridFit;
                 // IIf evaluates both colours and returns an object. A null result falls back to
                 // the default Color value.
-                object backColor = Interaction.IIf(this.mPlayListItem.IsSelected, this.mTheme.ListViewItemSelectedForeColour, this.mTheme.ListViewItemUnselectedForeColour);
-                SolidBrush solidBrush2 = new SolidBrush((Color)(backColor == null ? new Color() : backColor));
+                object foreColor = Interaction.IIf(this.mPlayListItem.IsSelected, this.mTheme.ListViewItemSelectedForeColour, this.mTheme.ListViewItemUnselectedForeColour);
+                SolidBrush textBrush = new SolidBrush((Color)(foreColor == null ? new Color() : foreColor));
                 if (this.mPlayListItem != null)
                 {
                     SizeF sizeF = graphics.MeasureString(this.mPlayListItem.Title, this.mViewContainer.ItemTitleFont);
@@ -528,12 +528,12 @@ namespace MyriadAutoPlayer
                     // each side, and is as tall as the measured title. The string format centres
                     // it vertically, keeps it on one line and trims it with an ellipsis.
                     rectangle = new Rectangle(2, 2, this.DisplayRectangle.Width - 4, (int)Math.Round((double)sizeF.Height));
-                    graphics.DrawString(this.mPlayListItem.Title, this.mViewContainer.ItemTitleFont, solidBrush2, rectangle, this.mStringFormat);
+                    graphics.DrawString(this.mPlayListItem.Title, this.mViewContainer.ItemTitleFont, textBrush, rectangle, this.mStringFormat);
                     sizeF = graphics.MeasureString(this.mPlayListItem.Artist, this.mViewContainer.ItemTitleFont);
                     // The artist line's top is the artist's measured height minus 2. For example,
                     // 18 - 2 = 16, so it sits just under the title band.
                     rectangle = new Rectangle(2, (int)Math.Round((double)(sizeF.Height - 2f)), this.DisplayRectangle.Width - 4, (int)Math.Round((double)sizeF.Height));
-                    graphics.DrawString(this.mPlayListItem.Artist, this.mViewContainer.ItemTitleFont, solidBrush2, rectangle, this.mStringFormat);
+                    graphics.DrawString(this.mPlayListItem.Artist, this.mViewContainer.ItemTitleFont, textBrush, rectangle, this.mStringFormat);
                     string format = "HH:MM";
                     string start = this.mPlayListItem.StartTime.ToString(ref format);
                     string text = "Start ";
@@ -549,8 +549,8 @@ namespace MyriadAutoPlayer
                     // The value column begins 12 pixels past the width of "Start ", and the End
                     // and Length rows reuse it so all three values line up. For example, X 2 plus
                     // a 30-pixel label gives x = 44.
-                    int num = (int)Math.Round((double)(rectangle.X + sizeF.Width + 12f));
-                    graphics.DrawString(start, this.mViewContainer.ItemTimeFont, solidBrush2, (float)num, (float)rectangle.Y);
+                    int valueX = (int)Math.Round((double)(rectangle.X + sizeF.Width + 12f));
+                    graphics.DrawString(start, this.mViewContainer.ItemTimeFont, textBrush, (float)valueX, (float)rectangle.Y);
                     CAutoPlayerItemTime startTime = this.mPlayListItem.StartTime;
                     int seconds = (int)Math.Round(this.mPlayListItem.Duration);
                     // The end time is the start plus the duration rounded to whole seconds.
@@ -563,8 +563,8 @@ namespace MyriadAutoPlayer
                     text = "End ";
                     sizeF = graphics.MeasureString(text, this.mViewContainer.ItemTimeFont);
                     rectangle.Y = (int)Math.Round((double)(this.DisplayRectangle.Top + this.DisplayRectangle.Height - (sizeF.Height - 1f) * 2f));
-                    graphics.DrawString(text, this.mViewContainer.ItemTimeFont, solidBrush2, rectangle);
-                    graphics.DrawString(end, this.mViewContainer.ItemTimeFont, solidBrush2, (float)num, (float)rectangle.Y);
+                    graphics.DrawString(text, this.mViewContainer.ItemTimeFont, textBrush, rectangle);
+                    graphics.DrawString(end, this.mViewContainer.ItemTimeFont, textBrush, (float)valueX, (float)rectangle.Y);
                     SEC2MINENUM lengthFormat = (SEC2MINENUM)22;
                     // The length text comes from Sec2Min applied to the duration with format value
                     // 22.
@@ -572,8 +572,8 @@ namespace MyriadAutoPlayer
                     text = "Length ";
                     sizeF = graphics.MeasureString(text, this.mViewContainer.ItemTimeFont);
                     rectangle.Y = (int)Math.Round((double)(this.DisplayRectangle.Top + this.DisplayRectangle.Height - sizeF.Height - 2f));
-                    graphics.DrawString(text, this.mViewContainer.ItemTimeFont, solidBrush2, rectangle);
-                    graphics.DrawString(length, this.mViewContainer.ItemTimeFont, solidBrush2, (float)num, (float)rectangle.Y);
+                    graphics.DrawString(text, this.mViewContainer.ItemTimeFont, textBrush, rectangle);
+                    graphics.DrawString(length, this.mViewContainer.ItemTimeFont, textBrush, (float)valueX, (float)rectangle.Y);
                 }
                 // The clash icon is visible only for items flagged with a time clash. It takes the
                 // tile's background colour so it blends with the fill.
@@ -585,7 +585,7 @@ namespace MyriadAutoPlayer
                 // end of each paint.
                 pen.Dispose();
                 solidBrush.Dispose();
-                solidBrush2.Dispose();
+                textBrush.Dispose();
             }
         }
 

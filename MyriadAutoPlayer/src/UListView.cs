@@ -369,12 +369,12 @@ namespace MyriadAutoPlayer
         {
             // Clears the selection on every other item control and repaints it. The passed
             // control's own selected state is left as it is.
-            foreach (UItem ctl1 in pnlView.Controls.OfType<UItem>())
+            foreach (UItem tile in pnlView.Controls.OfType<UItem>())
             {
-                if (!object.ReferenceEquals(ctl1, item))
+                if (!object.ReferenceEquals(tile, item))
                 {
-                    ctl1.Item.IsSelected = false;
-                    ctl1.Refresh();
+                    tile.Item.IsSelected = false;
+                    tile.Refresh();
                 }
             }
         }
@@ -386,8 +386,8 @@ namespace MyriadAutoPlayer
         {
             CAutoPlayerItem item = null;
             // take the last selected item 
-            foreach (UItem ctl1 in pnlView.Controls.OfType<UItem>().Where(u => u.Item.IsSelected))
-                item = ctl1.Item;
+            foreach (UItem tile in pnlView.Controls.OfType<UItem>().Where(u => u.Item.IsSelected))
+                item = tile.Item;
 
             bool bChanges = false;
             if(item != null)
@@ -529,9 +529,9 @@ namespace MyriadAutoPlayer
             if (mDragItem != null)
             {
                 //deselect all other auto player items
-                foreach (UItem ctl1 in pnlView.Controls.OfType<UItem>().Where(u => u.Item.IsSelected))
+                foreach (UItem tile in pnlView.Controls.OfType<UItem>().Where(u => u.Item.IsSelected))
                 {
-                        ctl1.Item.IsSelected = false;
+                        tile.Item.IsSelected = false;
                 }
                 mDragItem.IsSelected = true;
                 mDragItem.UIMoving = false;
@@ -755,14 +755,14 @@ namespace MyriadAutoPlayer
             // Matching controls are gathered first and removed in a second pass, because removing
             // controls while enumerating pnlView.Controls would change the sequence being walked.
             List<UItem> lstRemove = new List<UItem>();
-            foreach (UItem ctl1 in pnlView.Controls.OfType<UItem>())
+            foreach (UItem tile in pnlView.Controls.OfType<UItem>())
             {
                 if (e.OldItems != null)
                 {
                     foreach (CAutoPlayerItem item in e.OldItems)
                     {
-                        if (item.mGUID == ctl1.Item.mGUID)
-                            lstRemove.Add(ctl1);
+                        if (item.mGUID == tile.Item.mGUID)
+                            lstRemove.Add(tile);
                     }
                 }
             }
@@ -838,12 +838,12 @@ namespace MyriadAutoPlayer
             UItem ctl;
             int top;
             int idx = 0;
-            List<CAutoPlayerItem> tempVar;
+            List<CAutoPlayerItem> dayItems;
             do
             {
                 top = 2;
-                tempVar = mItems[idx];
-                foreach ( CAutoPlayerItem item in tempVar)
+                dayItems = mItems[idx];
+                foreach ( CAutoPlayerItem item in dayItems)
                 {
                     // Null entries in a day's list are skipped and take no vertical slot.
                     if (item != null)
@@ -896,8 +896,8 @@ namespace MyriadAutoPlayer
             ins.Left = mLinePositions[ins.Day] - mLinePositions[0] + 3;
             ins.Height = C_ITEMHEIGHT;
             ins.Width = mLinePositions[0] - 4;
-            List<CAutoPlayerItem> tempVar = mItems[ins.Day];
-            if (tempVar.Count == 0)
+            List<CAutoPlayerItem> dayItems = mItems[ins.Day];
+            if (dayItems.Count == 0)
             {
                 ins.Top = 2;
             }
@@ -905,7 +905,7 @@ namespace MyriadAutoPlayer
             {
                 // Places the holder just below the existing items. With three items, Top is 2 + 3
                 // × 92 = 278. An empty day also gives 2, the same as the branch above.
-                ins.Top = 2 + tempVar.Count * (C_ITEMHEIGHT + 2);
+                ins.Top = 2 + dayItems.Count * (C_ITEMHEIGHT + 2);
             }
 
             ins.Visible = true;
@@ -1032,9 +1032,9 @@ namespace MyriadAutoPlayer
             // A left click on the empty panel, not on an item, clears every selection.
             if (e.Button == MouseButtons.Left)
             {
-                foreach (var ctl1 in pnlView.Controls.OfType<UItem>())
+                foreach (var tile in pnlView.Controls.OfType<UItem>())
                 {
-                    ctl1.Item.IsSelected = false;
+                    tile.Item.IsSelected = false;
                 }
             }
             pnlView.Refresh();
@@ -1047,11 +1047,11 @@ namespace MyriadAutoPlayer
         private CAutoPlayerItemTime GetNextStartTimeForDay(ref int iDay)
         {
             ___PSDebug.EnterMethod();
-            List<CAutoPlayerItem> tempVar = mItems[iDay];
+            List<CAutoPlayerItem> dayItems = mItems[iDay];
             IOrderedEnumerable<CAutoPlayerItem> sortedItems;
             // Orders the day's items by hour in the week, so the last element is the
             // latest-starting item.
-            sortedItems = from it in tempVar orderby it.StartTime.HourInWeek select it;
+            sortedItems = from it in dayItems orderby it.StartTime.HourInWeek select it;
             CAutoPlayerItemTime startTime;
             int hour;
             int index;
