@@ -778,22 +778,19 @@ namespace MyriadAutoPlayer
                 var items = (from it in mItems where it.StartTime.IndexInHour == current.StartTime.IndexInHour + 1 && it.PlayedStatus != CAutoPlayerItem.enItemPlayState.Played && it.StartTime.SecondInWeek > current.StartTime.SecondInWeek orderby it.StartTime.SecondInWeek ascending select it).Take(1);
                 {
                     // The loop returns on its first pass and so acts as an "any result" test.
-                    var withBlock = items;
-                    foreach (var it in withBlock)
+                    foreach (var it in items)
                         return items.ElementAtOrDefault(0); 
                 }
 
                 items = (from it in mItems where it.StartTime.SecondInWeek > current.StartTime.SecondInWeek && !(it.PlayedStatus == CAutoPlayerItem.enItemPlayState.Played) orderby it.StartTime.SecondInWeek ascending select it).Take(1);
                 {
-                    var withBlock1 = items;
-                    foreach (var it in withBlock1)
+                    foreach (var it in items)
                         return items.ElementAtOrDefault(0); 
                 }
 
                 items = (from it in mItems where it.StartTime.SecondInWeek < current.StartTime.SecondInWeek orderby it.StartTime.SecondInWeek ascending select it).Take(1);
                 {
-                    var withBlock2 = items;
-                    foreach (var it in withBlock2)
+                    foreach (var it in items)
                         return items.ElementAtOrDefault(0);
                 }
             }

@@ -85,7 +85,7 @@ namespace MyriadAutoPlayer
 			SizeF textSize = graphic.MeasureString(INSERT_HERE, this.mTitleFont);
 			// Centres the text from its measured size. For example, a 150 by 40 control with text
 			// measuring 90 by 20 puts the text at (30, 10).
-			graphic.DrawString(INSERT_HERE, this.mTitleFont, Brushes.Black, (float)(((float)(this.DisplayRectangle.Width - textSize.Width)) / 2f), (float)(((float)(this.DisplayRectangle.Height - textSize.Height)) / 2f));
+			graphic.DrawString(INSERT_HERE, this.mTitleFont, Brushes.Black, (this.DisplayRectangle.Width - textSize.Width) / 2f, (this.DisplayRectangle.Height - textSize.Height) / 2f);
 		}
 
 		// Properties

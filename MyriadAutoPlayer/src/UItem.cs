@@ -700,13 +700,12 @@ namespace MyriadAutoPlayer
             UItem.GoToInWeekViewEventHandler goToInWeekViewEvent = this.GoToInWeekViewEvent;
             if (goToInWeekViewEvent != null)
             {
-                UItem item = this;
                 CAutoPlayerItem eItem = this.Item;
                 UItem.GoToInWeekViewEventArgs args = new UItem.GoToInWeekViewEventArgs(ref eItem);
                 // Assigning Item back goes through its setter, which repaints the tile before the
                 // event is raised.
                 this.Item = eItem;
-                goToInWeekViewEvent(item, args);
+                goToInWeekViewEvent(this, args);
             }
         }
     }

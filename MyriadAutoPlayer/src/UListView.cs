@@ -535,11 +535,10 @@ namespace MyriadAutoPlayer
                 }
                 mDragItem.IsSelected = true;
                 mDragItem.UIMoving = false;
-                CAutoPlayerItem dragItem = mDragItem;
                 // The target day goes through a local variable because GetNextStartTimeForDay
                 // takes it by reference, and the value is then written back to the holder.
                 int day = mInsertHolder.Day;
-                dragItem.StartTime = GetNextStartTimeForDay(ref day);
+                mDragItem.StartTime = GetNextStartTimeForDay(ref day);
                 mInsertHolder.Day = day;
 
                 AddItem(mDragItem);
@@ -594,15 +593,14 @@ namespace MyriadAutoPlayer
                         if (cart != null)
                         {
                             mDragItem = new CAutoPlayerItem();
-                            CAutoPlayerItem item = mDragItem;
-                            item.Type = CAutoPlayerItem.enAudioItemType.Cart;
-                            item.Carts.Add(Conversions.ToInteger(sCart));
-                            item.Title = cart.ItemTitle;
-                            item.Artist = cart.get_ArtistName(1);
-                            item.Duration = cart.get_AudioLength(1);
+                            mDragItem.Type = CAutoPlayerItem.enAudioItemType.Cart;
+                            mDragItem.Carts.Add(Conversions.ToInteger(sCart));
+                            mDragItem.Title = cart.ItemTitle;
+                            mDragItem.Artist = cart.get_ArtistName(1);
+                            mDragItem.Duration = cart.get_AudioLength(1);
                             // Marking the item as moving sets it apart as a pending drag until
                             // DragDrop clears the flag.
-                            item.UIMoving = true;
+                            mDragItem.UIMoving = true;
                         }
                     }
                     // A cart drop is accepted even when the lookup found nothing. The holder is
@@ -626,9 +624,8 @@ namespace MyriadAutoPlayer
                             fDuration = 0.0f;
 
                             mDragItem = new CAutoPlayerItem();
-                            CAutoPlayerItem item = mDragItem;
-                            item.Type = CAutoPlayerItem.enAudioItemType.Pad;
-                            item.PadFilename = sPath;
+                            mDragItem.Type = CAutoPlayerItem.enAudioItemType.Pad;
+                            mDragItem.PadFilename = sPath;
 
                             //Get each cart...
                             foreach (string sLine in sLines)
@@ -640,7 +637,7 @@ namespace MyriadAutoPlayer
                                     var cart = MyProject.Application.PlayoutSystem.GetHDItem(sStoreID, enInfoAvailable.hiafull, ref bSilent);
                                     if (cart != null)
                                     {
-                                        item.Carts.Add(Conversions.ToInteger(sStoreID));
+                                        mDragItem.Carts.Add(Conversions.ToInteger(sStoreID));
                                         fDuration += cart.get_AudioLength(1);
                                     }
                                 }
@@ -652,10 +649,9 @@ namespace MyriadAutoPlayer
 
                             // The title is the file name without its extension, for example "Pad:
                             // Morning" for Morning.txt.
-                            item.Title = "Pad: " + Path.GetFileNameWithoutExtension(fi.Name);
-                            item.Duration = fDuration;
-                            item.UIMoving = true;
-                            item = null;
+                            mDragItem.Title = "Pad: " + Path.GetFileNameWithoutExtension(fi.Name);
+                            mDragItem.Duration = fDuration;
+                            mDragItem.UIMoving = true;
 
                             //Make sure the Pad is not 0:00s in length
                             if (fDuration.CompareTo(0.0f) <= 0)
@@ -852,23 +848,21 @@ namespace MyriadAutoPlayer
                         ctl.ViewContainer = this;
                         // This is a first guess at the column: for day 2 with column width 81,
                         // Left is 164. The next paint snaps it to the exact column edges.
-                        ctl.Left = (int)(Conversion.Int((item.StartTime.DayOfWeek) * mLinePositions[0]) + 2);
+                        ctl.Left = Conversion.Int((item.StartTime.DayOfWeek) * mLinePositions[0]) + 2;
                         ctl.Top = top;
                         ctl.Height = C_ITEMHEIGHT;
                         ctl.Width = mLinePositions[0] - 4;
                         ctl.Item = item;
-                        UItem withBlock = ctl;
-                        UItem withBlock1 = ctl;
                         ITheme tmpTheme = mTheme;
                         // SetTheme takes the theme by reference, so whatever the item leaves in
                         // the variable becomes the view's theme.
-                        withBlock1.SetTheme(ref tmpTheme);
+                        ctl.SetTheme(ref tmpTheme);
                         mTheme = tmpTheme;
                         
                         pnlView.Controls.Add(ctl);
-                        withBlock.BringToFront();
-                        withBlock.SelectInAudioBrowser += SelectCartInBrowser;
-                        withBlock.GoToInWeekView += GoToItemInWeekView;
+                        ctl.BringToFront();
+                        ctl.SelectInAudioBrowser += SelectCartInBrowser;
+                        ctl.GoToInWeekView += GoToItemInWeekView;
                         top += C_ITEMHEIGHT + 2;
                         ctl = null;
                     }
@@ -1007,12 +1001,10 @@ namespace MyriadAutoPlayer
 
         private void UWeekViewContainer_Resize(object sender, EventArgs e)
         {
-            UPanel pnl;
-            pnl = pnlView;
-            pnl.Location = new Point(3, 20);
+            pnlView.Location = new Point(3, 20);
             // Fills the control below the 20-pixel header row with a 3-pixel margin. A 585×185
             // control gives a 579×162 panel.
-            pnl.Size = new Size(DisplayRectangle.Width - 6, DisplayRectangle.Height - pnlView.Top - 3);
+            pnlView.Size = new Size(DisplayRectangle.Width - 6, DisplayRectangle.Height - pnlView.Top - 3);
         }
 
         private void pnlView_Scroll(object sender, ScrollEventArgs e)
@@ -1073,7 +1065,7 @@ namespace MyriadAutoPlayer
                 CAutoPlayerItemTime lastStartTime = lastItem.StartTime;
                 hour = lastStartTime.HourInWeek;
                 // The new item takes the next index after the last item's.
-                index = (int)Math.Round((double)lastItem.StartTime.IndexInHour + 1d);
+                index = (int)Math.Round(lastItem.StartTime.IndexInHour + 1d);
                 startTime = new CAutoPlayerItemTime(ref hour, ref index);
                 // Writes hour, as it stands after the constructor that took it by reference, back
                 // onto the last item's start time.
@@ -1104,9 +1096,8 @@ namespace MyriadAutoPlayer
             mTheme = th;
             foreach (UItem ctlItem in pnlView.Controls.OfType<UItem>())
             {
-                var item = ctlItem;
                 ITheme tmpTheme = mTheme;
-                item.SetTheme(ref tmpTheme);
+                ctlItem.SetTheme(ref tmpTheme);
                 mTheme = tmpTheme;
             }
             mTheme.OnThemeChanged();

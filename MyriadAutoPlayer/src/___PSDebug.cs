@@ -167,7 +167,6 @@ internal class ___PSDebug
             if (_DebugEnabled)
             {
                 string appName = "";
-                StringBuilder sb = _FilePath;
 
                 // appName is always empty here, so the name lookup always runs.
                 if (string.Compare(appName, "", false) == 0)
@@ -194,7 +193,7 @@ internal class ___PSDebug
                     }
                 }
 
-                sb.Append(appName);
+                _FilePath.Append(appName);
                 // Only created when logging is enabled; Append never reaches the lock otherwise.
                 mLockObject = new object();
             }
@@ -301,16 +300,15 @@ internal class ___PSDebug
             sbLog.Append(message);
             sbLog.Append(Environment.NewLine);
             var strFilePath = new StringBuilder(_FilePath.ToString());
-            StringBuilder argsb = strFilePath;
 
             // Name is folder+app[.custom].yyyyMMdd.log, so a new file starts each day, e.g.
             // "C:\DebugFiles\App.Studio.20240101.log".
             if (_CustomFilePart.Trim().Length > 0)
             {
-                argsb.Append(".");
-                argsb.Append(_CustomFilePart);
+                strFilePath.Append(".");
+                strFilePath.Append(_CustomFilePart);
             }
-            argsb.Append(".").Append(DateAndTime.Now.ToString("yyyyMMdd")).Append(".log");
+            strFilePath.Append(".").Append(DateAndTime.Now.ToString("yyyyMMdd")).Append(".log");
 
             // Write failures are swallowed so logging can never break the caller.
             try
