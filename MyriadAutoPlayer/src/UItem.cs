@@ -565,9 +565,9 @@ namespace MyriadAutoPlayer
                     rectangle.Y = (int)Math.Round((double)(this.DisplayRectangle.Top + this.DisplayRectangle.Height - (sizeF.Height - 1f) * 2f));
                     graphics.DrawString(text, this.mViewContainer.ItemTimeFont, textBrush, rectangle);
                     graphics.DrawString(end, this.mViewContainer.ItemTimeFont, textBrush, (float)valueX, (float)rectangle.Y);
-                    SEC2MINENUM lengthFormat = (SEC2MINENUM)22;
-                    // The length text comes from Sec2Min applied to the duration with format value
-                    // 22.
+                    SEC2MINENUM lengthFormat = SEC2MINENUM.s2hhmmssUp;
+                    // The length text comes from Sec2Min applied to the duration with the
+                    // s2hhmmssUp format.
                     string length = ((SolriVia.CDateTime)Interaction.CreateObject("SolriVia.CDateTime")).Sec2Min(this.mPlayListItem.Duration, ref lengthFormat);
                     text = "Length ";
                     sizeF = graphics.MeasureString(text, this.mViewContainer.ItemTimeFont);

@@ -99,7 +99,7 @@ internal class ___PSDebug
         {
             // A forced mode wins over the command-line flag, which in turn wins over the registry
             // value.
-            if ((int)forceDebugMode != 0)
+            if (forceDebugMode != DebugMode.Off)
             {
                 _DebugMode = forceDebugMode;
             }
@@ -123,7 +123,7 @@ internal class ___PSDebug
                 }
             }
 
-            _DebugEnabled = _DebugMode > 0;
+            _DebugEnabled = _DebugMode > DebugMode.Off;
 
             if (_DebugEnabled)
             {
@@ -150,7 +150,7 @@ internal class ___PSDebug
 
 
             // If the folder can't be created, logging is turned off, so later calls write nothing.
-            if (_DebugMode > 0 && !Directory.Exists(_FilePath.ToString()))
+            if (_DebugMode > DebugMode.Off && !Directory.Exists(_FilePath.ToString()))
             {
                 try
                 {

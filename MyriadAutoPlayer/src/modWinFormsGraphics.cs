@@ -25,7 +25,7 @@ namespace MyriadAutoPlayer
                 {
                     if (enable)
                     {
-                        NativeMethods.SendMessageW(ctl.Handle, 4396, 4, 4);
+                        NativeMethods.SendMessageW(ctl.Handle, modAutoPlayer.NativeConstants.TVM_SETEXTENDEDSTYLE, modAutoPlayer.NativeConstants.TVS_EX_DOUBLEBUFFER, modAutoPlayer.NativeConstants.TVS_EX_DOUBLEBUFFER);
                     }
                 }
                 else
