@@ -69,10 +69,9 @@ namespace MyriadAutoPlayer
 
             char[] chars = new char[1]; // used for strings
             {
-                var copy = oCopy;
                 // The copy keeps the same identifier, so code that matches entries by mGUID treats
                 // the clone as the same entry.
-                copy.mGUID = mGUID; // copy unique ID
+                oCopy.mGUID = mGUID; // copy unique ID
 
                 // Copy Title String
                 Array.Resize(ref chars, mTitle.Length); // size char array according to string length
@@ -80,35 +79,35 @@ namespace MyriadAutoPlayer
                 // then throw.
                 mTitle.CopyTo(0, chars, 0, mTitle.Length);
                 // The text passes through the system default code page on its way to the copy.
-                copy.mTitle = Encoding.Default.GetString(Encoding.Default.GetBytes(chars));
+                oCopy.mTitle = Encoding.Default.GetString(Encoding.Default.GetBytes(chars));
 
                 // Copy Artist String
                 Array.Resize(ref chars, mArtist.Length); // size char array according to string length
                 // mArtist must be non-null here, for the same reason as mTitle.
                 mArtist.CopyTo(0, chars, 0, mArtist.Length);
-                copy.mArtist = Encoding.Default.GetString(Encoding.Default.GetBytes(chars));
+                oCopy.mArtist = Encoding.Default.GetString(Encoding.Default.GetBytes(chars));
 
                 // The start time gets its own copy, so later edits to the clone's time do not
                 // reach this entry.
-                copy.mStartTime = mStartTime.Clone();
+                oCopy.mStartTime = mStartTime.Clone();
 
-                copy.mPlayState = mPlayState;
-                copy.mIsLocked = mIsLocked;
-                copy.mIsPlaying = mIsPlaying;
-                copy.mIsSelected = mIsSelected;
-                copy.mUIMoving = mUIMoving;
+                oCopy.mPlayState = mPlayState;
+                oCopy.mIsLocked = mIsLocked;
+                oCopy.mIsPlaying = mIsPlaying;
+                oCopy.mIsSelected = mIsSelected;
+                oCopy.mUIMoving = mUIMoving;
 
-                copy.mType = mType;
-                copy.mDuration = mDuration;
-                copy.mPadFilename = mPadFilename;
+                oCopy.mType = mType;
+                oCopy.mDuration = mDuration;
+                oCopy.mPadFilename = mPadFilename;
                 // The clone gets its own cart list holding the same cart numbers. Changes to
                 // either list do not affect the other.
                 for (int i = 0, loopTo = mCarts.Count - 1; i <= loopTo; i++)
-                    copy.mCarts.Add(mCarts[i]);
+                    oCopy.mCarts.Add(mCarts[i]);
                 // Each rectangle is rebuilt into a new list owned by the clone.
                 for (int i = 0, loopTo1 = mUIRects.Count - 1; i <= loopTo1; i++)
-                    copy.mUIRects.Add(new Rectangle(mUIRects[i].Left, mUIRects[i].Top, mUIRects[i].Width, mUIRects[i].Height));
-                copy.mTimeClash = mTimeClash;
+                    oCopy.mUIRects.Add(new Rectangle(mUIRects[i].Left, mUIRects[i].Top, mUIRects[i].Width, mUIRects[i].Height));
+                oCopy.mTimeClash = mTimeClash;
             }
 
             ___PSDebug.ExitMethod();

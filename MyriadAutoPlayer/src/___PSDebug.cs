@@ -80,7 +80,8 @@ internal class ___PSDebug
     {
         get
         {
-            return _FilePath.ToString().Substring(0, _FilePath.ToString().LastIndexOf('\\') + 1);
+            string filePath = _FilePath.ToString();
+            return filePath.Substring(0, filePath.LastIndexOf('\\') + 1);
         }
     }
 
@@ -253,16 +254,16 @@ internal class ___PSDebug
             {
                 case DebugIndent.Outdent:
                     {
-                        int tempCount;
+                        int level;
                         do
                         {
-                            tempCount = _IndentLevel;
+                            level = _IndentLevel;
                             // The decrement is skipped at zero, so an unmatched exit never drives the
                             // level negative.
-                            if (tempCount <= 0)
+                            if (level <= 0)
                                 break;
                         }
-                        while (Interlocked.CompareExchange(ref _IndentLevel, tempCount - 1, tempCount) != tempCount);
+                        while (Interlocked.CompareExchange(ref _IndentLevel, level - 1, level) != level);
                         break;
                     }
 
