@@ -59,10 +59,12 @@ namespace AutoPlayer.Tests
 
                 Assert.Equal(new[] { "Morning Song", "Evening News" }, items.GetTodaysItems().Select(i => i.Title));
 
+                items.First().Artist = "Łódź Café ♪";
                 CAutoPlayerItemCollection clone = items.Clone();
                 CAutoPlayerItem original = items.First(), copy = clone.First();
                 Assert.Equal(original.mGUID, copy.mGUID);
                 Assert.Equal(original.Title, copy.Title);
+                Assert.Equal("Łódź Café ♪", copy.Artist);
                 copy.StartTime.SecondInHour = 900;
                 copy.Carts.Add(104);
                 Assert.Equal(0, original.StartTime.SecondInHour);

@@ -78,14 +78,13 @@ namespace MyriadAutoPlayer
                 // mTitle must be non-null at this point. The setter accepts null, and CopyTo would
                 // then throw.
                 mTitle.CopyTo(0, chars, 0, mTitle.Length);
-                // The text passes through the system default code page on its way to the copy.
-                oCopy.mTitle = Encoding.Default.GetString(Encoding.Default.GetBytes(chars));
+                oCopy.mTitle = new string(chars);
 
                 // Copy Artist String
                 Array.Resize(ref chars, mArtist.Length); // size char array according to string length
                 // mArtist must be non-null here, for the same reason as mTitle.
                 mArtist.CopyTo(0, chars, 0, mArtist.Length);
-                oCopy.mArtist = Encoding.Default.GetString(Encoding.Default.GetBytes(chars));
+                oCopy.mArtist = new string(chars);
 
                 // The start time gets its own copy, so later edits to the clone's time do not
                 // reach this entry.
