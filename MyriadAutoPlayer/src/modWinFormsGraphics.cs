@@ -42,12 +42,12 @@ namespace MyriadAutoPlayer
 
         public static int GetColorImageIndex(ref ImageList imageList, ref int iColor)
         {
+            // Forces full alpha, and the caller sees the change through ref. For example,
+            // 0x00FF0000 becomes 0xFFFF0000, stored and looked up under the key "-65536".
+            iColor = iColor | unchecked((int)0xFF000000);
             int index = imageList.Images.IndexOfKey(Conversions.ToString(iColor));
             if (index == -1)
             {
-                // Forces full alpha, and the caller sees the change through ref. For example,
-                // 0x00FF0000 becomes 0xFFFF0000, stored under the key "-65536".
-                iColor = iColor | unchecked((int)0xFF000000);
                 Color color = Color.FromArgb(iColor);
                 using (var bmp = new Bitmap(16, 16, PixelFormat.Format32bppArgb))
                 {
